@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Xpp;
+
+    public enum AODXAzureStorageEndPointsProtocol
+    {
+        https,
+
+        http,
+    }
+}

@@ -1,0 +1,18 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Xpp;
+
+    public enum AODXCSVInboundInstructionType
+    {
+        Line,
+
+        TableStart,
+
+        TableEnd,
+
+        Field,
+
+        Expression,
+    }
+}

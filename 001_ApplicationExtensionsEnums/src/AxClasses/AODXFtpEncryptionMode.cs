@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Xpp;
+    
+    
+    public enum AODXFtpEncryptionMode
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Xpp;
+
+    public enum AODXGatewayRequestType
+    {
+        UploadFile,
+
+        DownloadFile,
+
+        ListFiles,
+
+        DeleteFile,
+    }
+}

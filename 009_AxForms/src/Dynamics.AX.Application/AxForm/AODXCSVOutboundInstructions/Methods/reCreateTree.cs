@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class AODXCSVOutboundInstructions
+    {
+        public override void reCreateTree()
+        {
+            idxMap = new Microsoft.Dynamics.Ax.Xpp.Map(Microsoft.Dynamics.Ax.Xpp.Types.Integer, Microsoft.Dynamics.Ax.Xpp.Types.Integer);
+            autoNumMap = new Microsoft.Dynamics.Ax.Xpp.Map(Microsoft.Dynamics.Ax.Xpp.Types.Integer, Microsoft.Dynamics.Ax.Xpp.Types.Integer);
+
+            this.buildTree(0, 0);
+        }
+    }
+}
