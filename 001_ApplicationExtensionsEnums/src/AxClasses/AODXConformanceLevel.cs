@@ -6,5 +6,10 @@ namespace Dynamics.AX.Application
     
     public enum AODXConformanceLevel
     {
+        Auto,
+
+        Fragment,
+
+        Document,
     }
 }

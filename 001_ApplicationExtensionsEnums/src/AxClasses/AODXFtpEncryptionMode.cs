@@ -6,5 +6,10 @@ namespace Dynamics.AX.Application
     
     public enum AODXFtpEncryptionMode
     {
+        None,
+
+        Implicit,
+
+        Explicit,
     }
 }

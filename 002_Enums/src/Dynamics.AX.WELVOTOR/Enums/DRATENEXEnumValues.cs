@@ -31,4 +31,12 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
             LogAndScreen = (DRATENEXLogType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("DRATENEXLogType", "LogAndScreen");
         }
     }
+
+    /// <summary>
+    /// The values of the application enumeration that callers take as extensible values.
+    /// </summary>
+    public sealed class DRATENEXApplication_Values
+    {
+        public static readonly DRATENEXApplication DrameTo = (DRATENEXApplication)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("DRATENEXApplication", "DrameTo");
+    }
 }

@@ -16,6 +16,7 @@ namespace Dynamics.AX.Application.Forms
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.DRATENEXErrorLog _DRATENEXErrorLog;
+        public FormDataSource DRATENEXErrorLog_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRATENEXErrorLog_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

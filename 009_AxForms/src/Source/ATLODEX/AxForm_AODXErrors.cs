@@ -13,7 +13,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int hz;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRATENEXErrorLog _DRATENEXErrorLog;
+        private Dynamics.AX.Application.DRATENEXErrorLog _DRATENEXErrorLog;
+        public FormDataSource DRATENEXErrorLog_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRATENEXErrorLog_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -150,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRATENEXErrorLog DRATENEXErrorLog
+        private Dynamics.AX.Application.DRATENEXErrorLog DRATENEXErrorLog
         {
             get
             {              
@@ -158,9 +159,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet formObjectSet = this.dataSource("DRATENEXErrorLog");
                     if (formObjectSet == null)
-                        return new DRATENEXErrorLog();
+                        return new Dynamics.AX.Application.DRATENEXErrorLog();
 
-                    this._DRATENEXErrorLog = formObjectSet.cursor() as DRATENEXErrorLog;
+                    this._DRATENEXErrorLog = formObjectSet.cursor() as Dynamics.AX.Application.DRATENEXErrorLog;
                 }
                 return this._DRATENEXErrorLog;
             }

@@ -68,6 +68,22 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public static void ag([System.Runtime.InteropServices.In] Args _args)
+        {
+            int infologLine = Global.infologLine();
+            DRATENEXLogger.logError(DRATENEXApplication.DocumentExchangeSystem, "DRATENEXTest::main", "DRATENEXTest: logged error", "", Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+            DRATENEXLogger.logXppError(DRATENEXApplication.DocumentExchangeSystem, "DRATENEXTest::main", "DRATENEXTest: X++ error", infologLine, Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogOnly, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+            try
+            {
+                throw new System.InvalidOperationException("DRATENEXTest: CLR error");
+            }
+            catch (System.Exception ex)
+            {
+                Microsoft.Dynamics.Ax.Xpp.CLRInterop.setCLRException(ex);
+                DRATENEXLogger.logCLRError(DRATENEXApplication.DocumentExchangeSystem, "DRATENEXTest::main", "DRATENEXTest: CLR error", Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogOnly, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+            }
+        }
+        
         private System.Collections.Generic.Stack<int> getCoCIndexStack(string _methodName)
         {
             if ((this.coCIndexStacks == null))

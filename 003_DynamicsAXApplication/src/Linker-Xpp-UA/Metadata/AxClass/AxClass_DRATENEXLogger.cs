@@ -194,6 +194,95 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
+        public static void logXppErrorImpl([System.Runtime.InteropServices.InAttribute()] DRATENEXApplication _app, [System.Runtime.InteropServices.InAttribute()] string _classMethod, [System.Runtime.InteropServices.InAttribute()] string _additionalInfo, [System.Runtime.InteropServices.InAttribute()] Int32 _startLine, [System.Runtime.InteropServices.InAttribute()] DRATENEXLogType _logType, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.NoYes _sendMail, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true), System.Runtime.InteropServices.InAttribute()] bool __DRATENEXLoggerScreenOnlyThisLine, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true), System.Runtime.InteropServices.InAttribute()] bool __DRATENEXLoggerNoMailThisLine)
+        {
+            bool pushSessionContext = false;
+
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preEventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/WELVOTOR\AxClass_DRATENEXLogger.xpp", "Dynamics.AX.Application.DRATENEXLogger::logXppError", 87u);
+                pushSessionContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DRATENEXLogger.logXppError", 4, "DrameTo LLC");
+
+            
+                if (DRATENEXLogger.logXppErrorPreHandler != null || DRATENEXLogger.logXppErrorPostHandler != null)
+                {
+                    preEventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+
+                    if (DRATENEXLogger.logXppErrorPreHandler != null)
+                    {
+                        preEventArgs.addArg("_app", _app);
+                        preEventArgs.addArg("_classMethod", _classMethod);
+                        preEventArgs.addArg("_additionalInfo", _additionalInfo);
+                        preEventArgs.addArg("_startLine", _startLine);
+                        preEventArgs.addArg("_logType", _logType);
+                        preEventArgs.addArg("_sendMail", _sendMail);
+                        DRATENEXLogger.logXppErrorPreHandler(preEventArgs);
+                    
+                        _app = (DRATENEXApplication)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(preEventArgs.getArg("_app"));
+                        _classMethod = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(preEventArgs.getArg("_classMethod"));
+                        _additionalInfo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(preEventArgs.getArg("_additionalInfo"));
+                        _startLine = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(preEventArgs.getArg("_startLine"));
+                        _logType = (DRATENEXLogType)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(preEventArgs.getArg("_logType"));
+                        _sendMail = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(preEventArgs.getArg("_sendMail"));
+                    }
+                
+                }
+            
+                Dynamics.AX.Application.Info infolog = (Dynamics.AX.Application.Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar();
+                string exceptionMessage = "";
+
+                for (int i = _startLine + 1; i <= Global.infologLine(); i++)
+                {
+                    exceptionMessage = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(exceptionMessage, (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(exceptionMessage) != 0) ? "\n" : ""), infolog.text(i));
+                }
+
+                Dynamics.AX.Application.DRATENEXErrorLog DRATENEXErrorLog = new Dynamics.AX.Application.DRATENEXErrorLog();
+            
+                if (((_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen) || (_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogOnly)))
+                {
+                    DRATENEXErrorLog.Clear();
+                    DRATENEXErrorLog.ClassMethod = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_classMethod, "DRATENEXClassMethod");
+                    DRATENEXErrorLog.ExceptionMessage = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(exceptionMessage, "DRATENEXExceptionMessage");
+                    DRATENEXErrorLog.AdditionalInfo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_additionalInfo, "DRATENEXAdditionalInfo");
+                    DRATENEXErrorLog.Application = _app;
+                    DRATENEXErrorLog.Insert();
+
+                    if (_sendMail == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes)
+                    {
+                        DRATENEXLogger.sendMail(DRATENEXErrorLog);
+                    }
+                }
+
+                if (((_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen) || (_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.ScreenOnly)))
+                {
+                    Global.error(exceptionMessage);
+                }
+
+                if (DRATENEXLogger.logXppErrorPostHandler != null)
+                {
+                    preEventArgs.setArg("_app", _app);
+                    preEventArgs.setArg("_classMethod", _classMethod);
+                    preEventArgs.setArg("_additionalInfo", _additionalInfo);
+                    preEventArgs.setArg("_startLine", _startLine);
+                    preEventArgs.setArg("_logType", _logType);
+                    preEventArgs.setArg("_sendMail", _sendMail);
+                    preEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    DRATENEXLogger.logXppErrorPostHandler(preEventArgs);
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/WELVOTOR\AxClass_DRATENEXLogger.xpp", "Dynamics.AX.Application.DRATENEXLogger::logXppError", 87u);
+                if (pushSessionContext)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DRATENEXLogger.logXppError", 4, "DrameTo LLC");
+                }
+            }
+        }
+
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate logXppErrorPreHandler = (Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate)null;
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate logXppErrorPostHandler = (Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate)null;

@@ -1,0 +1,22 @@
+// The EVVINEX spelling of the enumeration types, which are written once under the AODX spelling (one prefix spelled two ways).
+global using EVVINEXAzureStorageEndPointsProtocol = Dynamics.AX.Application.AODXAzureStorageEndPointsProtocol;
+global using EVVINEXConformanceLevel = Dynamics.AX.Application.AODXConformanceLevel;
+global using EVVINEXDocumentFlowDirection = Dynamics.AX.Application.AODXDocumentFlowDirection;
+global using EVVINEXDocumentType = Dynamics.AX.Application.AODXDocumentType;
+global using EVVINEXEncoding = Dynamics.AX.Application.AODXEncoding;
+global using EVVINEXFileServerOperation = Dynamics.AX.Application.AODXFileServerOperation;
+global using EVVINEXFolderOps = Dynamics.AX.Application.AODXFolderOps;
+global using EVVINEXFtpDataConnectionType = Dynamics.AX.Application.AODXFtpDataConnectionType;
+global using EVVINEXFtpDataType = Dynamics.AX.Application.AODXFtpDataType;
+global using EVVINEXFtpEncryptionMode = Dynamics.AX.Application.AODXFtpEncryptionMode;
+global using EVVINEXFtpIpVersion = Dynamics.AX.Application.AODXFtpIpVersion;
+global using EVVINEXFtpParser = Dynamics.AX.Application.AODXFtpParser;
+global using EVVINEXGatewayRequestType = Dynamics.AX.Application.AODXGatewayRequestType;
+global using EVVINEXNamespaceHandling = Dynamics.AX.Application.AODXNamespaceHandling;
+global using EVVINEXNewLineHandling = Dynamics.AX.Application.AODXNewLineHandling;
+global using EVVINEXQueryFieldType = Dynamics.AX.Application.AODXQueryFieldType;
+global using EVVINEXQueryObjectType = Dynamics.AX.Application.AODXQueryObjectType;
+global using EVVINEXRangeOrdinalType = Dynamics.AX.Application.AODXRangeOrdinalType;
+global using EVVINEXRangeValueConversion = Dynamics.AX.Application.AODXRangeValueConversion;
+global using EVVINEXRemoteHostCheckType = Dynamics.AX.Application.AODXRemoteHostCheckType;
+global using EVVINEXRemoteHostType = Dynamics.AX.Application.AODXRemoteHostType;

@@ -1,0 +1,47 @@
+// The start: plays the D365 client and AOS for the model. Loads the model as the AOS would, then reads commands
+// (from the script file given, else standard input) and prints the infolog as it comes.
+using System;
+using System.IO;
+using System.Linq;
+using Dynamics.AX.Application;
+
+static class Program
+{
+    static int Main(string[] args)
+    {
+        Info.Added += (level, text) => Console.WriteLine($"[{level.ToString().ToLowerInvariant()}] {text}");
+        Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass.InitMethod();
+        TextReader input = args.Length > 0 ? new StreamReader(args[0]) : Console.In;
+        string line;
+        while ((line = input.ReadLine()) != null)
+        {
+            line = line.Trim();
+            if (line.Length == 0 || line.StartsWith("#")) continue;
+            Console.WriteLine("> " + line);
+            string[] w = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            string arg(int i) => w.Length > i ? w[i] : "";
+            try
+            {
+                switch (w[0])
+                {
+                    case "open": Client.Open(arg(1)); break;
+                    case "run": Client.Run(arg(1)); break;
+                    case "show": Console.WriteLine(Client.Show()); break;
+                    case "set": Client.Set(arg(1), arg(2)); break;
+                    case "click": Client.Click(arg(1)); break;
+                    case "pick": Client.Pick(arg(1), int.Parse(arg(2))); break;
+                    case "mark": Client.Mark(arg(1), arg(2).Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse)); break;
+                    case "close": Client.Close(arg(1) != "cancel"); break;
+                    case "table": Console.WriteLine(Client.Table(arg(1))); break;
+                    case "quit": return 0;
+                    default: Console.WriteLine("unknown command: " + w[0]); break;
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("[error] " + e.Message);
+            }
+        }
+        return 0;
+    }
+}

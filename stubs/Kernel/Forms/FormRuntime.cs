@@ -1,0 +1,391 @@
+// Stand-in of the D365 host (form runtime and the client's side of it). Not the product's code: a plain replacement that lets the model run.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class FormObjectSet : XppObjectBase
+    {
+        public virtual Common cursor() => null;
+    }
+
+    /// <summary>The kernel side of a running form.</summary>
+    public class xFormRun : XppObjectBase
+    {
+        private xArgs _args;
+        private global::Dynamics.AX.Application.Form _form;
+        public virtual int kernelhandle() => 0;
+        public void @new(xArgs args) { _args = args; _form = new global::Dynamics.AX.Application.Form(args.name()); }
+        public global::Dynamics.AX.Application.Form form() => _form;
+        public xArgs args() => _args;
+    }
+
+    public static class FormExtensionDataMethodResolver
+    {
+        public static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(string formName) => formRun => { };
+    }
+
+    /// <summary>Chain-of-command subscriptions on nested form elements: none are registered in this host.</summary>
+    public static class FormNestedElementsCoCSubscriptionsManager
+    {
+        public static bool HasExtensionMethod(string method, string element, string form) => false;
+        public static void InitializeCoCState(object instance, string method, string element, string form) { }
+        public static void MakeCoCNextCallOnNonOverridenMethod(string method, object[] args) { }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>The design-time object of a form: its data sources and design, as the form's code asks for them.</summary>
+    public class Form
+    {
+        public string Name { get; }
+        private readonly FormBuildDesign _design = new FormBuildDesign();
+        private readonly Dictionary<string, FormBuildDataSource> dataSources = new Dictionary<string, FormBuildDataSource>(StringComparer.OrdinalIgnoreCase);
+        public Form(string name) { Name = name; }
+        public FormBuildDesign design() => _design;
+        public FormBuildDataSource dataSource(string name) =>
+            dataSources.TryGetValue(name, out var d) ? d : dataSources[name] = new FormBuildDataSource(name);
+    }
+
+    public class FormBuildDataSource
+    {
+        public string Name { get; }
+        public FormBuildDataSource(string name) { Name = name; }
+    }
+
+    public class FormBuildControl
+    {
+        private string _name = "";
+        internal readonly List<FormBuildControl> Controls = new List<FormBuildControl>();
+        public string name(string value) => _name = value;
+        public string name() => _name;
+
+        /// <summary>Adds a control of a type (by its name) to this group.</summary>
+        public object addControlEx(string typeName, string name, object unused, bool autoDeclare)
+        {
+            Type t = TypeFinder.Find("Dynamics.AX.Application." + typeName + "Build", x => typeof(FormBuildControl).IsAssignableFrom(x)) ?? typeof(FormBuildControl);
+            var c = (FormBuildControl)Activator.CreateInstance(t);
+            c.name(name);
+            Controls.Add(c);
+            return c;
+        }
+    }
+
+    public class FormBuildDesign : FormBuildControl
+    {
+        private readonly Dictionary<string, FormBuildControl> controls = new Dictionary<string, FormBuildControl>(StringComparer.OrdinalIgnoreCase);
+        public FormBuildControl control(string name)
+        {
+            if (!controls.TryGetValue(name, out var c)) { c = new FormBuildControl(); c.name(name); controls[name] = c; }
+            return c;
+        }
+    }
+
+    public class QuickFilterControlBuild : FormBuildControl
+    {
+        private string target = "", column = "";
+        public string targetControlName(string value) => target = value;
+        public string defaultColumnName(string value) => column = value;
+    }
+
+    /// <summary>A control bound to a field of a data source's cursor (named DataSource_Field).</summary>
+    public class FormControl : XppObjectBase
+    {
+        public string Name { get; internal set; }
+        public FormDataSource DataSource { get; internal set; }
+        public TableFieldInfo FieldInfo { get; internal set; }
+
+        public virtual string text() => DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : "";
+
+        /// <summary>The user types a value: validate, store it in the cursor, modified.</summary>
+        public virtual bool Type(string value)
+        {
+            Common cursor = DataSource.cursor();
+            object old = cursor.Field(FieldInfo.Id);
+            cursor.FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id);
+            if (!validate()) { cursor.FieldSet(old, FieldInfo.Id); return false; }
+            DataSource.Dirty = true;
+            modified();
+            return true;
+        }
+
+        public virtual bool validate() => true;
+        public virtual bool modified() => true;
+        public virtual void clicked() { }
+
+        internal static string Show(object v) => v is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss") : CastHelper.ObjectToString(v);
+    }
+
+    /// <summary>A form data source: the records of its query, a current record (the cursor), marks.</summary>
+    public class FormDataSource : FormObjectSet
+    {
+        public string Name { get; internal set; }
+        public TableInfo Table { get; internal set; }
+        public FormRun FormRun { get; internal set; }
+        public bool Dirty { get; internal set; }
+        private Query _query;
+        private QueryRun _queryRun;
+        private Common _cursor;
+        private readonly List<Common> records = new List<Common>();
+        private readonly SortedSet<int> marked = new SortedSet<int>();
+        public int Position { get; private set; } = -1;
+
+        public FormDataSource() { }
+        public FormDataSource(IntPtr ptr) { }
+
+        public IReadOnlyList<Common> Records => records;
+        public IEnumerable<int> Marked => marked;
+
+        public override Common cursor()
+        {
+            if (_cursor == null) _cursor = Table.Type != null ? (Common)Activator.CreateInstance(Table.Type) : new Common(Table.Id);
+            return _cursor;
+        }
+
+        public Query query() => _query;
+        public QueryRun queryRun() => _queryRun;
+
+        public virtual void init() => initCore();
+        /// <summary>The data source's init body (the kernel's part).</summary>
+        public virtual void __nedf5550e2b3a412e32b4d4bc() => initCore();
+
+        private void initCore()
+        {
+            _query = new Query();
+            _query.addDataSource(Table.Id, Name);
+        }
+
+        public virtual void executeQuery()
+        {
+            _queryRun = new QueryRun(_query);
+            records.Clear();
+            marked.Clear();
+            foreach (var row in _queryRun.Records())
+            {
+                Common c = cursor().makeRecord();
+                c.Load(row);
+                records.Add(c);
+            }
+            Position = -1;
+            if (records.Count > 0) positionTo(0); else cursor().SetNullCursor();
+        }
+
+        public void research() => executeQuery();
+
+        /// <summary>Moves to the n-th record (from 0), saving the current one first.</summary>
+        public void positionTo(int index)
+        {
+            if (Dirty) write();
+            Position = index;
+            cursor().Load(records[index].FieldValues.ToDictionary(k => k.Key, k => k.Value));
+            Dirty = false;
+        }
+
+        public void mark(int index) => marked.Add(index);
+
+        public virtual void write()
+        {
+            Common c = cursor();
+            if (!c.validateWrite()) throw new InvalidOperationException("The record was not saved: validation failed.");
+            if (c.RecId == 0) c.insert(); else c.update();
+            if (Position >= 0 && Position < records.Count) records[Position].Load(c.FieldValues.ToDictionary(k => k.Key, k => k.Value));
+            Dirty = false;
+        }
+    }
+
+    /// <summary>A running form.</summary>
+    public class FormRun : xFormRun
+    {
+        private bool _closedOk;
+        private readonly Dictionary<string, FormDataSource> dataSources = new Dictionary<string, FormDataSource>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, FormControl> controls = new Dictionary<string, FormControl>(StringComparer.OrdinalIgnoreCase);
+
+        public FormBuildDesign design() => form().design();
+        public string Name => form()?.Name;
+        public IEnumerable<FormDataSource> DataSources => dataSources.Values;
+        public IEnumerable<FormControl> Controls => controls.Values;
+        public void RegisterXppILImplementation(string name) { }
+        public void addDisplayMethod(string name, int a, int b, int c, int d, string dataSource, bool e) { }
+        public virtual void __InitMember() { }
+        public virtual void __InitDataMethods() { }
+
+        /// <summary>A data source by name: an instance of the form's nested data-source class whose name ends the data source's name, else a plain one.</summary>
+        public FormObjectSet dataSource(string name)
+        {
+            if (dataSources.TryGetValue(name, out var ds)) return ds;
+            Type nested = GetType().GetNestedTypes(BindingFlags.Public | BindingFlags.NonPublic)
+                .Where(t => typeof(FormDataSource).IsAssignableFrom(t))
+                .Select(t => (t, stem: t.Name.EndsWith("DataSource") ? t.Name.Substring(0, t.Name.Length - "DataSource".Length) : t.Name.EndsWith("_DS") ? t.Name.Substring(0, t.Name.Length - 3) : null))
+                .Where(x => x.stem != null && name.EndsWith(x.stem, StringComparison.OrdinalIgnoreCase))
+                .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault();
+            ds = nested != null
+                ? (FormDataSource)(nested.GetConstructor(new[] { typeof(IntPtr), typeof(object) })?.Invoke(new object[] { IntPtr.Zero, this }) ?? Activator.CreateInstance(nested, true))
+                : new FormDataSource();
+            ds.Name = name;
+            ds.FormRun = this;
+            ds.Table = Database.TableOf(name) ?? throw new InvalidOperationException("No table for data source " + name);
+            dataSources[name] = ds;
+            form().dataSource(name);
+            return ds;
+        }
+
+        /// <summary>A control by name: one bound to DataSource_Field.</summary>
+        public FormControl control(string name)
+        {
+            if (controls.TryGetValue(name, out var c)) return c;
+            foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
+                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase))
+                {
+                    var ds = dataSources[dsName];
+                    string field = name.Substring(dsName.Length + 1);
+                    if (!ds.Table.FieldsByName.ContainsKey(field) && ds.Table.Type?.GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) == null) break;
+                    return controls[name] = new FormControl { Name = name, DataSource = ds, FieldInfo = ds.Table.Field(field) };
+                }
+            throw new InvalidOperationException("No control " + name + " on form " + Name);
+        }
+
+        public virtual void init()
+        {
+            __InitMember();
+            __InitDataMethods();
+            foreach (var ds in dataSources.Values.ToList()) ds.init();
+        }
+
+        public virtual void run()
+        {
+            foreach (var ds in dataSources.Values.ToList()) ds.executeQuery();
+        }
+
+        public bool closedOk() => _closedOk;
+        public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); }
+        public void closeCancel() { _closedOk = false; }
+    }
+
+    public enum MenuItemType { Display, Output, Action }
+
+    public static class ClassFactory
+    {
+        /// <summary>The form of the arguments' name (AODX/EVVINEX spellings resolve to the form that exists).</summary>
+        public static FormRun formRunClass(xArgs args)
+        {
+            Type t = TypeFinder.FindApplicationType(args.name(), x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms")
+                ?? throw new InvalidOperationException("No form " + args.name());
+            return (FormRun)Activator.CreateInstance(t, args);
+        }
+    }
+
+    /// <summary>A menu item: display items open forms, action items run a class's static main(Args).</summary>
+    public class MenuFunction : XppObjectBase
+    {
+        private readonly string name;
+        private readonly MenuItemType type;
+        public MenuFunction(string name, MenuItemType type) { this.name = name; this.type = type; }
+
+        public object run(Args args)
+        {
+            args ??= new Args();
+            args.name(name);
+            if (type == MenuItemType.Display)
+            {
+                FormRun f = ClassFactory.formRunClass(args);
+                f.init();
+                f.run();
+                Client.Opened(f);
+                return f;
+            }
+            MethodInfo main = TypeFinder.FindApplicationType(name, x => x.GetMethod("main", new[] { typeof(Args) }) != null)?.GetMethod("main", new[] { typeof(Args) })
+                ?? throw new InvalidOperationException("No class " + name + " with a main(Args)");
+            main.Invoke(null, new object[] { args });
+            return null;
+        }
+    }
+
+    /// <summary>The client: the forms the user has open (the last is current), and what the user does on them.</summary>
+    public static class Client
+    {
+        private static readonly Stack<FormRun> forms = new Stack<FormRun>();
+        public static FormRun Current => forms.Count > 0 ? forms.Peek() : null;
+        internal static void Opened(FormRun f) => forms.Push(f);
+
+        /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
+        public static void Open(string name)
+        {
+            bool isForm = TypeFinder.FindApplicationType(name, x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms") != null;
+            Call(() => new MenuFunction(name, isForm ? MenuItemType.Display : MenuItemType.Action).run(new Args()));
+        }
+
+        public static void Run(string className) => Call(() => new MenuFunction(className, MenuItemType.Action).run(new Args()));
+
+        public static void Set(string control, string value) => Call(() => Form().control(control).Type(value));
+
+        public static void Click(string control) => Call(() => Form().control(control).clicked());
+
+        public static void Pick(string dataSource, int n) => Call(() => DataSource(dataSource).positionTo(n - 1));
+
+        public static void Mark(string dataSource, IEnumerable<int> ns) => Call(() => { foreach (int n in ns) DataSource(dataSource).mark(n - 1); });
+
+        public static void Close(bool ok)
+        {
+            FormRun f = Form();
+            Call(() => { if (ok) f.closeOk(); else f.closeCancel(); });
+            forms.Pop();
+        }
+
+        /// <summary>The current form: caption, data sources (records, current, marked) and controls with values.</summary>
+        public static string Show()
+        {
+            FormRun f = Form();
+            var sb = new System.Text.StringBuilder();
+            sb.AppendLine("form " + f.Name);
+            foreach (var ds in f.DataSources)
+            {
+                sb.AppendLine($"  data source {ds.Name} ({ds.Table.Name}): {ds.Records.Count} records, current {ds.Position + 1}, marked [{string.Join(",", ds.Marked.Select(m => m + 1))}]");
+                for (int i = 0; i < ds.Records.Count; i++)
+                    sb.AppendLine($"   {(i == ds.Position ? '>' : ' ')}{i + 1}: " + Record(i == ds.Position ? ds.cursor() : ds.Records[i]));
+            }
+            foreach (var c in f.Controls) sb.AppendLine($"  control {c.Name} = {c.text()}");
+            return sb.ToString().TrimEnd();
+        }
+
+        /// <summary>The records of a table in the current company.</summary>
+        public static string Table(string name)
+        {
+            TableInfo t = Database.TableOf(name) ?? throw new InvalidOperationException("No table " + name);
+            var rows = Database.Select(t.Id).ToList();
+            var sb = new System.Text.StringBuilder($"table {t.Name}: {rows.Count} records");
+            foreach (var r in rows)
+            {
+                Common c = (Common)Activator.CreateInstance(t.Type);
+                c.Load(r);
+                sb.Append("\n  " + Record(c));
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>A record as Field=value pairs: RecId first, then the table's own fields.</summary>
+        public static string Record(Common c) =>
+            "RecId=" + c.RecId + "; " + string.Join("; ", c.Info.Fields.Values.Where(f => f.Id < 60000).OrderBy(f => f.Id)
+                .Select(f => f.Name + "=" + FormControl.Show(c.Field(f.Id))));
+
+        private static FormRun Form() => Current ?? throw new InvalidOperationException("No form is open");
+
+        private static FormDataSource DataSource(string name) =>
+            Form().DataSources.FirstOrDefault(d => d.Name.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? throw new InvalidOperationException("No data source " + name);
+
+        /// <summary>Runs a user action; an exception ends it as an error in the infolog, as the client shows it.</summary>
+        private static void Call(Action action)
+        {
+            try { action(); }
+            catch (Exception e)
+            {
+                while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+                Database.TtsAbort();
+                Global.error(e.Message);
+            }
+        }
+    }
+}

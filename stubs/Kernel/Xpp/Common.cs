@@ -1,0 +1,334 @@
+// Stand-in of the D365 host (table buffers and an in-memory database). Not the product's code: a plain replacement that lets the model run.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>A field of a table: id, name and the type of the table class's property of that name.</summary>
+    public class TableFieldInfo
+    {
+        public int Id;
+        public string Name;
+        public Type Type;
+    }
+
+    /// <summary>A table registered by name; its fields are registered by the names the table class asks for.</summary>
+    public class TableInfo
+    {
+        public int Id;
+        public string Name;
+        public Type Type;
+        public readonly Dictionary<string, TableFieldInfo> FieldsByName = new Dictionary<string, TableFieldInfo>(StringComparer.OrdinalIgnoreCase);
+        public readonly Dictionary<int, TableFieldInfo> Fields = new Dictionary<int, TableFieldInfo>();
+
+        public TableFieldInfo Field(int id) => Fields.TryGetValue(id, out var f) ? f : null;
+
+        public TableFieldInfo Field(string name)
+        {
+            if (!FieldsByName.TryGetValue(name, out var f))
+            {
+                f = new TableFieldInfo { Id = Database.SystemFieldId(name) ?? Fields.Keys.Where(k => k < 60000).DefaultIfEmpty(0).Max() + 1, Name = name };
+                FieldsByName[name] = f;
+                Fields[f.Id] = f;
+                ResolveType(f);
+            }
+            return f;
+        }
+
+        internal void Bind(Type type)
+        {
+            if (Type != null || type == null || type == typeof(Common)) return;
+            Type = type;
+            foreach (var f in Fields.Values) ResolveType(f);
+        }
+
+        private void ResolveType(TableFieldInfo f)
+        {
+            if (f.Type != null) return;
+            PropertyInfo p = Type?.GetProperty(f.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.FlattenHierarchy);
+            f.Type = p?.PropertyType ?? (Type == null ? null : typeof(string));
+        }
+    }
+
+    /// <summary>The in-memory database: rows per table and company, RecIds, transactions.</summary>
+    public static class Database
+    {
+        public const int RecIdField = 65534, DataAreaIdField = 61448, CreatedDateTimeField = 61444, ModifiedDateTimeField = 61441;
+
+        private static readonly Dictionary<string, TableInfo> tablesByName = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<int, TableInfo> tables = new Dictionary<int, TableInfo>();
+        private static Dictionary<int, List<Dictionary<int, object>>> rows = new Dictionary<int, List<Dictionary<int, object>>>();
+        private static Dictionary<int, List<Dictionary<int, object>>> ttsSnapshot;
+        private static long nextRecId = 5637144576;
+        public static int TtsLevel { get; private set; }
+        public static string CurrentCompany { get; set; } = "dat";
+
+        public static int? SystemFieldId(string name)
+        {
+            switch (name.ToLowerInvariant())
+            {
+                case "recid": return RecIdField;
+                case "dataareaid": return DataAreaIdField;
+                case "createddatetime": return CreatedDateTimeField;
+                case "modifieddatetime": return ModifiedDateTimeField;
+                default: return null;
+            }
+        }
+
+        public static TableInfo Table(string name)
+        {
+            lock (tablesByName)
+            {
+                if (!tablesByName.TryGetValue(name, out var t))
+                {
+                    t = new TableInfo { Id = 20000 + tables.Count + 1, Name = name };
+                    tablesByName[name] = t;
+                    tables[t.Id] = t;
+                    foreach (string f in new[] { "RecId", "DataAreaId", "CreatedDateTime", "ModifiedDateTime" }) t.Field(f);
+                    t.Field("RecId").Type = typeof(long);
+                    t.Field("DataAreaId").Type = typeof(string);
+                    t.Field("CreatedDateTime").Type = t.Field("ModifiedDateTime").Type = typeof(DateTime);
+                }
+                return t;
+            }
+        }
+
+        public static TableInfo Table(int id) => tables.TryGetValue(id, out var t) ? t : null;
+
+        /// <summary>The table of a name, with its table class bound (AODX/EVVINEX spellings resolve to the class that exists).</summary>
+        public static TableInfo TableOf(string name)
+        {
+            Type type = TypeFinder.FindApplicationType(name, x => typeof(Common).IsAssignableFrom(x));
+            if (type == null) return null;
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            TableInfo t = Table(type.Name);
+            t.Bind(type);
+            return t;
+        }
+
+        internal static List<Dictionary<int, object>> Rows(int tableId)
+        {
+            if (!rows.TryGetValue(tableId, out var list)) rows[tableId] = list = new List<Dictionary<int, object>>();
+            return list;
+        }
+
+        /// <summary>The rows of a table in the current company.</summary>
+        public static IEnumerable<Dictionary<int, object>> Select(int tableId, bool crossCompany = false) =>
+            Rows(tableId).Where(r => crossCompany || string.Equals((string)r[DataAreaIdField], CurrentCompany, StringComparison.OrdinalIgnoreCase));
+
+        internal static long NewRecId() => nextRecId++;
+
+        public static void TtsBegin()
+        {
+            if (TtsLevel++ == 0) ttsSnapshot = Copy(rows);
+        }
+
+        public static void TtsCommit()
+        {
+            if (TtsLevel > 0 && --TtsLevel == 0) ttsSnapshot = null;
+        }
+
+        public static void TtsAbort()
+        {
+            if (ttsSnapshot != null) rows = ttsSnapshot;
+            ttsSnapshot = null;
+            TtsLevel = 0;
+        }
+
+        /// <summary>Empties the database (a new start).</summary>
+        public static void Reset()
+        {
+            rows = new Dictionary<int, List<Dictionary<int, object>>>();
+            ttsSnapshot = null;
+            TtsLevel = 0;
+            CurrentCompany = "dat";
+        }
+
+        private static Dictionary<int, List<Dictionary<int, object>>> Copy(Dictionary<int, List<Dictionary<int, object>>> src) =>
+            src.ToDictionary(kv => kv.Key, kv => kv.Value.Select(r => new Dictionary<int, object>(r)).ToList());
+    }
+
+    /// <summary>The system fields of a buffer, as the debugger shows them.</summary>
+    public class TableSystemFields
+    {
+        public TableSystemFields(Common buffer) { RecId = buffer.RecId; }
+        public long RecId { get; }
+    }
+
+    /// <summary>The extension fields of a buffer, as the debugger shows them: none.</summary>
+    public class TableExtensionFields
+    {
+        public TableExtensionFields(Common buffer) { }
+    }
+
+    /// <summary>A table buffer: one record, and the select statement that fills it.</summary>
+    public class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
+    {
+        private int tableId;
+        private Dictionary<int, object> values = new Dictionary<int, object>();
+        private Dictionary<int, object> origValues;
+        private bool forUpdate, firstOnly, crossCompany, inOverride;
+        internal exprNode where;
+        internal readonly List<(int field, SortOrder order)> orderBy = new List<(int, SortOrder)>();
+        private List<Dictionary<int, object>> result;
+        private int position;
+
+        public Common() { }
+
+        public Common(int tableId)
+        {
+            this.tableId = tableId;
+            Info?.Bind(GetType());
+        }
+
+        public Common(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor buffer) : this(((Common)buffer).tableId)
+        {
+            values = new Dictionary<int, object>(((Common)buffer).values);
+        }
+
+        public TableInfo Info => Database.Table(tableId);
+
+        public virtual Common makeRecord() => new Common(tableId);
+        public virtual int __tablehandle() => tableId;
+        public Common GetMapTable() => this;
+
+        public object Field(int fieldId)
+        {
+            if (values.TryGetValue(fieldId, out var v)) return v;
+            return Values.DefaultOf(Info?.Field(fieldId)?.Type);
+        }
+
+        public void FieldSet(object value, int fieldId) => values[fieldId] = value;
+
+        public object Field(string name) => Field(Info.Field(name).Id);
+
+        public long RecId { get => (long)Field(Database.RecIdField); set => FieldSet(value, Database.RecIdField); }
+        public string DataAreaId { get => (string)Field(Database.DataAreaIdField); set => FieldSet(value, Database.DataAreaIdField); }
+        public DateTime CreatedDateTime => (DateTime)Field(Database.CreatedDateTimeField);
+
+        public void Clear() => values = new Dictionary<int, object>();
+        public void SetNullCursor() { values = new Dictionary<int, object>(); result = null; }
+        public virtual bool isTmp() => false;
+        public void dispose() { }
+        public void selectForUpdate(bool update) => forUpdate = update;
+        public void ForUpdate() => forUpdate = true;
+        public void FirstOnly() => firstOnly = true;
+        public void CrossCompany() => crossCompany = true;
+        public void Index(int indexId) { }
+
+        public Common orig()
+        {
+            Common o = makeRecord();
+            o.values = new Dictionary<int, object>(origValues ?? values);
+            return o;
+        }
+
+        public Common data() { Common c = makeRecord(); c.values = new Dictionary<int, object>(values); return c; }
+        public Common data(Common src) { values = new Dictionary<int, object>(src.values); return this; }
+
+        /// <summary>The values of the buffer by field id (for the client).</summary>
+        public IReadOnlyDictionary<int, object> FieldValues => values;
+
+        public object GetDebuggerDisplay(string name) => Field(name);
+        public void SetNullableFieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+
+        // select statement: Find, (Where, Index, FirstOnly, ForUpdate, order), EndFind, Next
+        public void Find(int tableHandle)
+        {
+            where = null;
+            orderBy.Clear();
+            firstOnly = crossCompany = false;
+            result = null;
+        }
+
+        internal void OrderBy(int fieldId, SortOrder order) => orderBy.Add((fieldId, order));
+
+        public void EndFind()
+        {
+            IEnumerable<Dictionary<int, object>> rows = Database.Select(tableId, crossCompany).Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r)));
+            if (orderBy.Count > 0)
+            {
+                IOrderedEnumerable<Dictionary<int, object>> sorted = null;
+                foreach (var (field, order) in orderBy)
+                {
+                    Func<Dictionary<int, object>, object> key = r => r.TryGetValue(field, out var v) ? v : Values.DefaultOf(Info.Field(field)?.Type);
+                    var cmp = Comparer<object>.Create(Values.Compare);
+                    sorted = sorted == null
+                        ? (order == SortOrder.Descending ? rows.OrderByDescending(key, cmp) : rows.OrderBy(key, cmp))
+                        : (order == SortOrder.Descending ? sorted.ThenByDescending(key, cmp) : sorted.ThenBy(key, cmp));
+                }
+                rows = sorted;
+            }
+            result = (firstOnly ? rows.Take(1) : rows).ToList();
+            position = -1;
+            Next();
+        }
+
+        /// <summary>Moves to the next record of the select; the buffer is empty (RecId 0) past the end.</summary>
+        public bool Next()
+        {
+            if (result != null && ++position < result.Count)
+            {
+                Load(result[position]);
+                return true;
+            }
+            values = new Dictionary<int, object>();
+            origValues = null;
+            return false;
+        }
+
+        internal void Load(Dictionary<int, object> row)
+        {
+            values = new Dictionary<int, object>(row);
+            origValues = new Dictionary<int, object>(row);
+        }
+
+        // data manipulation: the overridable X++ methods run first, and call back into the kernel ones
+        public virtual void initValue() { }
+        public virtual bool validateWrite() => true;
+        public virtual bool validateDelete() => true;
+        public virtual void insert() => Insert();
+        public virtual void update() => Update();
+        public virtual void delete() => Delete();
+
+        private bool Overrides(string method) =>
+            GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes)?.DeclaringType != typeof(Common);
+
+        private bool CallOverride(string method, Action call)
+        {
+            if (inOverride || !Overrides(method)) return false;
+            inOverride = true;
+            try { call(); } finally { inOverride = false; }
+            return true;
+        }
+
+        public void Insert()
+        {
+            if (CallOverride("insert", insert)) return;
+            var row = new Dictionary<int, object>(values);
+            row[Database.RecIdField] = Database.NewRecId();
+            row[Database.DataAreaIdField] = Database.CurrentCompany;
+            row[Database.CreatedDateTimeField] = row[Database.ModifiedDateTimeField] = DateTime.UtcNow;
+            Database.Rows(tableId).Add(row);
+            Load(row);
+        }
+
+        public void Update()
+        {
+            if (CallOverride("update", update)) return;
+            var row = Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId)
+                ?? throw new InvalidOperationException($"Cannot edit a record in {Info.Name}: the record does not exist.");
+            foreach (var kv in values) row[kv.Key] = kv.Value;
+            row[Database.ModifiedDateTimeField] = DateTime.UtcNow;
+            Load(row);
+        }
+
+        public void Delete()
+        {
+            if (CallOverride("delete", delete)) return;
+            Database.Rows(tableId).RemoveAll(r => (long)r[Database.RecIdField] == RecId);
+        }
+    }
+}
