@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
         {
             parameters.Clear();
             parameters.initValue();
-            parameters.Insert();
+            parameters.insert();
         }
     }
 

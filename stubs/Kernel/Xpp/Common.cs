@@ -169,7 +169,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int tableId;
         private Dictionary<int, object> values = new Dictionary<int, object>();
         private Dictionary<int, object> origValues;
-        private bool forUpdate, firstOnly, crossCompany, inOverride;
+        private bool forUpdate, firstOnly, crossCompany;
         internal exprNode where;
         internal readonly List<(int field, SortOrder order)> orderBy = new List<(int, SortOrder)>();
         private List<Dictionary<int, object>> result;
@@ -285,7 +285,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             origValues = new Dictionary<int, object>(row);
         }
 
-        // data manipulation: the overridable X++ methods run first, and call back into the kernel ones
+        // data manipulation: the X++ methods (which tables override) call the kernel's Insert/Update/Delete
         public virtual void initValue() { }
         public virtual bool validateWrite() => true;
         public virtual bool validateDelete() => true;
@@ -293,20 +293,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void update() => Update();
         public virtual void delete() => Delete();
 
-        private bool Overrides(string method) =>
-            GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes)?.DeclaringType != typeof(Common);
-
-        private bool CallOverride(string method, Action call)
-        {
-            if (inOverride || !Overrides(method)) return false;
-            inOverride = true;
-            try { call(); } finally { inOverride = false; }
-            return true;
-        }
-
         public void Insert()
         {
-            if (CallOverride("insert", insert)) return;
             var row = new Dictionary<int, object>(values);
             row[Database.RecIdField] = Database.NewRecId();
             row[Database.DataAreaIdField] = Database.CurrentCompany;
@@ -317,7 +305,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Update()
         {
-            if (CallOverride("update", update)) return;
             var row = Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId)
                 ?? throw new InvalidOperationException($"Cannot edit a record in {Info.Name}: the record does not exist.");
             foreach (var kv in values) row[kv.Key] = kv.Value;
@@ -327,7 +314,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Delete()
         {
-            if (CallOverride("delete", delete)) return;
             Database.Rows(tableId).RemoveAll(r => (long)r[Database.RecIdField] == RecId);
         }
     }
