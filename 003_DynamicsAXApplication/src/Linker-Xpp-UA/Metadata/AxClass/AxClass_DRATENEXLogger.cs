@@ -239,27 +239,7 @@ namespace Dynamics.AX.Application
                     exceptionMessage = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(exceptionMessage, (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(exceptionMessage) != 0) ? "\n" : ""), infolog.text(i));
                 }
 
-                Dynamics.AX.Application.DRATENEXErrorLog DRATENEXErrorLog = new Dynamics.AX.Application.DRATENEXErrorLog();
-            
-                if (((_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen) || (_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogOnly)))
-                {
-                    DRATENEXErrorLog.Clear();
-                    DRATENEXErrorLog.ClassMethod = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_classMethod, "DRATENEXClassMethod");
-                    DRATENEXErrorLog.ExceptionMessage = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(exceptionMessage, "DRATENEXExceptionMessage");
-                    DRATENEXErrorLog.AdditionalInfo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_additionalInfo, "DRATENEXAdditionalInfo");
-                    DRATENEXErrorLog.Application = _app;
-                    DRATENEXErrorLog.Insert();
-
-                    if (_sendMail == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes)
-                    {
-                        DRATENEXLogger.sendMail(DRATENEXErrorLog);
-                    }
-                }
-
-                if (((_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen) || (_logType == Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.ScreenOnly)))
-                {
-                    Global.error(exceptionMessage);
-                }
+                DRATENEXLogger.logError(_app, _classMethod, exceptionMessage, _additionalInfo, _logType, _sendMail);
 
                 if (DRATENEXLogger.logXppErrorPostHandler != null)
                 {
