@@ -92,9 +92,12 @@ namespace Dynamics.AX.Application
         public string defaultColumnName(string value) => column = value;
     }
 
-    /// <summary>A control bound to a field of a data source's cursor (named DataSource_Field).</summary>
+    /// <summary>A control; one named DataSource_Field is bound to that field of the data source's cursor.</summary>
     public class FormControl : XppObjectBase
     {
+        public FormControl() { }
+        public FormControl(IntPtr handle) { }
+
         public string Name { get; internal set; }
         public FormDataSource DataSource { get; internal set; }
         public TableFieldInfo FieldInfo { get; internal set; }
@@ -233,10 +236,28 @@ namespace Dynamics.AX.Application
             return ds;
         }
 
-        /// <summary>A control by name: one bound to DataSource_Field.</summary>
-        public FormControl control(string name)
+        private readonly List<string> controlNames = new List<string>();
+
+        /// <summary>The id of a control by name.</summary>
+        public int controlId(string name)
         {
+            int i = controlNames.FindIndex(n => n.Equals(name, StringComparison.OrdinalIgnoreCase));
+            if (i < 0) { controlNames.Add(name); i = controlNames.Count - 1; }
+            return i + 1;
+        }
+
+        /// <summary>A control by id: an instance of the form's nested control class of its name, else one bound to DataSource_Field.</summary>
+        public FormControl control(int id)
+        {
+            string name = controlNames[id - 1];
             if (controls.TryGetValue(name, out var c)) return c;
+            Type nested = GetType().GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
+            if (nested != null && typeof(FormControl).IsAssignableFrom(nested))
+            {
+                c = (FormControl)(nested.GetConstructor(new[] { typeof(IntPtr), typeof(object) })?.Invoke(new object[] { IntPtr.Zero, this }) ?? Activator.CreateInstance(nested, true));
+                c.Name = name;
+                return controls[name] = c;
+            }
             foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
                 if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase))
                 {
@@ -320,9 +341,9 @@ namespace Dynamics.AX.Application
 
         public static void Run(string className) => Call(() => new MenuFunction(className, MenuItemType.Action).run(new Args()));
 
-        public static void Set(string control, string value) => Call(() => Form().control(control).Type(value));
+        public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Type(value));
 
-        public static void Click(string control) => Call(() => Form().control(control).clicked());
+        public static void Click(string control) => Call(() => Form().control(Form().controlId(control)).clicked());
 
         public static void Pick(string dataSource, int n) => Call(() => DataSource(dataSource).positionTo(n - 1));
 

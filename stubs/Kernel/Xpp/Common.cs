@@ -120,6 +120,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal static long NewRecId() => nextRecId++;
 
+        /// <summary>Rows sorted by fields, each ascending or descending (strings case-insensitively).</summary>
+        public static IEnumerable<Dictionary<int, object>> Sort(IEnumerable<Dictionary<int, object>> rows, TableInfo table, IEnumerable<(int field, SortOrder order)> fields)
+        {
+            var cmp = Comparer<object>.Create(Values.Compare);
+            IOrderedEnumerable<Dictionary<int, object>> sorted = null;
+            foreach (var (field, order) in fields)
+            {
+                Func<Dictionary<int, object>, object> key = r => r.TryGetValue(field, out var v) ? v : Values.DefaultOf(table.Field(field)?.Type);
+                sorted = sorted == null
+                    ? (order == SortOrder.Descending ? rows.OrderByDescending(key, cmp) : rows.OrderBy(key, cmp))
+                    : (order == SortOrder.Descending ? sorted.ThenByDescending(key, cmp) : sorted.ThenBy(key, cmp));
+            }
+            return sorted ?? rows;
+        }
+
         public static void TtsBegin()
         {
             if (TtsLevel++ == 0) ttsSnapshot = Copy(rows);
@@ -171,7 +186,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private Dictionary<int, object> origValues;
         private bool forUpdate, firstOnly, crossCompany;
         internal exprNode where;
-        internal readonly List<(int field, SortOrder order)> orderBy = new List<(int, SortOrder)>();
         private List<Dictionary<int, object>> result;
         private int position;
 
@@ -238,29 +252,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Find(int tableHandle)
         {
             where = null;
-            orderBy.Clear();
             firstOnly = crossCompany = false;
             result = null;
         }
 
-        internal void OrderBy(int fieldId, SortOrder order) => orderBy.Add((fieldId, order));
-
         public void EndFind()
         {
             IEnumerable<Dictionary<int, object>> rows = Database.Select(tableId, crossCompany).Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r)));
-            if (orderBy.Count > 0)
-            {
-                IOrderedEnumerable<Dictionary<int, object>> sorted = null;
-                foreach (var (field, order) in orderBy)
-                {
-                    Func<Dictionary<int, object>, object> key = r => r.TryGetValue(field, out var v) ? v : Values.DefaultOf(Info.Field(field)?.Type);
-                    var cmp = Comparer<object>.Create(Values.Compare);
-                    sorted = sorted == null
-                        ? (order == SortOrder.Descending ? rows.OrderByDescending(key, cmp) : rows.OrderBy(key, cmp))
-                        : (order == SortOrder.Descending ? sorted.ThenByDescending(key, cmp) : sorted.ThenBy(key, cmp));
-                }
-                rows = sorted;
-            }
             result = (firstOnly ? rows.Take(1) : rows).ToList();
             position = -1;
             Next();

@@ -172,16 +172,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             QueryBuildDataSource ds = q.DataSources[0];
             IEnumerable<Dictionary<int, object>> rows = Database.Select(ds.TableId)
                 .Where(r => ds.Ranges.All(g => g.Matches(r.TryGetValue(g.FieldId, out var v) ? v : Values.DefaultOf(Database.Table(ds.TableId).Field(g.FieldId)?.Type))));
-            var cmp = Comparer<object>.Create(Values.Compare);
-            IOrderedEnumerable<Dictionary<int, object>> sorted = null;
-            foreach (var (field, order) in ds.SortFields)
-            {
-                Func<Dictionary<int, object>, object> key = r => r.TryGetValue(field, out var v) ? v : null;
-                sorted = sorted == null
-                    ? (order == SortOrder.Descending ? rows.OrderByDescending(key, cmp) : rows.OrderBy(key, cmp))
-                    : (order == SortOrder.Descending ? sorted.ThenByDescending(key, cmp) : sorted.ThenBy(key, cmp));
-            }
-            return (sorted ?? rows).ToList();
+            return Database.Sort(rows, Database.Table(ds.TableId), ds.SortFields).ToList();
         }
 
         public bool next()
