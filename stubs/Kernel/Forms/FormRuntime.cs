@@ -349,11 +349,11 @@ namespace Dynamics.AX.Application
 
         public static void Mark(string dataSource, IEnumerable<int> ns) => Call(() => { foreach (int n in ns) DataSource(dataSource).mark(n - 1); });
 
+        /// <summary>Closes the current form; a form whose records can't be saved stays open.</summary>
         public static void Close(bool ok)
         {
             FormRun f = Form();
-            Call(() => { if (ok) f.closeOk(); else f.closeCancel(); });
-            forms.Pop();
+            if (Call(() => { if (ok) f.closeOk(); else f.closeCancel(); })) forms.Pop();
         }
 
         /// <summary>The current form: caption, data sources (records, current, marked) and controls with values.</summary>
@@ -398,14 +398,15 @@ namespace Dynamics.AX.Application
             Form().DataSources.FirstOrDefault(d => d.Name.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? throw new InvalidOperationException("No data source " + name);
 
         /// <summary>Runs a user action; an exception ends it as an error in the infolog, as the client shows it.</summary>
-        private static void Call(Action action)
+        private static bool Call(Action action)
         {
-            try { action(); }
+            try { action(); return true; }
             catch (Exception e)
             {
                 while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
                 Database.TtsAbort();
                 Global.error(e.Message);
+                return false;
             }
         }
     }

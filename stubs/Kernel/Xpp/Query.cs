@@ -166,12 +166,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public QueryRun(object query) { q = query as Query ?? (query as QueryRun)?.q; }
         public Query query() => q;
 
-        /// <summary>The records of the first data source, filtered by its ranges and sorted by its sort fields.</summary>
+        /// <summary>The records of the first data source, filtered by its ranges (ranges on one field: any of them; on different fields: all) and sorted by its sort fields.</summary>
         public List<Dictionary<int, object>> Records()
         {
             QueryBuildDataSource ds = q.DataSources[0];
             IEnumerable<Dictionary<int, object>> rows = Database.Select(ds.TableId)
-                .Where(r => ds.Ranges.All(g => g.Matches(r.TryGetValue(g.FieldId, out var v) ? v : Values.DefaultOf(Database.Table(ds.TableId).Field(g.FieldId)?.Type))));
+                .Where(r => ds.Ranges.GroupBy(g => g.FieldId).All(field => field.Any(g => g.Matches(r.TryGetValue(g.FieldId, out var v) ? v : Values.DefaultOf(Database.Table(ds.TableId).Field(g.FieldId)?.Type)))));
             return Database.Sort(rows, Database.Table(ds.TableId), ds.SortFields).ToList();
         }
 
