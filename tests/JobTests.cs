@@ -43,5 +43,6 @@ public class JobTests : AxTest
         DRATENEXLogger.logError(DRATENEXApplication.DataExchange, "C::m", "odex", "", DRATENEXLogType.LogOnly);
         Assert.Equal(new[] { "odex", "own" }, Shown("DRATENEXErrorLog").Select(r => r.ExceptionMessage).OrderBy(m => m));
         Assert.Equal(new[] { "odex" }, Shown("AODXErrors").Select(r => r.ExceptionMessage));
+        Assert.Single(new Dynamics.AX.Application.Queries.AODXErrors().Records());
     }
 }

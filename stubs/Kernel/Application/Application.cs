@@ -12,20 +12,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class xArgs : XppObjectBase
     {
         private string _name = "";
-        private object _caller, _parmObject;
-        private Common _record;
-        private string _parm = "";
 
         public string name(string value) => _name = value;
         public string name() => _name;
-        public object caller(object value) => _caller = value;
-        public object caller() => _caller;
-        public Common record(Common value) => _record = value;
-        public Common record() => _record;
-        public string parm(string value) => _parm = value;
-        public string parm() => _parm;
-        public object parmObject(object value) => _parmObject = value;
-        public object parmObject() => _parmObject;
         /// <summary>The form or class object the arguments are for (none until one is started).</summary>
         public object @object() => null;
     }

@@ -177,8 +177,6 @@ namespace Dynamics.AX.Application
             if (records.Count > 0) positionTo(0); else cursor().SetNullCursor();
         }
 
-        public void research() => executeQuery();
-
         /// <summary>Moves to the n-th record (from 0), saving the current one first.</summary>
         public void positionTo(int index)
         {

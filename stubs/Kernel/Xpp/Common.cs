@@ -115,8 +115,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>The rows of a table in the current company.</summary>
-        public static IEnumerable<Dictionary<int, object>> Select(int tableId, bool crossCompany = false) =>
-            Rows(tableId).Where(r => crossCompany || string.Equals((string)r[DataAreaIdField], CurrentCompany, StringComparison.OrdinalIgnoreCase));
+        public static IEnumerable<Dictionary<int, object>> Select(int tableId) =>
+            Rows(tableId).Where(r => string.Equals((string)r[DataAreaIdField], CurrentCompany, StringComparison.OrdinalIgnoreCase));
 
         internal static long NewRecId() => nextRecId++;
 
@@ -184,7 +184,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int tableId;
         private Dictionary<int, object> values = new Dictionary<int, object>();
         private Dictionary<int, object> origValues;
-        private bool forUpdate, firstOnly, crossCompany;
+        private bool firstOnly;
         internal exprNode where;
         private List<Dictionary<int, object>> result;
         private int position;
@@ -219,17 +219,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object Field(string name) => Field(Info.Field(name).Id);
 
         public long RecId { get => (long)Field(Database.RecIdField); set => FieldSet(value, Database.RecIdField); }
-        public string DataAreaId { get => (string)Field(Database.DataAreaIdField); set => FieldSet(value, Database.DataAreaIdField); }
-        public DateTime CreatedDateTime => (DateTime)Field(Database.CreatedDateTimeField);
 
         public void Clear() => values = new Dictionary<int, object>();
         public void SetNullCursor() { values = new Dictionary<int, object>(); result = null; }
         public virtual bool isTmp() => false;
         public void dispose() { }
-        public void selectForUpdate(bool update) => forUpdate = update;
-        public void ForUpdate() => forUpdate = true;
+        // one session and no locks: selecting for update changes nothing
+        public void selectForUpdate(bool update) { }
         public void FirstOnly() => firstOnly = true;
-        public void CrossCompany() => crossCompany = true;
         public void Index(int indexId) { }
 
         public Common orig()
@@ -248,17 +245,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object GetDebuggerDisplay(string name) => Field(name);
         public void SetNullableFieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
 
-        // select statement: Find, (Where, Index, FirstOnly, ForUpdate, order), EndFind, Next
+        // select statement: Find, (Where, Index, FirstOnly, selectForUpdate), EndFind, Next
         public void Find(int tableHandle)
         {
             where = null;
-            firstOnly = crossCompany = false;
+            firstOnly = false;
             result = null;
         }
 
         public void EndFind()
         {
-            IEnumerable<Dictionary<int, object>> rows = Database.Select(tableId, crossCompany).Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r)));
+            IEnumerable<Dictionary<int, object>> rows = Database.Select(tableId).Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r)));
             result = (firstOnly ? rows.Take(1) : rows).ToList();
             position = -1;
             Next();

@@ -81,7 +81,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public QueryBuildRange(QueryBuildDataSource ds, int fieldId) { this.ds = ds; FieldId = fieldId; }
         public string value(string v) { rangeValue = v ?? ""; return rangeValue; }
-        public string value() => rangeValue;
 
         public bool Matches(object fieldValue)
         {
@@ -115,10 +114,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal readonly List<(int field, SortOrder order)> SortFields = new List<(int, SortOrder)>();
 
         public QueryBuildDataSource(int tableId, string name) { TableId = tableId; Name = name; }
-        public int table() => TableId;
         public QueryBuildRange addRange(int fieldId) { var r = new QueryBuildRange(this, fieldId); Ranges.Add(r); return r; }
         public void addSortField(int fieldId, SortOrder order) => SortFields.Add((fieldId, order));
-        public void addSortField(int fieldId) => addSortField(fieldId, SortOrder.Ascending);
     }
 
     /// <summary>A query: data sources with ranges and sort fields. A named query is read from the model's AxQuery metadata.</summary>
@@ -152,19 +149,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public QueryBuildDataSource dataSourceTable(int tableId) => DataSources.FirstOrDefault(d => d.TableId == tableId);
-        public QueryBuildDataSource dataSourceNo(int no) => DataSources[no - 1];
     }
 
-    /// <summary>Runs a query: next() moves through the records of its (first) data source.</summary>
+    /// <summary>Runs a query: the records of its (first) data source.</summary>
     public class QueryRun : XppObjectBase
     {
         private readonly Query q;
-        private List<Dictionary<int, object>> records;
-        private int position = -1;
-        private Common current;
 
         public QueryRun(object query) { q = query as Query ?? (query as QueryRun)?.q; }
-        public Query query() => q;
 
         /// <summary>The records of the first data source, filtered by its ranges (ranges on one field: any of them; on different fields: all) and sorted by its sort fields.</summary>
         public List<Dictionary<int, object>> Records()
@@ -174,17 +166,5 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 .Where(r => ds.Ranges.GroupBy(g => g.FieldId).All(field => field.Any(g => g.Matches(r.TryGetValue(g.FieldId, out var v) ? v : Values.DefaultOf(Database.Table(ds.TableId).Field(g.FieldId)?.Type)))));
             return Database.Sort(rows, Database.Table(ds.TableId), ds.SortFields).ToList();
         }
-
-        public bool next()
-        {
-            if (records == null) records = Records();
-            if (++position >= records.Count) return false;
-            TableInfo t = Database.Table(q.DataSources[0].TableId);
-            current = t.Type != null ? (Common)Activator.CreateInstance(t.Type) : new Common(t.Id);
-            current.Load(records[position]);
-            return true;
-        }
-
-        public Common get(int tableId) => current;
     }
 }

@@ -77,7 +77,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void setCalledWhen(XppEventHandlerCalledWhen when) => CalledWhen = when;
         public void setReturnValue(object value) => returnValue = value;
         public object getReturnValue() => returnValue;
-        public object getThis() => Instance;
     }
 
     /// <summary>Base of every X++ class.</summary>
@@ -164,11 +163,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class CastHelper
     {
         public static int ObjectToInt(object o) => o == null ? 0 : o is Enum ? Convert.ToInt32(o) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
-        public static long ObjectToInt64(object o) => o == null ? 0 : Convert.ToInt64(o, CultureInfo.InvariantCulture);
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
         public static bool ToBoolean(object o) => o != null && Convert.ToBoolean(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
-        public static object[] ObjectToContainer(object o) => o as object[];
     }
 
     public static class TrueFalseHelper
@@ -200,11 +197,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class PlusHelper
     {
-        public static object Plus(object a, object b)
-        {
-            if (a is string || b is string) return CastHelper.ObjectToString(a) + CastHelper.ObjectToString(b);
-            return Convert.ToDecimal(a) + Convert.ToDecimal(b);
-        }
         public static string Plus(string a, string b) => (a ?? "") + (b ?? "");
     }
 
@@ -289,7 +281,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static readonly DateTime NullDate = new DateTime(1900, 1, 1);
 
         private static readonly Dictionary<string, int> classIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-        private static readonly Dictionary<int, string> classNames = new Dictionary<int, string>();
 
         public static int ClassName2Id(string name)
         {
@@ -299,13 +290,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 {
                     id = 50000 + classIds.Count + 1;
                     classIds[name] = id;
-                    classNames[id] = name;
                 }
                 return id;
             }
         }
-
-        public static string ClassId2Name(int id) { lock (classIds) return classNames.TryGetValue(id, out var n) ? n : ""; }
 
         public static int EnumSymbol2EnumValue(string enumName, string symbol)
         {
