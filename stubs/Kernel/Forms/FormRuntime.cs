@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
         public virtual string text() => DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : "";
 
         /// <summary>The user types a value: validate, store it in the cursor, modified.</summary>
-        public virtual bool Type(string value)
+        public virtual bool Enter(string value)
         {
             Common cursor = DataSource.cursor();
             object old = cursor.Field(FieldInfo.Id);
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 
         public static void Run(string className) => Call(() => new MenuFunction(className, MenuItemType.Action).run(new Args()));
 
-        public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Type(value));
+        public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Enter(value));
 
         public static void Click(string control) => Call(() => Form().control(Form().controlId(control)).clicked());
 
