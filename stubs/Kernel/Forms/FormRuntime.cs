@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
         {
             if (Dirty) write();
             Position = index;
-            cursor().Load(records[index].FieldValues.ToDictionary(k => k.Key, k => k.Value));
+            cursor().Load(records[index].FieldValues);
             Dirty = false;
         }
 
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             Common c = cursor();
             if (!c.validateWrite()) throw new InvalidOperationException("The record was not saved: validation failed.");
             if (c.RecId == 0) c.insert(); else c.update();
-            if (Position >= 0 && Position < records.Count) records[Position].Load(c.FieldValues.ToDictionary(k => k.Key, k => k.Value));
+            if (Position >= 0 && Position < records.Count) records[Position].Load(c.FieldValues);
             Dirty = false;
         }
     }
@@ -223,9 +223,7 @@ namespace Dynamics.AX.Application
                 .Select(t => (t, stem: t.Name.EndsWith("DataSource") ? t.Name.Substring(0, t.Name.Length - "DataSource".Length) : t.Name.EndsWith("_DS") ? t.Name.Substring(0, t.Name.Length - 3) : null))
                 .Where(x => x.stem != null && name.EndsWith(x.stem, StringComparison.OrdinalIgnoreCase))
                 .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault();
-            ds = nested != null
-                ? (FormDataSource)(nested.GetConstructor(new[] { typeof(IntPtr), typeof(object) })?.Invoke(new object[] { IntPtr.Zero, this }) ?? Activator.CreateInstance(nested, true))
-                : new FormDataSource();
+            ds = nested != null ? (FormDataSource)Nested(nested) : new FormDataSource();
             ds.Name = name;
             ds.FormRun = this;
             ds.Table = Database.TableOf(name) ?? throw new InvalidOperationException("No table for data source " + name);
@@ -233,6 +231,10 @@ namespace Dynamics.AX.Application
             form().dataSource(name);
             return ds;
         }
+
+        /// <summary>An instance of a nested element class of the form, made as the kernel makes it: (handle, form).</summary>
+        private object Nested(Type type) =>
+            type.GetConstructor(new[] { typeof(IntPtr), typeof(object) })?.Invoke(new object[] { IntPtr.Zero, this }) ?? Activator.CreateInstance(type, true);
 
         private readonly List<string> controlNames = new List<string>();
 
@@ -252,7 +254,7 @@ namespace Dynamics.AX.Application
             Type nested = GetType().GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
             if (nested != null && typeof(FormControl).IsAssignableFrom(nested))
             {
-                c = (FormControl)(nested.GetConstructor(new[] { typeof(IntPtr), typeof(object) })?.Invoke(new object[] { IntPtr.Zero, this }) ?? Activator.CreateInstance(nested, true));
+                c = (FormControl)Nested(nested);
                 c.Name = name;
                 return controls[name] = c;
             }

@@ -25,6 +25,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public TableFieldInfo Field(int id) => Fields.TryGetValue(id, out var f) ? f : null;
 
+        /// <summary>A row's value of a field: the stored one, else the field type's default.</summary>
+        public object Value(IReadOnlyDictionary<int, object> row, int fieldId) =>
+            row.TryGetValue(fieldId, out var v) ? v : Values.DefaultOf(Field(fieldId)?.Type);
+
         public TableFieldInfo Field(string name)
         {
             if (!FieldsByName.TryGetValue(name, out var f))
@@ -127,7 +131,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             IOrderedEnumerable<Dictionary<int, object>> sorted = null;
             foreach (var (field, order) in fields)
             {
-                Func<Dictionary<int, object>, object> key = r => r.TryGetValue(field, out var v) ? v : Values.DefaultOf(table.Field(field)?.Type);
+                Func<Dictionary<int, object>, object> key = r => table.Value(r, field);
                 sorted = sorted == null
                     ? (order == SortOrder.Descending ? rows.OrderByDescending(key, cmp) : rows.OrderBy(key, cmp))
                     : (order == SortOrder.Descending ? sorted.ThenByDescending(key, cmp) : sorted.ThenBy(key, cmp));
@@ -208,11 +212,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int __tablehandle() => tableId;
         public Common GetMapTable() => this;
 
-        public object Field(int fieldId)
-        {
-            if (values.TryGetValue(fieldId, out var v)) return v;
-            return Values.DefaultOf(Info?.Field(fieldId)?.Type);
-        }
+        public object Field(int fieldId) => values.TryGetValue(fieldId, out var v) ? v : Values.DefaultOf(Info?.Field(fieldId)?.Type);
 
         public void FieldSet(object value, int fieldId) => values[fieldId] = value;
 
@@ -274,7 +274,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return false;
         }
 
-        internal void Load(Dictionary<int, object> row)
+        internal void Load(IReadOnlyDictionary<int, object> row)
         {
             values = new Dictionary<int, object>(row);
             origValues = new Dictionary<int, object>(row);

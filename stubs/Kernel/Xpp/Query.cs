@@ -28,7 +28,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public override object Eval(Common selected, Dictionary<int, object> row)
         {
-            if (selected == buffer) return row.TryGetValue(fieldId, out var v) ? v : Values.DefaultOf(buffer.Info.Field(fieldId)?.Type);
+            if (selected == buffer) return buffer.Info.Value(row, fieldId);
             return buffer.Field(fieldId);
         }
     }
@@ -163,7 +163,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             QueryBuildDataSource ds = q.DataSources[0];
             IEnumerable<Dictionary<int, object>> rows = Database.Select(ds.TableId)
-                .Where(r => ds.Ranges.GroupBy(g => g.FieldId).All(field => field.Any(g => g.Matches(r.TryGetValue(g.FieldId, out var v) ? v : Values.DefaultOf(Database.Table(ds.TableId).Field(g.FieldId)?.Type)))));
+                .Where(r => ds.Ranges.GroupBy(g => g.FieldId).All(field => field.Any(g => g.Matches(Database.Table(ds.TableId).Value(r, g.FieldId)))));
             return Database.Sort(rows, Database.Table(ds.TableId), ds.SortFields).ToList();
         }
     }
