@@ -280,6 +280,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static readonly DateTime NullDate = new DateTime(1900, 1, 1);
 
+        public static string GetNullString() => string.Empty;
+
         private static readonly Dictionary<string, int> classIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
         public static int ClassName2Id(string name)
