@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Standard class: JSON (de)serialisation for data contracts; deserializeValue runs through its chain of command.</summary>
-    public class FormJsonSerializer : XppObjectBase
+    public partial class FormJsonSerializer : XppObjectBase
     {
         public delegate object __nb163fb10823c31b271a32849(Types _type, string _value, int _enum);
 

@@ -54,7 +54,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB }
+    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass }
 
     public enum XppEventHandlerCalledWhen { Pre, Post }
 
@@ -295,6 +295,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
                 return id;
             }
+        }
+
+        public static string ClassId2Name(int id)
+        {
+            lock (classIds) return classIds.FirstOrDefault(p => p.Value == id).Key;
         }
 
         public static int EnumSymbol2EnumValue(string enumName, string symbol)

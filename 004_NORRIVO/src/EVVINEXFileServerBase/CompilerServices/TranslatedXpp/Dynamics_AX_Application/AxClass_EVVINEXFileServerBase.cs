@@ -12,7 +12,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
 	[CompilerTypeAttribute(CompilerElementType.Class)]
-	public  abstract class EVVINEXFileServerBase : XppObjectBase, IDisposable
+	public  abstract partial class EVVINEXFileServerBase : XppObjectBase, IDisposable
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int __k_EVVINEXFileServerBaseId;
