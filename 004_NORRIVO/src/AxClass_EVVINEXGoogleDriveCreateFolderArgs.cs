@@ -120,6 +120,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string nameInternal([In] string _newValue, [In, DefaultParameterValue(true)] bool _useStoredValue)
@@ -195,6 +197,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.Array parents() => this.parents(default, true);
+        public Microsoft.Dynamics.Ax.Xpp.Array parents(Microsoft.Dynamics.Ax.Xpp.Array _value) => this.parents(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.Array parentsInternal([In] Microsoft.Dynamics.Ax.Xpp.Array _newValue, [In, DefaultParameterValue(true)] bool _useStoredValue)
@@ -270,6 +274,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string mimeType() => this.mimeType(default, true);
+        public string mimeType(string _value) => this.mimeType(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string mimeTypeInternal([In] string _newValue, [In, DefaultParameterValue(true)] bool _useStoredValue)

@@ -170,6 +170,8 @@ namespace Dynamics.AX.Application {
 			}
 			return this.dateCore(_newValue, ret);
 		}
+		public string date() => this.date(default, true);
+		public string date(string _value) => this.date(_value, false);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -233,6 +235,8 @@ namespace Dynamics.AX.Application {
 			}
 			return this.requestIdCore(_newValue, ret);
 		}
+		public string requestId() => this.requestId(default, true);
+		public string requestId(string _value) => this.requestId(_value, false);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -296,6 +300,8 @@ namespace Dynamics.AX.Application {
 			}
 			return this.clientRequestIdCore(_newValue, ret);
 		}
+		public string clientRequestId() => this.clientRequestId(default, true);
+		public string clientRequestId(string _value) => this.clientRequestId(_value, false);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

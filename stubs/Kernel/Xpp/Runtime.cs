@@ -165,6 +165,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object o) => o == null ? 0 : o is Enum ? Convert.ToInt32(o) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
         public static bool ToBoolean(object o) => o != null && Convert.ToBoolean(o, CultureInfo.InvariantCulture);
+        public static long ObjectToInt64(object o) => o == null ? 0 : o is Enum ? Convert.ToInt64(o) : Convert.ToInt64(o, CultureInfo.InvariantCulture);
+        public static decimal ObjectToReal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
     }
 

@@ -114,6 +114,8 @@ namespace Dynamics.AX.Application
             }
             return this.childCountCore(_newValue, getOrSet);
         }
+        public int childCount() => this.childCount(default, true);
+        public int childCount(int _value) => this.childCount(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -125,6 +125,7 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string quickXorHash() => this.quickXorHash(default, true);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

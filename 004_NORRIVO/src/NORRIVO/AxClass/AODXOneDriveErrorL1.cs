@@ -124,6 +124,8 @@ namespace Dynamics.AX.Application
                 return this.innerError_FnMain(_newValue, _noAssert);
             }
         }
+        public EVVINEXOneDriveErrorL2 innerError() => this.innerError(default, true);
+        public EVVINEXOneDriveErrorL2 innerError(EVVINEXOneDriveErrorL2 _value) => this.innerError(_value, false);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -211,6 +213,8 @@ namespace Dynamics.AX.Application
                 return this.message_FnMain(_newValue, _noAssert);
             }
         }
+        public string message() => this.message(default, true);
+        public string message(string _value) => this.message(_value, false);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -298,6 +302,8 @@ namespace Dynamics.AX.Application
                 return this.code_FnMain(_newValue, _noAssert);
             }
         }
+        public string code() => this.code(default, true);
+        public string code(string _value) => this.code(_value, false);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -268,6 +268,7 @@ namespace Dynamics.AX.Application
                 _newValue, getOnly
             );
         }
+        public string name(string _value) => this.name(_value, false);
         [
         System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
         #pragma warning disable 618
@@ -381,6 +382,7 @@ namespace Dynamics.AX.Application
                 _newValue, getOnly
             );
         }
+        public Microsoft.Dynamics.Ax.Xpp.Array parents() => this.parents(default, true);
         [
         System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
         #pragma warning disable 618

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 			bool name = false;
 			try
 			{
-				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::new", 20u);
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::new", 20u);
 				name = ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDriveFile.new", 1, "Northwind Works");
 				base.@new();
 				this.hashesProperty = this.properties().addProperty("hashes", Types.Class);
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::new", 20u);
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::new", 20u);
 				if (name)
 				{
 					ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDriveFile.new", 1, "Northwind Works");
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			EVVINEXOneDriveHashes result;
 			try
 			{
-				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::hashes", 35u);
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::hashes", 35u);
 				name = ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDriveFile.hashes", 1, "Northwind Works");
 				if (EVVINEXOneDriveFile.hashesPreHandler != null || EVVINEXOneDriveFile.hashesPostHandler != null)
 				{
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::hashes", 35u);
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::hashes", 35u);
 				if (name)
 				{
 					ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDriveFile.hashes", 1, "Northwind Works");
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
 			string result;
 			try
 			{
-				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::mimeType", 50u);
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::mimeType", 50u);
 				name = ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDriveFile.mimeType", 1, "Northwind Works");
 				if (EVVINEXOneDriveFile.mimeTypePreHandler != null || EVVINEXOneDriveFile.mimeTypePostHandler != null)
 				{
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::mimeType", 50u);
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDriveFile.xpp", "Dynamics.AX.Application.EVVINEXOneDriveFile::mimeType", 50u);
 				if (name)
 				{
 					ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDriveFile.mimeType", 1, "Northwind Works");

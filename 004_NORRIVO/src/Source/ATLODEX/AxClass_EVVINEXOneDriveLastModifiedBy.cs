@@ -68,6 +68,8 @@ namespace Dynamics.AX.Application {
 
             return _newValue;
         }
+        public EVVINEXOneDriveApplication application() => this.application(default, true);
+        public EVVINEXOneDriveApplication application(EVVINEXOneDriveApplication _value) => this.application(_value, false);
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("user")]
         public virtual EVVINEXOneDriveUser user(EVVINEXOneDriveUser _newValue, bool _useDefault)
@@ -83,6 +85,8 @@ namespace Dynamics.AX.Application {
 
             return _newValue;
         }
+        public EVVINEXOneDriveUser user() => this.user(default, true);
+        public EVVINEXOneDriveUser user(EVVINEXOneDriveUser _value) => this.user(_value, false);
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "application")]
         public virtual EVVINEXOneDriveApplication __k_application

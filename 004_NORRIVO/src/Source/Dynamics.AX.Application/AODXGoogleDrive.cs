@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using Dynamics.AX.Application.ExtensibleEnumValues;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public partial class AODXGoogleDrive : AODXFileServerBase
+    public partial class EVVINEXGoogleDrive : AODXFileServerBase
     {
         public bool CreateDirectoryCore(string _newPath)
         {

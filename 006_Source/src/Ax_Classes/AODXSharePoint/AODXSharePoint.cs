@@ -5,9 +5,9 @@ using System.Net.Http;
 
 namespace Dynamics.AX.Application
 {
-    public partial class AODXSharePoint : AODXFileServerBase
+    public partial class EVVINEXSharePoint : AODXFileServerBase
     {
-        public override void DownloadFile(Stream _stream, string _fileName)
+        public void DownloadFileImpl(Stream _stream, string _fileName)
         {
             string itemId;
 

@@ -105,6 +105,8 @@ namespace Dynamics.AX.Application
                 return this.templateInner(_newValue, _call);
             }
         }
+        public string template() => this.template(default, true);
+        public string template(string _value) => this.template(_value, false);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public string templateInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _call)

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {
-	public partial class AODXSharePoint : AODXFileServerBase
+	public partial class EVVINEXSharePoint : AODXFileServerBase
 	{
 		public bool RenameFileInner([In] string _oldName, [In] string _newName)
 		{
@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 			bool result;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::RenameFile", 516u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::RenameFile", 516u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.RenameFile", 1, "DrameTo LLC");
 				if (AODXSharePoint.ahj != null || AODXSharePoint.ahk != null)
 				{
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::RenameFile", 516u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::RenameFile", 516u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.RenameFile", 1, "DrameTo LLC");
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 			bool @bool = false;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::CopyFile", 528u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::CopyFile", 528u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.CopyFile", 1, "DrameTo LLC");
 				if (AODXSharePoint.ahl != null || AODXSharePoint.ahm != null)
 				{
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::CopyFile", 528u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::CopyFile", 528u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.CopyFile", 1, "DrameTo LLC");
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
 			bool result;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::MoveFile", 545u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::MoveFile", 545u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.MoveFile", 1, "DrameTo LLC");
 				if (AODXSharePoint.ahn != null || AODXSharePoint.aho != null)
 				{
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::MoveFile", 545u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::MoveFile", 545u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.MoveFile", 1, "DrameTo LLC");
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 			bool @bool = false;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::CreateDirectory", 599u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::CreateDirectory", 599u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.CreateDirectory", 1, "DrameTo LLC");
 				if (AODXSharePoint.ahp != null || AODXSharePoint.ahq != null)
 				{
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::CreateDirectory", 599u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::CreateDirectory", 599u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.CreateDirectory", 1, "DrameTo LLC");
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 			bool @bool = false;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::RenameDirectory", 610u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::RenameDirectory", 610u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.RenameDirectory", 1, "DrameTo LLC");
 				if (AODXSharePoint.ahr != null || AODXSharePoint.ahs != null)
 				{
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::RenameDirectory", 610u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::RenameDirectory", 610u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.RenameDirectory", 1, "DrameTo LLC");
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
 			bool @bool = false;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::DeleteDirectory", 622u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::DeleteDirectory", 622u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.DeleteDirectory", 1, "DrameTo LLC");
 				if (AODXSharePoint.aht != null || AODXSharePoint.ahu != null)
 				{
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::DeleteDirectory", 622u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::DeleteDirectory", 622u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.DeleteDirectory", 1, "DrameTo LLC");
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
 			string result;
 			try
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::stdPath", 632u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::stdPath", 632u);
 				@bool = ManagedSessionState.EnterPublisherScope("class:AODXSharePoint.stdPath", 1, "DrameTo LLC");
 				if (AODXSharePoint.ahv != null || AODXSharePoint.ahw != null)
 				{
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::stdPath", 632u);
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXSharePoint.xpp", "AODXSharePoint::stdPath", 632u);
 				if (@bool)
 				{
 					ManagedSessionState.LeavePublisherScope("class:AODXSharePoint.stdPath", 1, "DrameTo LLC");

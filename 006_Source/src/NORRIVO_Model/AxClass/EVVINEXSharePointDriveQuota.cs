@@ -166,6 +166,8 @@ namespace Dynamics.AX.Application
             
             return this.deletedCore(_newValue, _noSet);
         }
+        public int deleted() => this.deleted(default, true);
+        public int deleted(int _value) => this.deleted(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -263,6 +265,8 @@ namespace Dynamics.AX.Application
             
             return this.remainingCore(_newValue, _noSet);
         }
+        public long remaining() => this.remaining(default, true);
+        public long remaining(long _value) => this.remaining(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -360,6 +364,8 @@ namespace Dynamics.AX.Application
             
             return this.stateCore(_newValue, _noSet);
         }
+        public string state() => this.state(default, true);
+        public string state(string _value) => this.state(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -457,6 +463,8 @@ namespace Dynamics.AX.Application
             
             return this.totalCore(_newValue, _noSet);
         }
+        public long total() => this.total(default, true);
+        public long total(long _value) => this.total(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -554,6 +562,8 @@ namespace Dynamics.AX.Application
             
             return this.usedCore(_newValue, _noSet);
         }
+        public int used() => this.used(default, true);
+        public int used(int _value) => this.used(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

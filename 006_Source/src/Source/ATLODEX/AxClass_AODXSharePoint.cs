@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [CompilerTypeAttribute(CompilerElementType.Class)]
-    public partial class AODXSharePoint : AODXFileServerBase
+    public partial class EVVINEXSharePoint : AODXFileServerBase
     {
         #region Xpp as member field initializers
 
@@ -20,10 +20,10 @@ namespace Dynamics.AX.Application
         public string siteStr;
         public string path;
         public string folderId;
-        public Dynamics.AX.Application.AODXOneDriveToken authToken;
-        public Dynamics.AX.Application.AODXSharePointSite site;
-        public Dynamics.AX.Application.AODXOneDriveDrive drive;
-        public Dynamics.AX.Application.AODXSharePointDriveList driveList;
+        public AODXOneDriveToken authToken;
+        public AODXSharePointSite site;
+        public AODXOneDriveDrive drive;
+        public AODXSharePointDriveList driveList;
         #endregion Xpp member variables
 
         #region Hooks
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
         #region Static constructors, initialize IDs, etc.
         
         [System.Diagnostics.DebuggerHidden]
-        protected AODXSharePoint()
+        protected EVVINEXSharePoint()
         {
             #region Xpp as member field initializers
 
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
-        static AODXSharePoint()
+        static EVVINEXSharePoint()
         {
             try
             {
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
             AODXSharePoint returnValue;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::Construct", 31);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::Construct", 31);
                 hookWasCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:AODXSharePoint.Construct", 1, @"DrameTo LLC");
                 if (ConstructPreHook != null || ConstructPostHook != null)
                 {
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                         _site = CastHelper.ObjectToString(xppPrePostArgs.getArg("_site"));
                     }
                 }
-                AODXSharePoint _retVal = new Dynamics.AX.Application.AODXSharePoint(_clientId, _clientSecret, _authority, _site);
+                AODXSharePoint _retVal = new AODXSharePoint(_clientId, _clientSecret, _authority, _site);
                 returnValue = _retVal;
 
                 if (ConstructPostHook != null)
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::Construct", 31);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::Construct", 31);
                 if (hookWasCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:AODXSharePoint.Construct", 1, @"DrameTo LLC");
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
             bool hookWasCalled = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::new", 50);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::new", 50);
                 hookWasCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:AODXSharePoint.new", 1, @"DrameTo LLC");
                 clientId = _clientId;
                 clientSecret = _clientSecret;
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::new", 50);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::new", 50);
                 if (hookWasCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:AODXSharePoint.new", 1, @"DrameTo LLC");
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        protected AODXSharePoint( string @_clientId, string @_clientSecret, string @_authority, string @_site)
+        protected EVVINEXSharePoint( string @_clientId, string @_clientSecret, string @_authority, string @_site)
         {
             __InitFields();
 
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
             bool hookWasCalled = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::SetContainerBucketFS", 61);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::SetContainerBucketFS", 61);
                 hookWasCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:AODXSharePoint.SetContainerBucketFS", 1, @"DrameTo LLC");
                 if (SetContainerBucketFSPreHook != null || SetContainerBucketFSPostHook != null)
                 {
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::SetContainerBucketFS", 61);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::SetContainerBucketFS", 61);
                 if (hookWasCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:AODXSharePoint.SetContainerBucketFS", 1, @"DrameTo LLC");
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
             bool hookWasCalled = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::SetPath", 71);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::SetPath", 71);
                 hookWasCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:AODXSharePoint.SetPath", 1, @"DrameTo LLC");
                 if (SetPathPreHook != null || SetPathPostHook != null)
                 {
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::SetPath", 71);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::SetPath", 71);
                 if (hookWasCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:AODXSharePoint.SetPath", 1, @"DrameTo LLC");
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
             string returnValue;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::GetPath", 80);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::GetPath", 80);
                 hookWasCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:AODXSharePoint.GetPath", 1, @"DrameTo LLC");
                 if (GetPathPreHook != null || GetPathPostHook != null)
                 {
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::GetPath", 80);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::GetPath", 80);
                 if (hookWasCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:AODXSharePoint.GetPath", 1, @"DrameTo LLC");
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
             bool hookWasCalled = false;
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::UploadFile", 132);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::UploadFile", 132);
                 hookWasCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:AODXSharePoint.UploadFile", 1, @"DrameTo LLC");
                 if (UploadFilePreHook != null || UploadFilePostHook != null)
                 {
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
                         System.Net.HttpStatusCode statusCode = response.StatusCode;
                         if (EqualHelper.Equal((System.Enum)statusCode, (System.Enum)System.Net.HttpStatusCode.Created))
                         {
-                            driveItem = (AODXOneDriveDriveItem)FormJsonSerializer.deserializeObject(Dynamics.AX.Application.AODXOneDriveDriveItem.__k_AODXOneDriveDriveItemId, result);
+                            driveItem = (AODXOneDriveDriveItem)FormJsonSerializer.deserializeObject(AODXOneDriveDriveItem.__k_AODXOneDriveDriveItemId, result);
                         }
                         else
                         {
@@ -777,7 +777,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "Dynamics.AX.Application.AODXSharePoint::UploadFile", 132);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_AODXSharePoint.xpp", "AODXSharePoint::UploadFile", 132);
                 if (hookWasCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:AODXSharePoint.UploadFile", 1, @"DrameTo LLC");

@@ -107,6 +107,8 @@ finally
 }
 return this.hostnameCore(_newValue, paramHostname);
 }
+public string hostname() => this.hostname(default, true);
+public string hostname(string _value) => this.hostname(_value, false);
 
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 [OptionalParameterGeneratedMethodAttribute]

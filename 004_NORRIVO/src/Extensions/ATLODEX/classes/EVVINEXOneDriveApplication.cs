@@ -122,6 +122,8 @@ namespace Dynamics.AX.Application
             }
             return this.idParmCore(_newValue, _skipVariableAccess);
         }
+        public string idParm() => this.idParm(default, true);
+        public string idParm(string _value) => this.idParm(_value, false);
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string idParmCore([In] string _newValue, [In, DefaultParameterValue(true)] bool _skipVariableAccess)
@@ -196,6 +198,8 @@ namespace Dynamics.AX.Application
             }
             return this.displayNameCore(_newValue, _skipVariableAccess);
         }
+        public string displayName() => this.displayName(default, true);
+        public string displayName(string _value) => this.displayName(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string displayNameCore([In] string _newValue, [DefaultParameterValue(true), In] bool _skipVariableAccess)

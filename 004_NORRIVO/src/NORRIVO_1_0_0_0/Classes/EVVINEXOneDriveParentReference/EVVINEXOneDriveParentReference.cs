@@ -142,6 +142,8 @@ namespace Dynamics.AX.Application
             }
             
         }
+        public string driveType() => this.driveType(default, true);
+        public string driveType(string _value) => this.driveType(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -237,6 +239,8 @@ namespace Dynamics.AX.Application
             }
             
         }
+        public string driveId() => this.driveId(default, true);
+        public string driveId(string _value) => this.driveId(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -332,6 +336,8 @@ namespace Dynamics.AX.Application
             }
             
         }
+        public string id() => this.id(default, true);
+        public string id(string _value) => this.id(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -427,6 +433,8 @@ namespace Dynamics.AX.Application
             }
             
         }
+        public string path() => this.path(default, true);
+        public string path(string _value) => this.path(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -522,6 +530,8 @@ namespace Dynamics.AX.Application
             }
             
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -617,6 +627,8 @@ namespace Dynamics.AX.Application
             }
             
         }
+        public string siteId() => this.siteId(default, true);
+        public string siteId(string _value) => this.siteId(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

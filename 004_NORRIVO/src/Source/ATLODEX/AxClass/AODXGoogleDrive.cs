@@ -17,7 +17,7 @@ using Dynamics.AX.Application.ExtensibleEnumValues;
 
 namespace Dynamics.AX.Application
 {
-    public partial class AODXGoogleDrive : AODXFileServerBase
+    public partial class EVVINEXGoogleDrive : AODXFileServerBase
     {
     public string getUploadId(Stream _stream, string _fileName)
     {
@@ -233,9 +233,5 @@ namespace Dynamics.AX.Application
         }
     }
 
-    private static string escapeQueryValue(string _value)
-    {
-        return _value == null ? _value : _value.Replace("\\", "\\\\").Replace("'", "\\'");
-    }
     }
 }

@@ -120,6 +120,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string odatacontext() => this.odatacontext(default, true);
+        public string odatacontext(string _value) => this.odatacontext(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string odatacontextBody([In] string _newValue, [In, DefaultParameterValue(true)] bool _predsetlastChanged)
@@ -193,6 +195,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List intvalue() => this.intvalue(default, true);
+        public Microsoft.Dynamics.Ax.Xpp.List intvalue(Microsoft.Dynamics.Ax.Xpp.List _value) => this.intvalue(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public List intvalueBody([In] List _newValue, [In, DefaultParameterValue(true)] bool _predsetlastChanged)

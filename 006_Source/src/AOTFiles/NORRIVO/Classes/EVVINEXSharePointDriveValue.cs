@@ -169,6 +169,7 @@ namespace Dynamics.AX.Application
 
             return this.createdDateTimeOrig(_newValue,isGet);
         }
+        public string createdDateTime() => this.createdDateTime(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -252,6 +253,7 @@ namespace Dynamics.AX.Application
 
             return this.descriptionOrig(_newValue,isGet);
         }
+        public string description() => this.description(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -335,6 +337,7 @@ namespace Dynamics.AX.Application
 
             return this.idOrig(_newValue,isGet);
         }
+        public string id() => this.id(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -418,6 +421,7 @@ namespace Dynamics.AX.Application
 
             return this.lastModifiedDateTimeOrig(_newValue,isGet);
         }
+        public string lastModifiedDateTime() => this.lastModifiedDateTime(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -501,6 +505,7 @@ namespace Dynamics.AX.Application
 
             return this.nameOrig(_newValue,isGet);
         }
+        public string name() => this.name(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -584,6 +589,7 @@ namespace Dynamics.AX.Application
 
             return this.webUrlOrig(_newValue,isGet);
         }
+        public string webUrl() => this.webUrl(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -667,6 +673,7 @@ namespace Dynamics.AX.Application
 
             return this.driveTypeOrig(_newValue,isGet);
         }
+        public string driveType() => this.driveType(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -750,6 +757,7 @@ namespace Dynamics.AX.Application
 
             return this.createdByOrig(_newValue,isGet);
         }
+        public EVVINEXSharePointDriveCreatedBy createdBy() => this.createdBy(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -833,6 +841,7 @@ namespace Dynamics.AX.Application
 
             return this.lastModifiedByOrig(_newValue,isGet);
         }
+        public EVVINEXSharePointDriveLastModifiedBy lastModifiedBy() => this.lastModifiedBy(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -916,6 +925,7 @@ namespace Dynamics.AX.Application
 
             return this.ownerOrig(_newValue,isGet);
         }
+        public EVVINEXSharePointDriveOwner owner() => this.owner(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -999,6 +1009,7 @@ namespace Dynamics.AX.Application
 
             return this.quotaOrig(_newValue,isGet);
         }
+        public EVVINEXSharePointDriveQuota quota() => this.quota(default, true);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

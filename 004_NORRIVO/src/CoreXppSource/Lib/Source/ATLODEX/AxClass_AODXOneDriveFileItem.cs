@@ -119,6 +119,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string mimeType() => this.mimeType(default, true);
+        public string mimeType(string _value) => this.mimeType(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -196,6 +198,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public EVVINEXOneDriveHashes hashes() => this.hashes(default, true);
+        public EVVINEXOneDriveHashes hashes(EVVINEXOneDriveHashes _value) => this.hashes(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -126,6 +126,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public int height() => this.height(default, true);
+        public int height(int _value) => this.height(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -212,6 +214,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public int width() => this.width(default, true);
+        public int width(int _value) => this.width(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

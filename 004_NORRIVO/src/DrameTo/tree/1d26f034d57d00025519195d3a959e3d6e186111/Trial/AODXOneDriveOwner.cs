@@ -123,6 +123,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public EVVINEXOneDriveGroup intGroup() => this.intGroup(default, true);
+        public EVVINEXOneDriveGroup intGroup(EVVINEXOneDriveGroup _value) => this.intGroup(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

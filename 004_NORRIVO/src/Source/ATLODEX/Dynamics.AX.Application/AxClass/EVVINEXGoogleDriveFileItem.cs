@@ -38,13 +38,13 @@ try
         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://" + @"Source/ATLODEX\AxClass_EVVINEXGoogleDriveFileItem.xpp", "Dynamics.AX.Application.EVVINEXGoogleDriveFileItem::new", 29);
         _publisherScopeExited = ManagedSessionState.EnterPublisherScope("class:EVVINEXGoogleDriveFileItem.new", 1, "DrameTo LLC");
         base.@new();
-        this.nameProperty = this.properties().addProperty("name", Types.STRING, (System.Object)"");
-        this.idProperty = this.properties().addProperty("id", Types.STRING, (System.Object)"");
-        this.mimeTypeProperty = this.properties().addProperty("mimeType", Types.STRING, (System.Object)"");
-        this.kindProperty = this.properties().addProperty("kind", Types.STRING, (System.Object)"");
-        this.sizeProperty = this.properties().addProperty("size", Types.STRING, (System.Object)"");
-        this.createdTimeProperty = this.properties().addProperty("createdTime", Types.STRING, (System.Object)"");
-        this.modifiedTimeProperty = this.properties().addProperty("modifiedTime", Types.STRING, (System.Object)"");
+        this.nameProperty = this.properties().addProperty("name", Types.String, (System.Object)"");
+        this.idProperty = this.properties().addProperty("id", Types.String, (System.Object)"");
+        this.mimeTypeProperty = this.properties().addProperty("mimeType", Types.String, (System.Object)"");
+        this.kindProperty = this.properties().addProperty("kind", Types.String, (System.Object)"");
+        this.sizeProperty = this.properties().addProperty("size", Types.String, (System.Object)"");
+        this.createdTimeProperty = this.properties().addProperty("createdTime", Types.String, (System.Object)"");
+        this.modifiedTimeProperty = this.properties().addProperty("modifiedTime", Types.String, (System.Object)"");
 }
 finally
 {

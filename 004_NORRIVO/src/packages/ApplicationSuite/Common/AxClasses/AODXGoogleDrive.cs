@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using Newtonsoft.Json;
     
     
-    public partial class AODXGoogleDrive : AODXFileServerBase
+    public partial class EVVINEXGoogleDrive : AODXFileServerBase
     {
     public AODXGoogleDriveFiles intListBody(string _q, string _fields)
     {
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         bool __MethodExitCalled = false;
         try
         {
-            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::intList", 649);
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::intList", 649);
             __MethodExitCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXGoogleDrive.intList", 1, "DrameTo LLC");
             if (((bpj != null)||(bpk != null)))
             {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
         }
         finally
         {
-            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::intList", 649);
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::intList", 649);
             if (__MethodExitCalled)
             {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:AODXGoogleDrive.intList", 1, "DrameTo LLC");
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
             bool __MethodExitCalled = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::getFirstItem", 666);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::getFirstItem", 666);
                 __MethodExitCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXGoogleDrive.getFirstItem", 1, "DrameTo LLC");
                 if (((bpl != null)||(bpm != null)))
                 {
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::getFirstItem", 666);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::getFirstItem", 666);
                 if (__MethodExitCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:AODXGoogleDrive.getFirstItem", 1, "DrameTo LLC");
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
             bool __MethodExitCalled = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::createAssertion", 680);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::createAssertion", 680);
                 __MethodExitCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXGoogleDrive.createAssertion", 1, "DrameTo LLC");
                 if (((bpn != null)||(bpo != null)))
                 {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::createAssertion", 680);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::createAssertion", 680);
                 if (__MethodExitCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:AODXGoogleDrive.createAssertion", 1, "DrameTo LLC");
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
             bool __MethodExitCalled = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::createAssertionInt", 725);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::createAssertionInt", 725);
                 __MethodExitCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXGoogleDrive.createAssertionInt", 1, "DrameTo LLC");
                 if (((bpp != null)||(bpq != null)))
                 {
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::createAssertionInt", 725);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::createAssertionInt", 725);
                 if (__MethodExitCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:AODXGoogleDrive.createAssertionInt", 1, "DrameTo LLC");
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
             bool __MethodExitCalled = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::getToken", 768);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::getToken", 768);
                 __MethodExitCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXGoogleDrive.getToken", 1, "DrameTo LLC");
                 if (((bpr != null)||(bps != null)))
                 {
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::getToken", 768);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::getToken", 768);
                 if (__MethodExitCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:AODXGoogleDrive.getToken", 1, "DrameTo LLC");
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
             bool __MethodExitCalled = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::urlSafeEncode", 778);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::urlSafeEncode", 778);
                 __MethodExitCalled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXGoogleDrive.urlSafeEncode", 1, "DrameTo LLC");
                 if (((bpt != null)||(bpu != null)))
                 {
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "Dynamics.AX.Application.AODXGoogleDrive::urlSafeEncode", 778);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_AODXGoogleDrive.xpp", "AODXGoogleDrive::urlSafeEncode", 778);
                 if (__MethodExitCalled)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:AODXGoogleDrive.urlSafeEncode", 1, "DrameTo LLC");

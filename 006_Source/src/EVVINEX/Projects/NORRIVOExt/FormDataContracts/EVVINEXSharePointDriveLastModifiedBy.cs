@@ -127,6 +127,8 @@ namespace Dynamics.AX.Application {
                 return userInner(_newValue, _getOrSet);
             }
         }
+        public EVVINEXSharePointDriveUser user() => this.user(default, true);
+        public EVVINEXSharePointDriveUser user(EVVINEXSharePointDriveUser _value) => this.user(_value, false);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -126,6 +126,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string createdDateTime() => this.createdDateTime(default, true);
+        public string createdDateTime(string _value) => this.createdDateTime(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -215,6 +217,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string lastModifiedDateTime() => this.lastModifiedDateTime(default, true);
+        public string lastModifiedDateTime(string _value) => this.lastModifiedDateTime(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -2,23 +2,22 @@
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType( Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class )]
-    public partial class AODXGoogleDrive : Dynamics.AX.Application.AODXFileServerBase
+    public partial class EVVINEXGoogleDrive : AODXFileServerBase
     {
-        public delegate void hw(Dynamics.AX.Application.AODXGoogleDrive _i0, System.IO.Stream _i1, string _i2);
-        public delegate Dynamics.AX.Application.AODXGoogleDrive hr(string _i0, string _i1, string _i2);
-        public delegate string ht(Dynamics.AX.Application.AODXGoogleDrive _i0);
-        public delegate System.Collections.Generic.List<Dynamics.AX.Application.AODXContainerBucketItem> hx(Dynamics.AX.Application.AODXGoogleDrive _i0);
-        public delegate System.Collections.Generic.List<Dynamics.AX.Application.AODXFileItem> hy(Dynamics.AX.Application.AODXGoogleDrive _i0);
-        public delegate void hz(Dynamics.AX.Application.AODXGoogleDrive _i0, string _i1);
-        public delegate bool ie(Dynamics.AX.Application.AODXGoogleDrive _i0, string _i1, string _i2, string _i3);
-        public delegate bool ih(Dynamics.AX.Application.AODXGoogleDrive _i0, string _i1);
-        public delegate bool ij(Dynamics.AX.Application.AODXGoogleDrive _i0, string _i1);
-        public delegate System.Security.Cryptography.RSAParameters iu(Dynamics.AX.Application.AODXGoogleDrive _i0, string _i1);
+        public delegate void hw(AODXGoogleDrive _i0, System.IO.Stream _i1, string _i2);
+        public delegate AODXGoogleDrive hr(string _i0, string _i1, string _i2);
+        public delegate string ht(AODXGoogleDrive _i0);
+        public delegate System.Collections.Generic.List<AODXContainerBucketItem> hx(AODXGoogleDrive _i0);
+        public delegate System.Collections.Generic.List<AODXFileItem> hy(AODXGoogleDrive _i0);
+        public delegate void hz(AODXGoogleDrive _i0, string _i1);
+        public delegate bool ie(AODXGoogleDrive _i0, string _i1, string _i2, string _i3);
+        public delegate bool ih(AODXGoogleDrive _i0, string _i1);
+        public delegate bool ij(AODXGoogleDrive _i0, string _i1);
+        public delegate System.Security.Cryptography.RSAParameters iu(AODXGoogleDrive _i0, string _i1);
         public class AODXGoogleDriveCoCHelper
         {
             [System.Diagnostics.DebuggerHidden]
-            public static System.Collections.Generic.List<Dynamics.AX.Application.AODXContainerBucketItem> fna(Dynamics.AX.Application.AODXGoogleDrive _instance)
+            public static System.Collections.Generic.List<AODXContainerBucketItem> fna(AODXGoogleDrive _instance)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("ListContainersBuckets");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.ListContainersBucketsList != null && chainOfCommandCallState.Count != 0)
@@ -43,8 +42,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.hx of_func = (Dynamics.AX.Application.AODXGoogleDrive.hx)AODXGoogleDrive.ListContainersBucketsList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.hx of_func = (AODXGoogleDrive.hx)AODXGoogleDrive.ListContainersBucketsList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
                             return of_func(_AODXGoogleDrive_this);
@@ -55,7 +54,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static System.Collections.Generic.List<Dynamics.AX.Application.AODXFileItem> fnb(Dynamics.AX.Application.AODXGoogleDrive _instance)
+            public static System.Collections.Generic.List<AODXFileItem> fnb(AODXGoogleDrive _instance)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("ListFiles");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.ListFilesList != null && chainOfCommandCallState.Count != 0)
@@ -80,8 +79,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.hy of_func = (Dynamics.AX.Application.AODXGoogleDrive.hy)AODXGoogleDrive.ListFilesList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.hy of_func = (AODXGoogleDrive.hy)AODXGoogleDrive.ListFilesList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
                             return of_func(_AODXGoogleDrive_this);
@@ -92,7 +91,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void fnc(Dynamics.AX.Application.AODXGoogleDrive _instance, string _fileName)
+            public static void fnc(AODXGoogleDrive _instance, string _fileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("DeleteFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.DeleteFileList != null && chainOfCommandCallState.Count != 0)
@@ -117,8 +116,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.hz of_func = (Dynamics.AX.Application.AODXGoogleDrive.hz)AODXGoogleDrive.DeleteFileList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.hz of_func = (AODXGoogleDrive.hz)AODXGoogleDrive.DeleteFileList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __fileName = _fileName;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -131,7 +130,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void fnd(Dynamics.AX.Application.AODXGoogleDrive _instance, string _fileName)
+            public static void fnd(AODXGoogleDrive _instance, string _fileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("intDeleteFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.intDeleteFileList != null && chainOfCommandCallState.Count != 0)
@@ -156,8 +155,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ia of_func = (Dynamics.AX.Application.AODXGoogleDrive.ia)AODXGoogleDrive.intDeleteFileList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ia of_func = (AODXGoogleDrive.ia)AODXGoogleDrive.intDeleteFileList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __fileName = _fileName;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -170,7 +169,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fne(Dynamics.AX.Application.AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
+            public static bool fne(AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("intCopyFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.intCopyFileList != null && chainOfCommandCallState.Count != 0)
@@ -195,8 +194,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ib of_func = (Dynamics.AX.Application.AODXGoogleDrive.ib)AODXGoogleDrive.intCopyFileList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ib of_func = (AODXGoogleDrive.ib)AODXGoogleDrive.intCopyFileList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __srcFileName = _srcFileName;
                             string __dstPath = _dstPath;
                             string __fileName = _fileName;
@@ -210,7 +209,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fnf(Dynamics.AX.Application.AODXGoogleDrive _instance, string _filename, string _newFileName)
+            public static bool fnf(AODXGoogleDrive _instance, string _filename, string _newFileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("RenameFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.RenameFileList != null && chainOfCommandCallState.Count != 0)
@@ -235,8 +234,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ic of_func = (Dynamics.AX.Application.AODXGoogleDrive.ic)AODXGoogleDrive.RenameFileList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ic of_func = (AODXGoogleDrive.ic)AODXGoogleDrive.RenameFileList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __filename = _filename;
                             string __newFileName = _newFileName;
                             chainOfCommandCallState.Pop();
@@ -249,7 +248,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fng(Dynamics.AX.Application.AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
+            public static bool fng(AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("CopyFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.CopyFileList != null && chainOfCommandCallState.Count != 0)
@@ -274,8 +273,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ie of_func = (Dynamics.AX.Application.AODXGoogleDrive.ie)AODXGoogleDrive.CopyFileList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ie of_func = (AODXGoogleDrive.ie)AODXGoogleDrive.CopyFileList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __srcFileName = _srcFileName;
                             string __dstPath = _dstPath;
                             string __fileName = _fileName;
@@ -289,7 +288,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fnh(Dynamics.AX.Application.AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
+            public static bool fnh(AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("MoveFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.MoveFileList != null && chainOfCommandCallState.Count != 0)
@@ -314,8 +313,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ig of_func = (Dynamics.AX.Application.AODXGoogleDrive.ig)AODXGoogleDrive.MoveFileList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ig of_func = (AODXGoogleDrive.ig)AODXGoogleDrive.MoveFileList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __srcFileName = _srcFileName;
                             string __dstPath = _dstPath;
                             string __fileName = _fileName;
@@ -329,7 +328,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fni(Dynamics.AX.Application.AODXGoogleDrive _instance, string _leafFolder)
+            public static bool fni(AODXGoogleDrive _instance, string _leafFolder)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("CreateDirectory");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.CreateDirectoryList != null && chainOfCommandCallState.Count != 0)
@@ -354,8 +353,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ih of_func = (Dynamics.AX.Application.AODXGoogleDrive.ih)AODXGoogleDrive.CreateDirectoryList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ih of_func = (AODXGoogleDrive.ih)AODXGoogleDrive.CreateDirectoryList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __leafFolder = _leafFolder;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -367,7 +366,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fnj(Dynamics.AX.Application.AODXGoogleDrive _instance, string _directoryName, string _newDirectoryName)
+            public static bool fnj(AODXGoogleDrive _instance, string _directoryName, string _newDirectoryName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("RenameDirectory");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.RenameDirectoryList != null && chainOfCommandCallState.Count != 0)
@@ -392,8 +391,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ii of_func = (Dynamics.AX.Application.AODXGoogleDrive.ii)AODXGoogleDrive.RenameDirectoryList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ii of_func = (AODXGoogleDrive.ii)AODXGoogleDrive.RenameDirectoryList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __directoryName = _directoryName;
                             string __newDirectoryName = _newDirectoryName;
                             chainOfCommandCallState.Pop();
@@ -406,7 +405,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool fnk(Dynamics.AX.Application.AODXGoogleDrive _instance, string _leafFolder)
+            public static bool fnk(AODXGoogleDrive _instance, string _leafFolder)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("DeleteDirectory");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.DeleteDirectoryList != null && chainOfCommandCallState.Count != 0)
@@ -431,8 +430,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ij of_func = (Dynamics.AX.Application.AODXGoogleDrive.ij)AODXGoogleDrive.DeleteDirectoryList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ij of_func = (AODXGoogleDrive.ij)AODXGoogleDrive.DeleteDirectoryList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __leafFolder = _leafFolder;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -444,7 +443,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string fnl(Dynamics.AX.Application.AODXGoogleDrive _instance)
+            public static string fnl(AODXGoogleDrive _instance)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getRootFolderId");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getRootFolderIdList != null && chainOfCommandCallState.Count != 0)
@@ -469,8 +468,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ik of_func = (Dynamics.AX.Application.AODXGoogleDrive.ik)AODXGoogleDrive.getRootFolderIdList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ik of_func = (AODXGoogleDrive.ik)AODXGoogleDrive.getRootFolderIdList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
                             return of_func(_AODXGoogleDrive_this);
@@ -481,7 +480,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string fnm(Dynamics.AX.Application.AODXGoogleDrive _instance, string _fileName)
+            public static string fnm(AODXGoogleDrive _instance, string _fileName)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getGoogleDriveFolderId");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getGoogleDriveFolderIdList != null && chainOfCommandCallState.Count != 0)
@@ -506,8 +505,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.il of_func = (Dynamics.AX.Application.AODXGoogleDrive.il)AODXGoogleDrive.getGoogleDriveFolderIdList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.il of_func = (AODXGoogleDrive.il)AODXGoogleDrive.getGoogleDriveFolderIdList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __fileName = _fileName;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -519,7 +518,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.AODXGoogleDriveFiles fnn(Dynamics.AX.Application.AODXGoogleDrive _instance, string _path, string _leafFolderId)
+            public static AODXGoogleDriveFiles fnn(AODXGoogleDrive _instance, string _path, string _leafFolderId)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("intList");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.intListList != null && chainOfCommandCallState.Count != 0)
@@ -544,8 +543,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.im of_func = (Dynamics.AX.Application.AODXGoogleDrive.im)AODXGoogleDrive.intListList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.im of_func = (AODXGoogleDrive.im)AODXGoogleDrive.intListList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __path = _path;
                             string __leafFolderId = _leafFolderId;
                             chainOfCommandCallState.Pop();
@@ -558,7 +557,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.AODXGoogleDriveFileItem fno(Dynamics.AX.Application.AODXGoogleDrive _instance, Dynamics.AX.Application.AODXGoogleDriveFiles _list)
+            public static AODXGoogleDriveFileItem fno(AODXGoogleDrive _instance, AODXGoogleDriveFiles _list)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getFirstItem");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getFirstItemList != null && chainOfCommandCallState.Count != 0)
@@ -583,9 +582,9 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.io of_func = (Dynamics.AX.Application.AODXGoogleDrive.io)AODXGoogleDrive.getFirstItemList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
-                            Dynamics.AX.Application.AODXGoogleDriveFiles __list = _list;
+                            AODXGoogleDrive.io of_func = (AODXGoogleDrive.io)AODXGoogleDrive.getFirstItemList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDriveFiles __list = _list;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
                             return of_func(_AODXGoogleDrive_this, __list);
@@ -596,7 +595,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string fnp(Dynamics.AX.Application.AODXGoogleDrive _instance)
+            public static string fnp(AODXGoogleDrive _instance)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("createAssertion");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.createAssertionList != null && chainOfCommandCallState.Count != 0)
@@ -621,8 +620,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ip of_func = (Dynamics.AX.Application.AODXGoogleDrive.ip)AODXGoogleDrive.createAssertionList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ip of_func = (AODXGoogleDrive.ip)AODXGoogleDrive.createAssertionList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
                             return of_func(_AODXGoogleDrive_this);
@@ -633,7 +632,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string fnq(Dynamics.AX.Application.AODXGoogleDrive _instance, long _mark, long _now)
+            public static string fnq(AODXGoogleDrive _instance, long _mark, long _now)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("createAssertionInt");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.createAssertionIntList != null && chainOfCommandCallState.Count != 0)
@@ -658,8 +657,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.iq of_func = (Dynamics.AX.Application.AODXGoogleDrive.iq)AODXGoogleDrive.createAssertionIntList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.iq of_func = (AODXGoogleDrive.iq)AODXGoogleDrive.createAssertionIntList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             long __mark = _mark;
                             long __now = _now;
                             chainOfCommandCallState.Pop();
@@ -672,7 +671,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.AODXGoogleCloudStorageToken fnr(Dynamics.AX.Application.AODXGoogleDrive _instance)
+            public static AODXGoogleCloudStorageToken fnr(AODXGoogleDrive _instance)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getToken");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getTokenList != null && chainOfCommandCallState.Count != 0)
@@ -697,8 +696,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.ir of_func = (Dynamics.AX.Application.AODXGoogleDrive.ir)AODXGoogleDrive.getTokenList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.ir of_func = (AODXGoogleDrive.ir)AODXGoogleDrive.getTokenList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
                             return of_func(_AODXGoogleDrive_this);
@@ -709,7 +708,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string fns(Dynamics.AX.Application.AODXGoogleDrive _instance, string _oriStr)
+            public static string fns(AODXGoogleDrive _instance, string _oriStr)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("urlSafeEncode");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.urlSafeEncodeList != null && chainOfCommandCallState.Count != 0)
@@ -734,8 +733,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.it of_func = (Dynamics.AX.Application.AODXGoogleDrive.it)AODXGoogleDrive.urlSafeEncodeList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.it of_func = (AODXGoogleDrive.it)AODXGoogleDrive.urlSafeEncodeList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __oriStr = _oriStr;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -747,7 +746,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static System.Security.Cryptography.RSAParameters fnt(Dynamics.AX.Application.AODXGoogleDrive _instance, string Key)
+            public static System.Security.Cryptography.RSAParameters fnt(AODXGoogleDrive _instance, string Key)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("DecodeRsaParameters");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.DecodeRsaParametersList != null && chainOfCommandCallState.Count != 0)
@@ -772,8 +771,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.iu of_func = (Dynamics.AX.Application.AODXGoogleDrive.iu)AODXGoogleDrive.DecodeRsaParametersList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.iu of_func = (AODXGoogleDrive.iu)AODXGoogleDrive.DecodeRsaParametersList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __Key = Key;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);
@@ -785,7 +784,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static byte[] fnu(Dynamics.AX.Application.AODXGoogleDrive _instance, byte[] _data, bool isModulus, bool addLeadingZero)
+            public static byte[] fnu(AODXGoogleDrive _instance, byte[] _data, bool isModulus, bool addLeadingZero)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("trimLeadingZeroes");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.trimLeadingZeroesList != null && chainOfCommandCallState.Count != 0)
@@ -810,8 +809,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.iv of_func = (Dynamics.AX.Application.AODXGoogleDrive.iv)AODXGoogleDrive.trimLeadingZeroesList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.iv of_func = (AODXGoogleDrive.iv)AODXGoogleDrive.trimLeadingZeroesList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             byte[] __data = _data;
                             bool _isModulus = isModulus;
                             chainOfCommandCallState.Pop();
@@ -824,7 +823,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static System.IO.Stream fnv(Dynamics.AX.Application.AODXGoogleDrive _instance, string _contentEncoding)
+            public static System.IO.Stream fnv(AODXGoogleDrive _instance, string _contentEncoding)
             {
                 System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("createGZipStream");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.createGZipStreamList != null && chainOfCommandCallState.Count != 0)
@@ -849,8 +848,8 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.AODXGoogleDrive.iw of_func = (Dynamics.AX.Application.AODXGoogleDrive.iw)AODXGoogleDrive.createGZipStreamList[currentChainIndex];
-                            Dynamics.AX.Application.AODXGoogleDrive _AODXGoogleDrive_this = _instance;
+                            AODXGoogleDrive.iw of_func = (AODXGoogleDrive.iw)AODXGoogleDrive.createGZipStreamList[currentChainIndex];
+                            AODXGoogleDrive _AODXGoogleDrive_this = _instance;
                             string __contentEncoding = _contentEncoding;
                             chainOfCommandCallState.Pop();
                             chainOfCommandCallState.Push(currentChainIndex + 1);

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// Google Drive file server.
     /// </remarks>
     [CompilerTypeAttribute(CompilerElementType.Class)]
-    public partial class AODXGoogleDrive : AODXFileServerBase
+    public partial class EVVINEXGoogleDrive : AODXFileServerBase
     {
         public string serviceAccountEmail = "";
         public string userEmail = "";
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
             return new AODXGoogleDrive(_serviceAccountEmail, _userEmail, _privateKey);
         }
 
-        protected AODXGoogleDrive(string _serviceAccountEmail, string _userEmail, string _privateKey)
+        protected EVVINEXGoogleDrive(string _serviceAccountEmail, string _userEmail, string _privateKey)
         {
             serviceAccountEmail = _serviceAccountEmail;
             userEmail = _userEmail;

@@ -1,0 +1,31 @@
+// OneDrive, SharePoint and Google Drive: the other spelling of the drivers and their data contracts, each written once
+// under one spelling (one prefix spelled two ways). EVVINEXOneDriveDriveItem (a Graph driveItem) has the shape of EVVINEXOneDriveValue.
+global using AODXSharePoint = Dynamics.AX.Application.EVVINEXSharePoint;
+global using AODXGoogleDrive = Dynamics.AX.Application.EVVINEXGoogleDrive;
+global using EVVINEXOneDriveDriveItem = Dynamics.AX.Application.EVVINEXOneDriveValue;
+global using AODXOneDriveDriveItem = Dynamics.AX.Application.EVVINEXOneDriveValue;
+global using AODXOneDriveValue = Dynamics.AX.Application.EVVINEXOneDriveValue;
+global using EVVINEXOneDriveChildren = Dynamics.AX.Application.AODXOneDriveChildren;
+global using EVVINEXOneDriveError = Dynamics.AX.Application.AODXOneDriveError;
+global using EVVINEXOneDriveFileSystemInfo = Dynamics.AX.Application.AODXOneDriveFileSystemInfo;
+global using EVVINEXOneDriveImage = Dynamics.AX.Application.AODXOneDriveImage;
+global using EVVINEXOneDriveOwner = Dynamics.AX.Application.AODXOneDriveOwner;
+global using EVVINEXOneDriveShared = Dynamics.AX.Application.AODXOneDriveShared;
+global using EVVINEXOneDriveSpecialFolder = Dynamics.AX.Application.AODXOneDriveSpecialFolder;
+global using AODXOneDriveApplication = Dynamics.AX.Application.EVVINEXOneDriveApplication;
+global using AODXOneDriveCreateFolder = Dynamics.AX.Application.EVVINEXOneDriveCreateFolder;
+global using AODXOneDriveDrive = Dynamics.AX.Application.EVVINEXOneDriveDrive;
+global using AODXOneDriveErrorL2 = Dynamics.AX.Application.EVVINEXOneDriveErrorL2;
+global using AODXOneDriveGroup = Dynamics.AX.Application.EVVINEXOneDriveGroup;
+global using AODXOneDriveHashes = Dynamics.AX.Application.EVVINEXOneDriveHashes;
+global using AODXOneDriveToken = Dynamics.AX.Application.EVVINEXOneDriveToken;
+global using AODXOneDriveUser = Dynamics.AX.Application.EVVINEXOneDriveUser;
+global using AODXSharePointDriveList = Dynamics.AX.Application.EVVINEXSharePointDriveList;
+global using AODXSharePointDriveValue = Dynamics.AX.Application.EVVINEXSharePointDriveValue;
+global using AODXSharePointSite = Dynamics.AX.Application.EVVINEXSharePointSite;
+global using AODXGoogleDriveCreateFolderArgs = Dynamics.AX.Application.EVVINEXGoogleDriveCreateFolderArgs;
+global using AODXGoogleDriveError = Dynamics.AX.Application.EVVINEXGoogleDriveError;
+global using AODXGoogleDriveFileItem = Dynamics.AX.Application.EVVINEXGoogleDriveFileItem;
+global using AODXGoogleDriveFiles = Dynamics.AX.Application.EVVINEXGoogleDriveFiles;
+global using AODXGoogleDriveUploadInfo = Dynamics.AX.Application.EVVINEXGoogleDriveUploadInfo;
+global using AODXGoogleCloudStorageToken = Dynamics.AX.Application.EVVINEXGoogleCloudStorageToken;
