@@ -163,3 +163,13 @@ namespace Dynamics.AX.Application
         }
     }
 }
+
+namespace Dynamics.AX.Application.Attributes
+{
+    /// <summary>A display method whose value the client caches.</summary>
+    [System.AttributeUsage(System.AttributeTargets.Method)]
+    public class SysClientCacheDataMethodAttribute : System.Attribute
+    {
+        public SysClientCacheDataMethodAttribute(bool _cache = true) { }
+    }
+}

@@ -287,6 +287,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void insert() => Insert();
         public virtual void update() => Update();
         public virtual void delete() => Delete();
+        // whether the table class overrides insert/update (the kernel then calls them for set-based operations)
+        public virtual bool HasOverridenInsertMethod() => false;
+        public virtual bool HasOverridenUpdateMethod() => false;
 
         public void Insert()
         {

@@ -215,6 +215,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 case null: return null;
                 case Enum e: return Convert.ToInt64(e);
+                case AxShared.utcdatetime u: return (DateTime)u;
                 case bool b: return b ? 1L : 0L;
                 case int i: return (long)i;
                 case short s: return (long)s;
@@ -253,6 +254,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             if (type == typeof(Guid)) return text.Length == 0 ? Guid.Empty : Guid.Parse(text);
             if (type == typeof(DateTime)) return text.Length == 0 ? PredefinedFunctions.NullDate : DateTime.Parse(text, CultureInfo.InvariantCulture);
+            if (type == typeof(AxShared.utcdatetime)) return (AxShared.utcdatetime)(text.Length == 0 ? PredefinedFunctions.NullDate : DateTime.Parse(text, CultureInfo.InvariantCulture));
             if (type == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("yes", StringComparison.OrdinalIgnoreCase);
             if (text.Length == 0) return Activator.CreateInstance(type);
             return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     using Microsoft.Dynamics.Xpp;
     
     
-    public sealed class AODXFtpEncryptionMode_Values
+    public class AODXFtpEncryptionMode_Values
     {
         public static readonly Dynamics.AX.Application.AODXFtpEncryptionMode None = ((Dynamics.AX.Application.AODXFtpEncryptionMode)(PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpEncryptionMode", "None")));
         

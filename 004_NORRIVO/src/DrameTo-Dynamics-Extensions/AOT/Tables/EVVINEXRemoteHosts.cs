@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[Dynamics.AX.Application.Attributes.SysClientCacheDataMethod(true)]
-		public override string remoteHostDescription()
+		public virtual string remoteHostDescription()
 		{
 			string result = "";
 			if (this.RemoteHostType == EVVINEXRemoteHostType.AzureBLOBStorage ||
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[Dynamics.AX.Application.Attributes.SysClientCacheDataMethod(true)]
-		public override object[] checkPassedGraph()
+		public virtual object[] checkPassedGraph()
 		{
 			ImageReference image;
 			object[] aRC = ContainerHelper.connull;
@@ -517,37 +517,37 @@ namespace Dynamics.AX.Application
 			return aRC;
 		}
 
-		public override string passwordEdit(bool _set, string _newValue)
+		public virtual string passwordEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "EVVINEXPassword");
 			return Global.editEncryptedField(this, _newValue, __k_Password_ID, _set);
 		}
 
-		public override string keyEdit(bool _set, string _newValue)
+		public virtual string keyEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "EVVINEXAzureStorageAccountKey");
 			return Global.editEncryptedField(this, _newValue, __k_Key_ID, _set);
 		}
 
-		public override string asSecretKeyEdit(bool _set, string _newValue)
+		public virtual string asSecretKeyEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXASSecretKeyStr");
 			return Global.editEncryptedField(this, _newValue, __k_ASSecretKey_ID, _set);
 		}
 
-		public override string bbApplicationKeyEdit(bool _set, string _newValue)
+		public virtual string bbApplicationKeyEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXBBApplicationKeyStr");
 			return Global.editEncryptedField(this, _newValue, __k_BBApplicationKey_ID, _set);
 		}
 
-		public override string bxClientSecretEdit(bool _set, string _newValue)
+		public virtual string bxClientSecretEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXBXClientSecretStr");
 			return Global.editEncryptedField(this, _newValue, __k_BXClientSecret_ID, _set);
 		}
 
-		public override string bxPrivateKeyEdit(bool _set, string _newValue)
+		public virtual string bxPrivateKeyEdit(bool _set, string _newValue)
 		{
 			string newStr = _newValue;
 			if (_set)
@@ -559,19 +559,19 @@ namespace Dynamics.AX.Application
 			return Global.editEncryptedField(this, newStr, __k_BXPrivateKey_ID, _set);
 		}
 
-		public override string bxPrivateKeyPasswordEdit(bool _set, string _newValue)
+		public virtual string bxPrivateKeyPasswordEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXBXPrivateKeyPasswordStr");
 			return Global.editEncryptedField(this, _newValue, __k_BXPrivateKeyPassword_ID, _set);
 		}
 
-		public override string dbOAuth2TokenEdit(bool _set, string _newValue)
+		public virtual string dbOAuth2TokenEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXDBOAuth2TokenStr");
 			return Global.editEncryptedField(this, _newValue, __k_DBOAuth2Token_ID, _set);
 		}
 
-		public override string gcPrivateKeyEdit(bool _set, string _newValue)
+		public virtual string gcPrivateKeyEdit(bool _set, string _newValue)
 		{
 			string newStr = _newValue;
 			if (_set)
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
 			return Global.editEncryptedField(this, newStr, __k_GCPrivateKey_ID, _set);
 		}
 
-		public override string gdPrivateKeyEdit(bool _set, string _newValue)
+		public virtual string gdPrivateKeyEdit(bool _set, string _newValue)
 		{
 			string newStr = _newValue;
 			if (_set)
@@ -595,13 +595,13 @@ namespace Dynamics.AX.Application
 			return Global.editEncryptedField(this, newStr, __k_GDPrivateKey_ID, _set);
 		}
 
-		public override string odClientSecretEdit(bool _set, string _newValue)
+		public virtual string odClientSecretEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXODClientSecretStr");
 			return Global.editEncryptedField(this, _newValue, __k_ODClientSecret_ID, _set);
 		}
 
-		public override string wdPasswordEdit(bool _set, string _newValue)
+		public virtual string wdPasswordEdit(bool _set, string _newValue)
 		{
 			_newValue = EdtHelper.GetEdtStringTruncated(_newValue, "AODXWDPasswordStr");
 			return Global.editEncryptedField(this, _newValue, __k_WDPassword_ID, _set);

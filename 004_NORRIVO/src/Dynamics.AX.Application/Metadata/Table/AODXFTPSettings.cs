@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
 
                 if (initValue_Unconditional_Post_Delegate != null)
                 {
-                    _pp.setCalledWhen(XppEventHandlerCalledWhen.eventExecutedPostCall);
+                    _pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     initValue_Unconditional_Post_Delegate(_pp);
                 }
             }

@@ -1,4 +1,5 @@
-// The AODX spelling of the file-server base and its item types, which are written once under the EVVINEX spelling (one prefix spelled two ways).
+// The AODX spelling of the file-server types and the remote-host table, which are written once under the EVVINEX spelling (one prefix spelled two ways).
 global using AODXFileServerBase = Dynamics.AX.Application.EVVINEXFileServerBase;
 global using AODXFileItem = Dynamics.AX.Application.EVVINEXFileItem;
 global using AODXContainerBucketItem = Dynamics.AX.Application.EVVINEXContainerBucketItem;
+global using AODXRemoteHosts = Dynamics.AX.Application.EVVINEXRemoteHosts;

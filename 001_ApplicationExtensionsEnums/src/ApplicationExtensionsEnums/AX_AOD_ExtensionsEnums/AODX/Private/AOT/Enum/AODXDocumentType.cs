@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXDocumentType_Values
+    public class AODXDocumentType_Values
     {
         public static readonly AODXDocumentType XMLDocument = (AODXDocumentType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXDocumentType", "XMLDocument");
         public static readonly AODXDocumentType CSVDocument = (AODXDocumentType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXDocumentType", "CSVDocument");

@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXEncoding_Values
+    public class AODXEncoding_Values
     {
         public static readonly AODXEncoding ASCII = (AODXEncoding)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXEncoding", "ASCII");
         public static readonly AODXEncoding BigEndianUnicode = (AODXEncoding)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXEncoding", "BigEndianUnicode");

@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFileOps_Values
+    public class AODXFileOps_Values
     {
         public static readonly AODXFileOps Rename = (AODXFileOps)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFileOps", "Rename");
         public static readonly AODXFileOps Duplicate = (AODXFileOps)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFileOps", "Duplicate");

@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFileServerOperation_Values
+    public class AODXFileServerOperation_Values
     {
         public static readonly AODXFileServerOperation List = (AODXFileServerOperation)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFileServerOperation", "List");
         public static readonly AODXFileServerOperation Upload = (AODXFileServerOperation)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFileServerOperation", "Upload");

@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFolderOps_Values
+    public class AODXFolderOps_Values
     {
         public static readonly AODXFolderOps Create = (AODXFolderOps)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFolderOps", "Create");
         public static readonly AODXFolderOps Delete = (AODXFolderOps)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFolderOps", "Delete");

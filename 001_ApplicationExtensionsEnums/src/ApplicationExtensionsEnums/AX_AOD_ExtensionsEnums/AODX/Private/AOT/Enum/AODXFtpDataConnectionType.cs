@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFtpDataConnectionType_Values
+    public class AODXFtpDataConnectionType_Values
     {
         public static readonly AODXFtpDataConnectionType AutoPassive = (AODXFtpDataConnectionType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpDataConnectionType", "AutoPassive");
         public static readonly AODXFtpDataConnectionType PASV = (AODXFtpDataConnectionType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpDataConnectionType", "PASV");

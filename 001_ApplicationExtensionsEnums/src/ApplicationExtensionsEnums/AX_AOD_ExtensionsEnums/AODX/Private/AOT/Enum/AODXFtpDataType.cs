@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFtpDataType_Values
+    public class AODXFtpDataType_Values
     {
         public static readonly AODXFtpDataType ASCII = (AODXFtpDataType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpDataType", "ASCII");
         public static readonly AODXFtpDataType Binary = (AODXFtpDataType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpDataType", "Binary");

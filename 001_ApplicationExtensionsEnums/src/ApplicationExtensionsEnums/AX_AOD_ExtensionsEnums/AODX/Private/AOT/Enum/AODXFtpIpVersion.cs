@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFtpIpVersion_Values
+    public class AODXFtpIpVersion_Values
     {
         public static readonly AODXFtpIpVersion IPv4 = (AODXFtpIpVersion)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpIpVersion", "IPv4");
         public static readonly AODXFtpIpVersion IPv6 = (AODXFtpIpVersion)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpIpVersion", "IPv6");

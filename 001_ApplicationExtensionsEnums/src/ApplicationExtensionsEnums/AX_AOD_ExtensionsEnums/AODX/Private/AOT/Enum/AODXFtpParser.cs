@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXFtpParser_Values
+    public class AODXFtpParser_Values
     {
         public static readonly AODXFtpParser Legacy = (AODXFtpParser)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpParser", "Legacy");
         public static readonly AODXFtpParser Auto = (AODXFtpParser)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXFtpParser", "Auto");

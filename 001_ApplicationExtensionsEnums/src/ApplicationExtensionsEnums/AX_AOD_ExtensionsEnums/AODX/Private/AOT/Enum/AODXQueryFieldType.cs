@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXQueryFieldType_Values
+    public class AODXQueryFieldType_Values
     {
         public static readonly AODXQueryFieldType Standard = (AODXQueryFieldType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXQueryFieldType", "Standard");
         public static readonly AODXQueryFieldType Avg = (AODXQueryFieldType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXQueryFieldType", "Avg");

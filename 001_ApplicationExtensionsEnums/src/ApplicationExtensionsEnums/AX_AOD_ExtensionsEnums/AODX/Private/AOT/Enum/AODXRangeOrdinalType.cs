@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXRangeOrdinalType_Values
+    public class AODXRangeOrdinalType_Values
     {
         public static readonly AODXRangeOrdinalType TableField = (AODXRangeOrdinalType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXRangeOrdinalType", "TableField");
         public static readonly AODXRangeOrdinalType EnumElement = (AODXRangeOrdinalType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXRangeOrdinalType", "EnumElement");

@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public sealed class AODXRemoteHostCheckType_Values
+    public class AODXRemoteHostCheckType_Values
     {
         public static readonly AODXRemoteHostCheckType CompleteCheck = (AODXRemoteHostCheckType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXRemoteHostCheckType", "CompleteCheck");
         public static readonly AODXRemoteHostCheckType ConnectionCheck = (AODXRemoteHostCheckType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("AODXRemoteHostCheckType", "ConnectionCheck");
