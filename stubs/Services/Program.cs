@@ -1,0 +1,32 @@
+// Local stand-ins of the cloud services the model's file servers talk to (not the product's code).
+// Routes: the first path segment is the real service host, e.g. /checkip.amazonaws.com/ or /graph.microsoft.com/v1.0/...
+// The model sends its service URLs here when AODX_SERVICES_URL is set (EVVINEXFileServerBase.serviceUrl).
+// Files are stored under the data folder: env SERVICES_DATA, default .servicesdata under the working folder.
+using Dynamics.AX.Services;
+
+var builder = WebApplication.CreateBuilder(args);
+if (builder.Configuration["urls"] == null && Environment.GetEnvironmentVariable("ASPNETCORE_URLS") == null)
+    builder.WebHost.UseUrls("http://127.0.0.1:5080");
+var app = builder.Build();
+
+Data.Root = Path.GetFullPath(Environment.GetEnvironmentVariable("SERVICES_DATA") ?? ".servicesdata");
+Directory.CreateDirectory(Data.Root);
+
+app.MapIpEcho();
+
+app.Run();
+
+namespace Dynamics.AX.Services
+{
+    /// <summary>The data folder; each family keeps its files in a folder of its own under it.</summary>
+    public static class Data
+    {
+        public static string Root;
+        public static string Folder(params string[] parts)
+        {
+            var path = Path.Combine(new[] { Root }.Concat(parts).ToArray());
+            Directory.CreateDirectory(path);
+            return path;
+        }
+    }
+}
