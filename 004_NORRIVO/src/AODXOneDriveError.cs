@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_AODXOneDriveErrorId =
             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("AODXOneDriveError");
+        public static int __k_EVVINEXOneDriveErrorId => __k_AODXOneDriveErrorId; // the id under the other spelling
 
         public FormProperty errorProperty;
 

@@ -17,6 +17,7 @@ namespace Dynamics.AX.Application
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_EVVINEXGoogleDriveErrorId;
+		public static int __k_AODXGoogleDriveErrorId => __k_EVVINEXGoogleDriveErrorId; // the id under the other spelling
 		public FormProperty errorDescriptionProperty;
 		public FormProperty errorProperty;
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate errorDescriptionPreHandler;

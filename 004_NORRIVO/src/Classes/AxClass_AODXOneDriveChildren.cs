@@ -26,6 +26,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_AODXOneDriveChildrenId;
+        public static int __k_EVVINEXOneDriveChildrenId => __k_AODXOneDriveChildrenId; // the id under the other spelling
 
         public FormProperty odatacontextProperty;
         public FormProperty valueProperty;

@@ -97,6 +97,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool EnterPublisherScope(string scope, int kind, string publisher) => false;
         public static void LeavePublisherScope(string scope, int kind, string publisher) { }
+        public static bool EnterPublisherScope(string scope, uint kind, string publisher) => false;
+        public static void LeavePublisherScope(string scope, uint kind, string publisher) { }
     }
 
     public static class ReflectionCallHelper
@@ -285,6 +287,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static readonly DateTime NullDate = new DateTime(1900, 1, 1);
 
         public static string GetNullString() => string.Empty;
+        public static string int2str(int value) => value.ToString(CultureInfo.InvariantCulture);
 
         private static readonly Dictionary<string, int> classIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 

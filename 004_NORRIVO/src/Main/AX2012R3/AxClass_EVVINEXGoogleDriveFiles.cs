@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_EVVINEXGoogleDriveFilesId;
+        public static int __k_AODXGoogleDriveFilesId => __k_EVVINEXGoogleDriveFilesId; // the id under the other spelling
         public FormProperty filesProperty;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate pre_files;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate post_files;

@@ -17,6 +17,7 @@ namespace Dynamics.AX.Application
     [SuppressBPWarning("BPErrorClassNewNotProtected", "By design")]
     public class EVVINEXOneDriveToken : FormDataContract
     {
+        public static readonly int __k_EVVINEXOneDriveTokenId = PredefinedFunctions.ClassName2Id("EVVINEXOneDriveToken");
         public FormProperty tokenTypeProperty;
         public FormProperty accessTokenProperty;
 

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_EVVINEXSharePointDriveListId;
+        public static int __k_AODXSharePointDriveListId => __k_EVVINEXSharePointDriveListId; // the id under the other spelling
         public FormProperty odatacontextProperty;
         public FormProperty intvalueProperty;
         public static XppPrePostDelegate odatacontextPreHandler;

@@ -16,6 +16,7 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_EVVINEXGoogleCloudStorageTokenId;
+        public static int __k_AODXGoogleCloudStorageTokenId => __k_EVVINEXGoogleCloudStorageTokenId; // the id under the other spelling
         public FormProperty accessTokenProperty;
         public FormProperty tokenTypeProperty;
         public FormProperty expiresInProperty;

@@ -1148,6 +1148,7 @@ private void __InitFields()
 
         [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
         public static readonly Int32 __k_EVVINEXGoogleDriveFileItemId;
+        public static int __k_AODXGoogleDriveFileItemId => __k_EVVINEXGoogleDriveFileItemId; // the id under the other spelling
 
         [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
         private Dictionary<String, Stack<System.Int32>> _cocCookieStackByMethod;

@@ -692,6 +692,8 @@ namespace Dynamics.AX.Application
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly System.Int32 __k_EVVINEXOneDriveValueId;
+        public static int __k_AODXOneDriveDriveItemId => __k_EVVINEXOneDriveValueId; // the id under the other spelling (a Graph driveItem is read as this class)
+        public static int __k_EVVINEXOneDriveDriveItemId => __k_EVVINEXOneDriveValueId; // the id under the other spelling (a Graph driveItem is read as this class)
 
 
         // =============================  public members  ================================
