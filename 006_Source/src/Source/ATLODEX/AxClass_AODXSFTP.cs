@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_AODXSFTPId;
-        public global::AODXSFTP.SftpClient sftpClient;
+        public Renci.SshNet.SftpClient sftpClient;
         public string host;
         public string userName;
         public string password;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                 this.host = _host;
                 this.userName = _userName;
                 this.password = _password;
-                this.sftpClient = new global::AODXSFTP.SftpClient(this.host, this.userName, this.password);
+                this.sftpClient = new Renci.SshNet.SftpClient(this.host, this.userName, this.password);
                 this.sftpClient.Connect();
             }
             finally
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
                 IEnumerator enumerator = enumerable.GetEnumerator();
                 while (!TrueFalseHelper.TrueFalse(!enumerator.MoveNext()))
                 {
-                    global::AODXSFTP.Sftp.SftpFile SftpFile = (global::AODXSFTP.Sftp.SftpFile)enumerator.Current;
+                    Renci.SshNet.Sftp.SftpFile SftpFile = (Renci.SshNet.Sftp.SftpFile)enumerator.Current;
                     if (!EqualHelper.Equal(SftpFile.Name, ".") ? !EqualHelper.Equal(SftpFile.Name, "..") : false)
                     {
                         AODXFileItem item = new AODXFileItem();

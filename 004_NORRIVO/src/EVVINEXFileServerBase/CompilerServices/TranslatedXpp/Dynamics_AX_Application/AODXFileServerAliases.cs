@@ -3,3 +3,5 @@ global using AODXFileServerBase = Dynamics.AX.Application.EVVINEXFileServerBase;
 global using AODXFileItem = Dynamics.AX.Application.EVVINEXFileItem;
 global using AODXContainerBucketItem = Dynamics.AX.Application.EVVINEXContainerBucketItem;
 global using AODXRemoteHosts = Dynamics.AX.Application.EVVINEXRemoteHosts;
+// The FTP library the code names AODXFTP is FluentFTP.
+global using AODXFTP = FluentFTP;

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             List<AODXFileItem> files = new List<AODXFileItem>();
             List<string> directories = new List<string>();
 
-            foreach (BlobItem blobItem in blobContainerClient.GetBlobs(BlobTraits.None))
+            foreach (BlobItem blobItem in blobContainerClient.GetBlobs(BlobTraits.None, BlobStates.None, null, default))
             {
                 string name = blobItem.Name;
 
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
         {
             string directoryPath = stdPath(_path);
 
-            foreach (BlobItem blobItem in blobContainerClient.GetBlobs(BlobTraits.None))
+            foreach (BlobItem blobItem in blobContainerClient.GetBlobs(BlobTraits.None, BlobStates.None, null, default))
             {
                 string name = blobItem.Name;
 
