@@ -183,7 +183,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>A table buffer: one record, and the select statement that fills it.</summary>
-    public class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
+    public partial class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
     {
         private int tableId;
         private Dictionary<int, object> values = new Dictionary<int, object>();
@@ -251,11 +251,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             where = null;
             firstOnly = false;
             result = null;
+            StartSelect();
         }
 
         public void EndFind()
         {
-            IEnumerable<Dictionary<int, object>> rows = Database.Select(tableId).Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r)));
+            List<Dictionary<int, object>> rows = Selected();
+            if (Aggregate(rows)) return;
             result = (firstOnly ? rows.Take(1) : rows).ToList();
             position = -1;
             Next();

@@ -40,7 +40,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
     {
-        public CompilerTypeAttribute(CompilerElementType type) { }
+        public CompilerElementType Type { get; }
+        public CompilerTypeAttribute(CompilerElementType type) { Type = type; }
     }
 
     [AttributeUsage(AttributeTargets.All)]
@@ -166,6 +167,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
         public static bool ToBoolean(object o) => o != null && Convert.ToBoolean(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
+        public static object[] ObjectToContainer(object o) => o as object[] ?? ContainerHelper.connull;
     }
 
     public static class TrueFalseHelper

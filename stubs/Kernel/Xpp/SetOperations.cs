@@ -1,0 +1,153 @@
+// Stand-in of the D365 host (the set-based statements of a table buffer: count, update_recordset, delete_from,
+// while select, write, RecordInsertList). Not the product's code: a plain replacement that lets the model run.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>The field list of a select: a field with aggregate 121 is count(field); 0 selects the field.</summary>
+    public class FieldList
+    {
+        internal readonly List<(int field, int aggregate)> Items = new List<(int, int)>();
+        public void Add(int fieldId, int aggregate) => Items.Add((fieldId, aggregate));
+    }
+
+    public partial class Common
+    {
+        public const int CountAggregate = 121;
+        private FieldList aggregation;
+        private List<(int field, exprNode value)> updateFields;
+        private bool searching, skipData;
+        [ThreadStatic] private static bool crossCompanyNext;
+        private bool crossCompany;
+
+        public virtual bool HasOverridenInsertMethod() => false;
+        public virtual bool HasOverridenUpdateMethod() => false;
+
+        /// <summary>The next select runs across all companies.</summary>
+        public static void CrossCompany(object[] companies, int flag) => crossCompanyNext = true;
+
+        public void AggregationList(FieldList list) => aggregation = list;
+        public void ForUpdate() { }
+        public bool skipDataMethods(bool skip) => skipData = skip;
+        public bool skipDataMethods() => skipData;
+
+        private List<Dictionary<int, object>> Selected()
+        {
+            bool all = crossCompany;
+            crossCompany = false;
+            IEnumerable<Dictionary<int, object>> rows = all ? Database.Rows(tableId) : Database.Select(tableId);
+            return rows.Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r))).ToList();
+        }
+
+        private void StartSelect()
+        {
+            crossCompany = crossCompanyNext;
+            crossCompanyNext = false;
+        }
+
+        /// <summary>A select count(RecId): the count comes back in the counted field.</summary>
+        private bool Aggregate(List<Dictionary<int, object>> rows)
+        {
+            var counted = aggregation?.Items.Where(i => i.aggregate == CountAggregate).ToList();
+            aggregation = null;
+            if (counted == null || counted.Count == 0) return false;
+            values = new Dictionary<int, object>();
+            foreach (var (field, _) in counted) values[field] = (long)rows.Count;
+            origValues = null;
+            result = null;
+            return true;
+        }
+
+        /// <summary>while select: Search, then NextRec for each record.</summary>
+        public void Search(int tableHandle)
+        {
+            Find(tableHandle);
+            searching = true;
+        }
+
+        public bool NextRec()
+        {
+            if (searching)
+            {
+                searching = false;
+                result = Selected();
+                position = -1;
+            }
+            return Next();
+        }
+
+        /// <summary>update_recordset: UpdateStart, then a value (Where) and UpdateField per field, then the where and UpdateAll.</summary>
+        public void UpdateStart()
+        {
+            Find(tableId);
+            updateFields = new List<(int, exprNode)>();
+        }
+
+        public void UpdateField(int fieldId)
+        {
+            updateFields.Add((fieldId, where));
+            where = null;
+        }
+
+        public void UpdateAll()
+        {
+            var fields = updateFields;
+            updateFields = null;
+            foreach (var row in Selected())
+            {
+                var set = fields.Select(f => (f.field, value: f.value.Eval(this, row))).ToList();
+                foreach (var (field, value) in set) row[field] = value;
+                row[Database.ModifiedDateTimeField] = DateTime.UtcNow;
+            }
+        }
+
+        /// <summary>delete_from: each selected record goes through the table's delete() unless data methods are skipped.</summary>
+        public void DeleteAll()
+        {
+            foreach (var row in Selected())
+            {
+                if (skipData) Database.Rows(tableId).Remove(row);
+                else
+                {
+                    Common c = makeRecord();
+                    c.Load(row);
+                    c.delete();
+                }
+            }
+        }
+
+        /// <summary>write: insert a new record, update an existing one (through the table's methods).</summary>
+        public void Write()
+        {
+            if (RecId == 0) insert(); else update();
+        }
+    }
+
+    /// <summary>Collects records and inserts them at once.</summary>
+    public class RecordInsertList : XppObjectBase
+    {
+        private readonly int tableId;
+        private readonly List<Common> records = new List<Common>();
+        public RecordInsertList(int tableId) { this.tableId = tableId; }
+        public void add(Common record) => records.Add(record.data());
+        public int insertDatabase()
+        {
+            foreach (Common c in records) c.Insert();
+            int n = records.Count;
+            records.Clear();
+            return n;
+        }
+    }
+
+    public static class GreaterThanHelper
+    {
+        public static bool GreaterThan(object a, object b) => Values.Compare(a, b) > 0;
+    }
+
+    public static class ContainerHelper
+    {
+        public static readonly object[] connull = new object[0];
+    }
+}
