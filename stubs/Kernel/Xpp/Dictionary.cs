@@ -16,12 +16,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             .Where(t => t.Namespace == "Dynamics.AX.Application" && !t.IsNested && t.IsPublic);
 
         internal static List<Type> Tables => tables ??= AppTypes().Where(t => typeof(Common).IsAssignableFrom(t) && !t.IsAbstract).OrderBy(t => t.Name).ToList();
-        internal static List<Type> Enums => enums ??= AppTypes().Where(t => t.IsEnum).Concat(new[] { typeof(NoYes) }).OrderBy(t => t.Name).ToList();
+        internal static List<Type> Enums => enums ??= AppTypes().Where(t => t.IsEnum).OrderBy(t => t.Name).ToList();
 
         public int Tablecnt() => Tables.Count;
         public int Tablecnt2id(int n) => Database.TableOf(Tables[n - 1].Name).Id;
         public int Enumcnt() => Enums.Count;
-        public int Enumcnt2id(int n) => DictEnum.FirstId + n - 1;
+        public int Enumcnt2id(int n) => global::Dynamics.AX.Application.Global.enumName2Id(Enums[n - 1].Name);
     }
 
     public class DictTable : XppObjectBase
@@ -38,10 +38,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class DictEnum : XppObjectBase
     {
-        internal const int FirstId = 1000;
+        private readonly int enumId;
         private readonly Type type;
-        public DictEnum(int enumId) { type = Dictionary.Enums[enumId - FirstId]; }
-        public int id() => FirstId + Dictionary.Enums.IndexOf(type);
+        public DictEnum(int enumId) { this.enumId = enumId; type = global::Dynamics.AX.Application.Global.EnumType(enumId); }
+        public int id() => enumId;
         public string name() => type.Name;
         public string label() => type.Name;
     }

@@ -22,9 +22,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         [ThreadStatic] private static bool crossCompanyNext;
         private bool crossCompany;
 
-        public virtual bool HasOverridenInsertMethod() => false;
-        public virtual bool HasOverridenUpdateMethod() => false;
-
         /// <summary>The next select runs across all companies.</summary>
         public static void CrossCompany(object[] companies, int flag) => crossCompanyNext = true;
 
@@ -144,10 +141,5 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class GreaterThanHelper
     {
         public static bool GreaterThan(object a, object b) => Values.Compare(a, b) > 0;
-    }
-
-    public static class ContainerHelper
-    {
-        public static readonly object[] connull = new object[0];
     }
 }
