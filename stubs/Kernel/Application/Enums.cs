@@ -40,10 +40,6 @@ namespace Dynamics.AX.Application
         public string value2Label(int _value) => value2Symbol(_value);
     }
 
-    public static class ContainerHelper
-    {
-        public static readonly object[] connull = new object[0];
-    }
 
     /// <summary>A symbol image, packed into a container for display methods.</summary>
     public class ImageReference : XppObjectBase
@@ -52,5 +48,13 @@ namespace Dynamics.AX.Application
         private ImageReference(string symbol) { this.symbol = symbol; }
         public static ImageReference constructForSymbol(string _symbol) => new ImageReference(_symbol);
         public object[] pack() => new object[] { "symbol", symbol };
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class ContainerHelper
+    {
+        public static readonly object[] connull = new object[0];
     }
 }

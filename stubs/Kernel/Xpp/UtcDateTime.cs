@@ -15,3 +15,11 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
         public override string ToString() => ((DateTime)this).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
     }
 }
+
+namespace Dynamics.AX.Application
+{
+    public static class DateTimeUtil
+    {
+        public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime utcNow() => DateTime.UtcNow;
+    }
+}
