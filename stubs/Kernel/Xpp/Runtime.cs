@@ -40,7 +40,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
     {
-        public CompilerTypeAttribute(CompilerElementType type) { }
+        public CompilerElementType Type { get; }
+        public CompilerTypeAttribute(CompilerElementType type) { Type = type; }
     }
 
     [AttributeUsage(AttributeTargets.All)]
@@ -170,6 +171,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static long ObjectToInt64(object o) => o == null ? 0 : o is Enum ? Convert.ToInt64(o) : Convert.ToInt64(o, CultureInfo.InvariantCulture);
         public static decimal ObjectToReal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
+        public static object[] ObjectToContainer(object o) => o as object[] ?? ContainerHelper.connull;
     }
 
     public static class TrueFalseHelper
