@@ -289,7 +289,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static readonly DateTime NullDate = new DateTime(1900, 1, 1);
 
         public static string GetNullString() => string.Empty;
-        public static string int2str(int value) => value.ToString(CultureInfo.InvariantCulture);
 
         private static readonly Dictionary<string, int> classIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
