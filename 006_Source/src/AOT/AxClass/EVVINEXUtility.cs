@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
                 Microsoft.WindowsAzure.Storage.AccessCondition accessCondition = Microsoft.WindowsAzure.Storage.AccessCondition.GenerateEmptyCondition();
                 Microsoft.WindowsAzure.Storage.Blob.BlobRequestOptions blobRequestOptions = new Microsoft.WindowsAzure.Storage.Blob.BlobRequestOptions();
                 Microsoft.WindowsAzure.Storage.OperationContext operationContext = new Microsoft.WindowsAzure.Storage.OperationContext();
-                cloudBlockBlob.DownloadToStream(_stream, accessCondition, blobRequestOptions, operationContext);
+                cloudBlockBlob.DownloadToStreamAsync(_stream, accessCondition, blobRequestOptions, operationContext).GetAwaiter().GetResult();
                 if(EVVINEXUtility.postDownloadFile != null)
                 {
                     prePostArgs.setArg("_stream", (object)_stream);
@@ -1460,11 +1460,11 @@ namespace Dynamics.AX.Application
                 DictDataEntity dictDataEntity = null;
                 if(EqualHelper.Equal(evviNexSystemTables.RecId, 0))
                 {
-                    RecordInsertList tmpInsList_evviNexSystemTables = (RecordInsertList)new RecordInsertList(EVVINEXSystemTables.__k_EVVINEXSystemTablesId).VerifyKernelClass();
+                    RecordInsertList tmpInsList_evviNexSystemTables = (RecordInsertList)new RecordInsertList(EVVINEXSystemTables.__k_AODXSystemTablesId).VerifyKernelClass();
                     for(tableIndex = 1; tableIndex <= dictionary.Tablecnt(); tableIndex = tableIndex + 1)
                     {
                         dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(dictionary.Tablecnt2id(tableIndex)).VerifyKernelClass();
-                        evviNexSystemTables.IsView = dictTable.Isview();
+                        evviNexSystemTables.IsView = dictTable.Isview() ? NoYes.Yes : NoYes.No;
                         evviNexSystemTables.Id = dictTable.Id();
                         evviNexSystemTables.TableName = EdtHelper.GetEdtStringTruncated(dictTable.Name(), "EVVINEXTableName");
                         evviNexSystemTables.Label = EdtHelper.GetEdtStringTruncated(dictTable.Label(), "EVVINEXLabel");
@@ -1488,7 +1488,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexSystemTables, EVVINEXSystemTables.__k_Id_ID), new valueNode(dictTable.Id()), 18), evviNexSystemTables);
                         evviNexSystemTables.EndFind();
                         PredefinedFunctions.ttsbegin();
-                        evviNexSystemTables.IsView = dictTable.Isview();
+                        evviNexSystemTables.IsView = dictTable.Isview() ? NoYes.Yes : NoYes.No;
                         evviNexSystemTables.Id = dictTable.Id();
                         evviNexSystemTables.TableName = EdtHelper.GetEdtStringTruncated(dictTable.Name(), "EVVINEXTableName");
                         evviNexSystemTables.Label = EdtHelper.GetEdtStringTruncated(dictTable.Label(), "EVVINEXLabel");
@@ -2720,7 +2720,7 @@ namespace Dynamics.AX.Application
                 int k_TableName_ID = EVVINEXQueryTree.__k_TableName_ID;
                 fieldList.Add(k_TableName_ID, 0);
                 evviNexQueryTree.AggregationList(fieldList);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexQueryTree, EVVINEXQueryTree.__k_QueryKey_ID), new valueNode(_queryKey), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexQueryTree, EVVINEXQueryTree.__k_TableName_ID), new valueNode(""), 19), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexQueryTree, EVVINEXQueryTree.__k_QueryObjectType_ID), new valueNode((int)EVVINEXQueryObjectType.Datasource), 18), 13), evviNexQueryTree);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexQueryTree, EVVINEXQueryTree.__k_QueryKey_ID), new valueNode(_queryKey), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexQueryTree, EVVINEXQueryTree.__k_TableName_ID), new valueNode(""), 19), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(evviNexQueryTree, EVVINEXQueryTree.__k_QueryObjectType_ID), new valueNode((int)EVVINEXQueryObjectType.DataSource), 18), 13), evviNexQueryTree);
                 FieldList theFields_ = new FieldList();
                 theFields_.Add(EVVINEXQueryTree.__k_TableName_ID, 1);
                 evviNexQueryTree.Group(theFields_);

@@ -1,0 +1,4 @@
+// One prefix spelled two ways: the setup area's classes and tables under the spelling they are not defined with
+global using EVVINEXSystemTables = Dynamics.AX.Application.AODXSystemTables;
+global using AODXSystemEnums = Dynamics.AX.Application.EVVINEXSystemEnums;
+global using EVVINEXParameters = Dynamics.AX.Application.AODXParameters;
