@@ -14,5 +14,8 @@ namespace Dynamics.AX.Application
         Field,
 
         Expression,
+
+        // the names the code uses for these values
+        Container = Line, Main = TableStart, Details = TableEnd, RecordValue = Field, MethodResult = Expression, Root = Line, None = Line,
     }
 }

@@ -13,5 +13,8 @@ namespace Dynamics.AX.Application
         Action,
 
         Expression,
+
+        // the names the code uses for these values
+        BusinessDocumentElement = Query, Constant = Element, FieldUpdate = Action, Root = Query,
     }
 }

@@ -19,5 +19,8 @@ namespace Dynamics.AX.Application
         OrderBy,
 
         Relation,
+
+        // the names the code uses for these values
+        Table = DataSource, GroupByField = GroupBy, HavingField = Having, OrderByField = OrderBy, QueryFilter = Range, QueryLink = Relation, JoinRelation = Relation,
     }
 }

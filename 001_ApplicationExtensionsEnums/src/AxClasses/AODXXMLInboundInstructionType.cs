@@ -23,5 +23,9 @@ namespace Dynamics.AX.Application
         GetStoredValue,
 
         Expression,
+
+        // the names the code uses for these values
+        Instructions = Document, Container = NodeCollection, Entity = Node, CreateTable = TableStart, BeginTableInsert = TableEnd, Field = Object, Method = Expression,
+        SetVariable = SetStoredValue, GetVariable = GetStoredValue, TableField = Object, StoreValue = SetStoredValue, Collection = NodeCollection, StoreElement = SetStoredValue, Root = Document, None = Document,
     }
 }

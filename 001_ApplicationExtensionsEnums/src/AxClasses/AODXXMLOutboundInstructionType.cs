@@ -13,5 +13,8 @@ namespace Dynamics.AX.Application
         Action,
 
         Expression,
+
+        // the names the code uses for these values
+        Value = Object, Method = Expression, Setting = Action, Root = Query, DocumentFields = Query,
     }
 }

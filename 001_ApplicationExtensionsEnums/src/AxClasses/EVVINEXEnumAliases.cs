@@ -20,3 +20,7 @@ global using EVVINEXRangeOrdinalType = Dynamics.AX.Application.AODXRangeOrdinalT
 global using EVVINEXRangeValueConversion = Dynamics.AX.Application.AODXRangeValueConversion;
 global using EVVINEXRemoteHostCheckType = Dynamics.AX.Application.AODXRemoteHostCheckType;
 global using EVVINEXRemoteHostType = Dynamics.AX.Application.AODXRemoteHostType;
+global using EVVINEXDocumentFlowDirection_Values = Dynamics.AX.Application.ExtensibleEnumValues.AODXDocumentFlowDirection_Values;
+global using EVVINEXDocumentType_Values = Dynamics.AX.Application.ExtensibleEnumValues.AODXDocumentType_Values;
+global using EVVINEXEncoding_Values = Dynamics.AX.Application.ExtensibleEnumValues.AODXEncoding_Values;
+global using EVVINEXRangeOrdinalType_Values = Dynamics.AX.Application.ExtensibleEnumValues.AODXRangeOrdinalType_Values;

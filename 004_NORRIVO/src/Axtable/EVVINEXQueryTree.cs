@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string nodeCaption()
+		public string nodeCaption()
 		{
 			if (EVVINEXQueryTree.EVVINEXQueryTreeCoCHelper.nodeCaptionList.Count <= 0)
 			{
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
 					if (EqualHelper.Equal(queryObjectType, EVVINEXQueryObjectType.Field))
 					{
 						EVVINEXQueryFieldType queryFieldType = this.QueryFieldType;
-						if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.EVVINEXQueryFieldType_Values.Standard))
+						if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.AODXQueryFieldType_Values.Standard))
 						{
 							caption = PredefinedFunctions.strfmt(LabelHelper.GetLabel("AODXUI", "EVVINEXQueryTree_nodeCaption_Field"), new object[]
 							{
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.EVVINEXQueryFieldType_Values.Avg))
+							if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.AODXQueryFieldType_Values.Avg))
 							{
 								caption = PredefinedFunctions.strfmt(LabelHelper.GetLabel("AODXUI", "EVVINEXQueryTree_nodeCaption_FieldAvg"), new object[]
 								{
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 							}
 							else
 							{
-								if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.EVVINEXQueryFieldType_Values.Sum))
+								if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.AODXQueryFieldType_Values.Sum))
 								{
 									caption = PredefinedFunctions.strfmt(LabelHelper.GetLabel("AODXUI", "EVVINEXQueryTree_nodeCaption_FieldSum"), new object[]
 									{
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 								}
 								else
 								{
-									if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.EVVINEXQueryFieldType_Values.Min))
+									if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.AODXQueryFieldType_Values.Min))
 									{
 										caption = PredefinedFunctions.strfmt(LabelHelper.GetLabel("AODXUI", "EVVINEXQueryTree_nodeCaption_FieldMin"), new object[]
 										{
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
 									}
 									else
 									{
-										if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.EVVINEXQueryFieldType_Values.Max))
+										if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.AODXQueryFieldType_Values.Max))
 										{
 											caption = PredefinedFunctions.strfmt(LabelHelper.GetLabel("AODXUI", "EVVINEXQueryTree_nodeCaption_FieldMax"), new object[]
 											{
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 										}
 										else
 										{
-											if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.EVVINEXQueryFieldType_Values.Count))
+											if (EqualHelper.Equal(queryFieldType, ExtensibleEnumValues.AODXQueryFieldType_Values.Count))
 											{
 												caption = PredefinedFunctions.strfmt(LabelHelper.GetLabel("AODXUI", "EVVINEXQueryTree_nodeCaption_FieldCount"), new object[]
 												{

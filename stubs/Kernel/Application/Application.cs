@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public static class Global
+    public static partial class Global
     {
         public static int info(string text) => Info.Current.Add(InfoLevel.Info, text);
         public static int warning(string text) => Info.Current.Add(InfoLevel.Warning, text);

@@ -169,6 +169,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             src.ToDictionary(kv => kv.Key, kv => kv.Value.Select(r => new Dictionary<int, object>(r)).ToList());
     }
 
+    /// <summary>The field list of a select: field ids with their aggregate function.</summary>
+    public class FieldList : List<(int field, int function)>
+    {
+        public void Add(int field, int function) => base.Add((field, function));
+    }
+
     /// <summary>The system fields of a buffer, as the debugger shows them.</summary>
     public class TableSystemFields
     {
@@ -244,6 +250,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object GetDebuggerDisplay(string name) => Field(name);
         public void SetNullableFieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+        public void SetInt64FieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+        // the kernel's state of a buffer, as generated code initializes an empty one
+        public object __buffer { get; set; }
+        public bool __iscontained { get; set; }
+        public bool __isnull { get; set; }
 
         // select statement: Find, (Where, Index, FirstOnly, selectForUpdate), EndFind, Next
         public void Find(int tableHandle)
@@ -260,6 +271,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             position = -1;
             Next();
         }
+
+        // while select: Search (Where, …), then NextRec fetches the first and each further record
+        public void Search(int tableHandle) => Find(tableHandle);
+        public bool NextRec()
+        {
+            if (result == null) { EndFind(); return RecId != 0; }
+            return Next();
+        }
+
+        /// <summary>The fields a select asks for (a field list with aggregates): all fields are read here.</summary>
+        public void AggregationList(FieldList fields) { }
 
         /// <summary>Moves to the next record of the select; the buffer is empty (RecId 0) past the end.</summary>
         public bool Next()
@@ -284,6 +306,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void initValue() { }
         public virtual bool validateWrite() => true;
         public virtual bool validateDelete() => true;
+        public virtual bool validateField(int fieldId) => true;
+        public bool Validatewrite() => true;
+        public bool Validatefield(int fieldId) => true;
+        public virtual bool HasOverridenDeleteMethod() => false;
         public virtual void insert() => Insert();
         public virtual void update() => Update();
         public virtual void delete() => Delete();

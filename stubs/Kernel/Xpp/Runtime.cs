@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map, TableType, FormClass }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -178,6 +178,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case bool b: return b;
                 case string s: return s.Length != 0;
                 case Common c: return c.RecId != 0;
+                case global::Dynamics.AX.Application.DictClass dc: return dc.Id != 0;
                 case Enum e: return Convert.ToInt64(e) != 0;
                 case int i: return i != 0;
                 case long l: return l != 0;
@@ -311,13 +312,25 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static int Strlen(string s) => s?.Length ?? 0;
 
+        /// <summary>X++ substr: from a 1-based position, a length (negative: to the left of the position).</summary>
+        public static string Substr(string s, int start, int length)
+        {
+            s ??= "";
+            if (length < 0) { start += length + 1; length = -length; }
+            start = Math.Max(start, 1);
+            if (start > s.Length) return "";
+            return s.Substring(start - 1, Math.Min(length, s.Length - start + 1));
+        }
+
+        public static string int2str(int i) => i.ToString(CultureInfo.InvariantCulture);
+
         public static string curext() => Database.CurrentCompany;
 
         public static object qpeek(object[] container, int position) =>
             container != null && position >= 1 && position <= container.Length ? container[position - 1] : null;
 
         /// <summary>strFmt: %1..%9 are replaced by the arguments.</summary>
-        public static string strfmt(string format, object[] args)
+        public static string strfmt(string format, params object[] args)
         {
             var sb = new System.Text.StringBuilder();
             for (int i = 0; i < (format ?? "").Length; i++)
@@ -332,5 +345,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return sb.ToString();
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>A display method whose value the client caches: no effect here.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class SysClientCacheDataMethodAttribute : Attribute
+    {
+        public SysClientCacheDataMethodAttribute(bool value = true) { }
     }
 }

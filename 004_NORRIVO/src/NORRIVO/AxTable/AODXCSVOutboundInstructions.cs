@@ -94,8 +94,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                int field = (int) this.Field(__k_AutoNum_ID);
-                return field;
+                int @field = (int) this.Field(__k_AutoNum_ID);
+                return @field;
             }
             set
             {
@@ -107,8 +107,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_DocumentKey_ID);
-                return field;
+                string @field = (string) this.Field(__k_DocumentKey_ID);
+                return @field;
             }
             set
             {
@@ -120,8 +120,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_DocumentVersion_ID);
-                return field;
+                string @field = (string) this.Field(__k_DocumentVersion_ID);
+                return @field;
             }
             set
             {
@@ -133,8 +133,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                int field = (int) this.Field(__k_InstructionParent_ID);
-                return field;
+                int @field = (int) this.Field(__k_InstructionParent_ID);
+                return @field;
             }
             set
             {
@@ -146,8 +146,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                int field = (int) this.Field(__k_ListOrder_ID);
-                return field;
+                int @field = (int) this.Field(__k_ListOrder_ID);
+                return @field;
             }
             set
             {
@@ -159,8 +159,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                AODXCSVOutboundInstructionType field = (AODXCSVOutboundInstructionType) this.Field(__k_InstructionType_ID);
-                return field;
+                AODXCSVOutboundInstructionType @field = (AODXCSVOutboundInstructionType) this.Field(__k_InstructionType_ID);
+                return @field;
             }
             set
             {
@@ -172,8 +172,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_HeaderElementText_ID);
-                return field;
+                string @field = (string) this.Field(__k_HeaderElementText_ID);
+                return @field;
             }
             set
             {
@@ -185,8 +185,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_QueryKey_ID);
-                return field;
+                string @field = (string) this.Field(__k_QueryKey_ID);
+                return @field;
             }
             set
             {
@@ -198,8 +198,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_TableName_ID);
-                return field;
+                string @field = (string) this.Field(__k_TableName_ID);
+                return @field;
             }
             set
             {
@@ -211,8 +211,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_FieldName_ID);
-                return field;
+                string @field = (string) this.Field(__k_FieldName_ID);
+                return @field;
             }
             set
             {
@@ -224,8 +224,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_Value_ID);
-                return field;
+                string @field = (string) this.Field(__k_Value_ID);
+                return @field;
             }
             set
             {
@@ -237,8 +237,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_Format_ID);
-                return field;
+                string @field = (string) this.Field(__k_Format_ID);
+                return @field;
             }
             set
             {
@@ -250,8 +250,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                string field = (string) this.Field(__k_Expression_ID);
-                return field;
+                string @field = (string) this.Field(__k_Expression_ID);
+                return @field;
             }
             set
             {
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string nodeCaption()
+        public string nodeCaption()
         {
             if (AODXCSVOutboundInstructions.AODXCSVOutboundInstructionsCoCHelper.nodeCaptionList.Count <= 0)
             {

@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             return empty;
         }
 
-        public override string nodeCaption()
+        public string nodeCaption()
         {
             string msg = "";
             switch (this.InstructionType)

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 	
         [System.Diagnostics.DebuggerHidden()]
         [SysClientCacheDataMethodAttribute(true)]
-		public override string ordinalDescription()
+		public string ordinalDescription()
 		{
             if (EVVINEXQueryRangeOrdinalsCoCHelper.ordinalDescriptionList.Count > 0)
             {
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                 {
                     args = new XppPrePostArgs((object)this);
                     if (Pre_s != null)
-                        Pre_s((object)args);
+                        Pre_s(args);
                 }
                 #endregion
 
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object)__ret);
-                    Post_s((object)args);
+                    Post_s(args);
                     __ret = CastHelper.ObjectToString((object)args.getReturnValue());
                 }
                 #endregion

@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
 			return table;
 		}
 		[DebuggerHidden]
-		public override string nodeCaption()
+		public string nodeCaption()
 		{
 			if (AODXCSVInboundInstructions.AODXCSVInboundInstructionsCoCHelper.nodeCaptionList.Count > 0)
 			{

@@ -326,7 +326,7 @@ namespace  Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override string nodeCaption()
+    public string nodeCaption()
     {
         if (AODXXMLInboundInstructionsCoCHelper.nodeCaptionList.Count <= 0)
         {

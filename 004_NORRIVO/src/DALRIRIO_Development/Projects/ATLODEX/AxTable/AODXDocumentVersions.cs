@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override bool validateClassName()
+        public bool validateClassName()
         {
             if (AODXDocumentVersionsCoCHelper.validateClassNameList.Count <= 0)
             {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                     DictClass dictClass = (DictClass)new DictClass(Global.className2Id(this.ClassName)).VerifyKernelClass();
                     if (TrueFalseHelper.TrueFalse(dictClass))
                     {
-                        AODXDocuments = new AODXDocuments();
+                        AODXDocuments = new EVVINEXDocuments();
 
                         AODXDocuments.Find(AODXDocuments.__tablehandle());
 

@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        this.addDataSource(_qbd.addDataSource(childTree.TableName), childTree.AutoNum);
+                        this.addDataSource(_qbd.addDataSource(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(childTree.TableName)), childTree.AutoNum);
                     }
                 }
                 if (AODXQueryBuilder.addDataSource_postEventHandler != null)
