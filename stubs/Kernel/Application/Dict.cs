@@ -11,8 +11,6 @@ namespace Dynamics.AX.Application
         public static int className2Id(string name) =>
             TypeFinder.FindApplicationType(name ?? "", t => t.IsClass) is Type t ? PredefinedFunctions.ClassName2Id(t.Name) : 0;
         public static string classId2Name(int id) => PredefinedFunctions.ClassId2Name(id) ?? "";
-        public static int enumName2Id(string name) =>
-            TypeFinder.FindApplicationType(name ?? "", t => t.IsEnum) is Type t ? PredefinedFunctions.ClassName2Id("enum:" + t.Name) : 0;
         public static bool checkFailed(string text) { error(text); return false; }
     }
 
@@ -34,7 +32,7 @@ namespace Dynamics.AX.Application
     public class DictEnum : XppObjectBase
     {
         private readonly Type type;
-        public DictEnum(int id) { type = TypeFinder.FindApplicationType((PredefinedFunctions.ClassId2Name(id) ?? "").Replace("enum:", ""), t => t.IsEnum); }
+        public DictEnum(int id) { type = Global.EnumType(id); }
         public int name2Value(string name) => Convert.ToInt32(Values.FromText(name, type));
         public int values() => type == null ? 0 : Enum.GetValues(type).Cast<object>().Select(Convert.ToInt32).Distinct().Count();
     }

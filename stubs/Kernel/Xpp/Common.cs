@@ -169,12 +169,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             src.ToDictionary(kv => kv.Key, kv => kv.Value.Select(r => new Dictionary<int, object>(r)).ToList());
     }
 
-    /// <summary>The field list of a select: field ids with their aggregate function.</summary>
-    public class FieldList : List<(int field, int function)>
-    {
-        public void Add(int field, int function) => base.Add((field, function));
-    }
-
     /// <summary>The system fields of a buffer, as the debugger shows them.</summary>
     public class TableSystemFields
     {
@@ -189,7 +183,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>A table buffer: one record, and the select statement that fills it.</summary>
-    public class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
+    public partial class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
     {
         private int tableId;
         private Dictionary<int, object> values = new Dictionary<int, object>();
@@ -262,26 +256,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             where = null;
             firstOnly = false;
             result = null;
+            StartSelect();
         }
 
         public void EndFind()
         {
-            IEnumerable<Dictionary<int, object>> rows = Database.Select(tableId).Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r)));
+            List<Dictionary<int, object>> rows = Selected();
+            if (Aggregate(rows)) return;
             result = (firstOnly ? rows.Take(1) : rows).ToList();
             position = -1;
             Next();
         }
-
-        // while select: Search (Where, …), then NextRec fetches the first and each further record
-        public void Search(int tableHandle) => Find(tableHandle);
-        public bool NextRec()
-        {
-            if (result == null) { EndFind(); return RecId != 0; }
-            return Next();
-        }
-
-        /// <summary>The fields a select asks for (a field list with aggregates): all fields are read here.</summary>
-        public void AggregationList(FieldList fields) { }
 
         /// <summary>Moves to the next record of the select; the buffer is empty (RecId 0) past the end.</summary>
         public bool Next()
@@ -313,6 +298,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void insert() => Insert();
         public virtual void update() => Update();
         public virtual void delete() => Delete();
+        // whether the table class overrides insert/update (the kernel then calls them for set-based operations)
+        public virtual bool HasOverridenInsertMethod() => false;
+        public virtual bool HasOverridenUpdateMethod() => false;
 
         public void Insert()
         {

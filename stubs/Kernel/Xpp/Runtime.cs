@@ -40,7 +40,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
     {
-        public CompilerTypeAttribute(CompilerElementType type) { }
+        public CompilerElementType Type { get; }
+        public CompilerTypeAttribute(CompilerElementType type) { Type = type; }
     }
 
     [AttributeUsage(AttributeTargets.All)]
@@ -166,6 +167,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
         public static bool ToBoolean(object o) => o != null && Convert.ToBoolean(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
+        public static object[] ObjectToContainer(object o) => o as object[] ?? ContainerHelper.connull;
     }
 
     public static class TrueFalseHelper
@@ -216,6 +218,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 case null: return null;
                 case Enum e: return Convert.ToInt64(e);
+                case AxShared.utcdatetime u: return (DateTime)u;
                 case bool b: return b ? 1L : 0L;
                 case int i: return (long)i;
                 case short s: return (long)s;
@@ -254,6 +257,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             if (type == typeof(Guid)) return text.Length == 0 ? Guid.Empty : Guid.Parse(text);
             if (type == typeof(DateTime)) return text.Length == 0 ? PredefinedFunctions.NullDate : DateTime.Parse(text, CultureInfo.InvariantCulture);
+            if (type == typeof(AxShared.utcdatetime)) return (AxShared.utcdatetime)(text.Length == 0 ? PredefinedFunctions.NullDate : DateTime.Parse(text, CultureInfo.InvariantCulture));
             if (type == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("yes", StringComparison.OrdinalIgnoreCase);
             if (text.Length == 0) return Activator.CreateInstance(type);
             return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
@@ -321,8 +325,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (start > s.Length) return "";
             return s.Substring(start - 1, Math.Min(length, s.Length - start + 1));
         }
-
-        public static string int2str(int i) => i.ToString(CultureInfo.InvariantCulture);
 
         public static string curext() => Database.CurrentCompany;
 
