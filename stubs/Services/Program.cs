@@ -13,6 +13,7 @@ Data.Root = Path.GetFullPath(Environment.GetEnvironmentVariable("SERVICES_DATA")
 Directory.CreateDirectory(Data.Root);
 
 app.MapIpEcho();
+app.MapS3();
 
 app.Run();
 
