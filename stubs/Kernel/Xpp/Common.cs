@@ -244,6 +244,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object GetDebuggerDisplay(string name) => Field(name);
         public void SetNullableFieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+        public void SetInt64FieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+        // the kernel's state of a buffer, as generated code initializes an empty one
+        public object __buffer { get; set; }
+        public bool __iscontained { get; set; }
+        public bool __isnull { get; set; }
 
         // select statement: Find, (Where, Index, FirstOnly, selectForUpdate), EndFind, Next
         public void Find(int tableHandle)
@@ -286,6 +291,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void initValue() { }
         public virtual bool validateWrite() => true;
         public virtual bool validateDelete() => true;
+        public virtual bool validateField(int fieldId) => true;
+        public bool Validatewrite() => true;
+        public bool Validatefield(int fieldId) => true;
+        public virtual bool HasOverridenDeleteMethod() => false;
         public virtual void insert() => Insert();
         public virtual void update() => Update();
         public virtual void delete() => Delete();
