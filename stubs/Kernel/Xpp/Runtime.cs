@@ -96,11 +96,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class ManagedSessionState
     {
-<<<<<<< HEAD
-        public static bool EnterPublisherScope(string scope, int kind, string publisher) => false;
-        public static void LeavePublisherScope(string scope, int kind, string publisher) { }
-=======
->>>>>>> main
         public static bool EnterPublisherScope(string scope, uint kind, string publisher) => false;
         public static void LeavePublisherScope(string scope, uint kind, string publisher) { }
     }
