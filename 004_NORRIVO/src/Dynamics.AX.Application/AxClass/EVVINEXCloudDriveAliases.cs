@@ -1,5 +1,7 @@
 // OneDrive, SharePoint and Google Drive: the other spelling of the drivers and their data contracts, each written once
 // under one spelling (one prefix spelled two ways). EVVINEXOneDriveDriveItem (a Graph driveItem) has the shape of EVVINEXOneDriveValue.
+global using AODXSharePoint = Dynamics.AX.Application.EVVINEXSharePoint;
+global using AODXGoogleDrive = Dynamics.AX.Application.EVVINEXGoogleDrive;
 global using EVVINEXOneDriveDriveItem = Dynamics.AX.Application.EVVINEXOneDriveValue;
 global using AODXOneDriveDriveItem = Dynamics.AX.Application.EVVINEXOneDriveValue;
 global using AODXOneDriveValue = Dynamics.AX.Application.EVVINEXOneDriveValue;

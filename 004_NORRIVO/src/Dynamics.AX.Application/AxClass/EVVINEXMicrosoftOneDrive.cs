@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Put, "https://graph.microsoft.com/v1.0/drives/" + url))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Put, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + url)))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
                     _stream.Position = 0;
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId + "/content"))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId + "/content")))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
         {
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Delete, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + _itemId))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Delete, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + _itemId)))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId + "/copy"))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId + "/copy")))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + parentId + "/children"))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + parentId + "/children")))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, "https://login.microsoftonline.com/" + authority + "/oauth2/v2.0/token"))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, serviceUrl("https://login.microsoftonline.com/" + authority + "/oauth2/v2.0/token")))
                 {
                     Dictionary<string, string> parameters = new Dictionary<string, string>();
                     parameters.Add("client_id", clientId);
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/users/" + userId + "/drive"))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/users/" + userId + "/drive")))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + itemPath))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + itemPath)))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient httpClient = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + itemPath))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + itemPath)))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
             {
                 string url = "https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + folderId + "/children";
 
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, url))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl(url)))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
 

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     httpClient = new HttpClient();
-                    request = new HttpRequestMessage(HttpMethod.Delete, "https://www.googleapis.com/drive/v3/files/" + _id);
+                    request = new HttpRequestMessage(HttpMethod.Delete, serviceUrl("https://www.googleapis.com/drive/v3/files/" + _id));
                     request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
                     request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + token.accessToken());
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
 
         public virtual bool intCopyFile(string _fileName, string _newPath, string _newName)
         {
-            if (EVVINEXGoogleDriveCoCHelper.intCopyFileList.Count <= 0)
+            if (EVVINEXGoogleDrive.intCopyFileList.Count <= 0)
             {
                 return this.intCopyFile_Baseimpl(_fileName, _newPath, _newName);
             }
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCoCCallStack("intCopyFile");
                 callStack.Push(0);
-                return EVVINEXGoogleDriveCoCHelper.intCopyFile(this, _fileName, _newPath, _newName);
+                return AODXGoogleDriveCoCHelper.fne(this, _fileName, _newPath, _newName);
             }
             finally
             {
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     httpClient = new HttpClient();
-                    request = new HttpRequestMessage(HttpMethod.Post, "https://www.googleapis.com/drive/v3/files/" + googleDriveFileItems.id() + "/copy");
+                    request = new HttpRequestMessage(HttpMethod.Post, serviceUrl("https://www.googleapis.com/drive/v3/files/" + googleDriveFileItems.id() + "/copy"));
                     request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
                     request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");
                     request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + token.accessToken());
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
 
         public override bool RenameFile(string _oldName, string _newName)
         {
-            if (EVVINEXGoogleDriveCoCHelper.RenameFileList.Count <= 0)
+            if (EVVINEXGoogleDrive.RenameFileList.Count <= 0)
             {
                 return this.RenameFile_Baseimpl(_oldName, _newName);
             }
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCoCCallStack("RenameFile");
                 callStack.Push(0);
-                return EVVINEXGoogleDriveCoCHelper.RenameFile(this, _oldName, _newName);
+                return AODXGoogleDriveCoCHelper.fnf(this, _oldName, _newName);
             }
             finally
             {
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
 
         public override bool CopyFile(string _fileName, string _newPath, string _newName)
         {
-            if (EVVINEXGoogleDriveCoCHelper.CopyFileList.Count <= 0)
+            if (EVVINEXGoogleDrive.CopyFileList.Count <= 0)
             {
                 return this.CopyFile_Baseimpl(_fileName, _newPath, _newName);
             }
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCoCCallStack("CopyFile");
                 callStack.Push(0);
-                return EVVINEXGoogleDriveCoCHelper.CopyFile(this, _fileName, _newPath, _newName);
+                return AODXGoogleDriveCoCHelper.fng(this, _fileName, _newPath, _newName);
             }
             finally
             {
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
 
         public override bool MoveFile(string _fileName, string _newPath, string _newName)
         {
-            if (EVVINEXGoogleDriveCoCHelper.MoveFileList.Count <= 0)
+            if (EVVINEXGoogleDrive.MoveFileList.Count <= 0)
             {
                 return this.MoveFile_Baseimpl(_fileName, _newPath, _newName);
             }
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCoCCallStack("MoveFile");
                 callStack.Push(0);
-                return EVVINEXGoogleDriveCoCHelper.MoveFile(this, _fileName, _newPath, _newName);
+                return AODXGoogleDriveCoCHelper.fnh(this, _fileName, _newPath, _newName);
             }
             finally
             {
@@ -440,9 +440,9 @@ namespace Dynamics.AX.Application
 
         public override bool CreateDirectory(string _newPath)
         {
-            if (EVVINEXGoogleDriveCoCHelper.CreateDirectoryList.Count <= 0)
+            if (EVVINEXGoogleDrive.CreateDirectoryList.Count <= 0)
             {
-                return this.CreateDirectory_Baseimpl(_newPath);
+                return this.CreateDirectoryCore(_newPath);
             }
 
             Stack<int> callStack = null;
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCoCCallStack("CreateDirectory");
                 callStack.Push(0);
-                return EVVINEXGoogleDriveCoCHelper.CreateDirectory(this, _newPath);
+                return AODXGoogleDriveCoCHelper.fni(this, _newPath);
             }
             finally
             {

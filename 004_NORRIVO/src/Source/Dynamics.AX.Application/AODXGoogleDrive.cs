@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
             string parentFolderId = this.getGoogleDriveFolderId(path);
 
             using (System.Net.Http.HttpClient client = new HttpClient())
-            using (var request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://www.googleapis.com/drive/v3/files"))
+            using (var request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://www.googleapis.com/drive/v3/files")))
             {
                 request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
                 request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");
@@ -89,14 +89,14 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.RenameDirectoryList.Count <= 0)
+            if (AODXGoogleDrive.RenameDirectoryList.Count <= 0)
             {
                 return this.RenameDirectoryCore(_oldPath, _newPath);
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = bre("RenameDirectory");
+                callStack = getCoCCallStack("RenameDirectory");
                 callStack.Push(0);
                 return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnj(this, _oldPath, _newPath);
             }
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    brf("RenameDirectory");
+                    removeCoCCallStack("RenameDirectory");
                 }
             }
         }
@@ -144,14 +144,14 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public override bool DeleteDirectory(string _path)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.DeleteDirectoryList.Count <= 0)
+            if (AODXGoogleDrive.DeleteDirectoryList.Count <= 0)
             {
                 return this.DeleteDirectoryCore(_path);
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = bre("DeleteDirectory");
+                callStack = getCoCCallStack("DeleteDirectory");
                 callStack.Push(0);
                 return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnk(this, _path);
             }
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    brf("DeleteDirectory");
+                    removeCoCCallStack("DeleteDirectory");
                 }
             }
         }
@@ -200,14 +200,14 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual string getRootFolderId()
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.getRootFolderIdList.Count <= 0)
+            if (AODXGoogleDrive.getRootFolderIdList.Count <= 0)
             {
                 return this.getRootFolderIdCore();
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = bre("getRootFolderId");
+                callStack = getCoCCallStack("getRootFolderId");
                 callStack.Push(0);
                 return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnl(this);
             }
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    brf("getRootFolderId");
+                    removeCoCCallStack("getRootFolderId");
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             string result = "";
 
             using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
-            using (var request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "https://www.googleapis.com/drive/v3/files/root"))
+            using (var request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, serviceUrl("https://www.googleapis.com/drive/v3/files/root")))
             {
                 request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
                 request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");
@@ -295,14 +295,14 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual string getGoogleDriveFolderId(string _newPath)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.getGoogleDriveFolderIdList.Count <= 0)
+            if (AODXGoogleDrive.getGoogleDriveFolderIdList.Count <= 0)
             {
                 return this.getGoogleDriveFolderIdCore(_newPath);
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = bre("getGoogleDriveFolderId");
+                callStack = getCoCCallStack("getGoogleDriveFolderId");
                 callStack.Push(0);
                 return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnm(this, _newPath);
             }
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    brf("getGoogleDriveFolderId");
+                    removeCoCCallStack("getGoogleDriveFolderId");
                 }
             }
         }
@@ -375,14 +375,14 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual AODXGoogleDriveFiles intList(string _q, string _fields)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.intListList.Count <= 0)
+            if (AODXGoogleDrive.intListList.Count <= 0)
             {
-                return bqv(_q, _fields);
+                return intListBody(_q, _fields);
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = bre("intList");
+                callStack = getCoCCallStack("intList");
                 callStack.Push(0);
                 return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnn(this, _q, _fields);
             }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    brf("intList");
+                    removeCoCCallStack("intList");
                 }
             }
         }

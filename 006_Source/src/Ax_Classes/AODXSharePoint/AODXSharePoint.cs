@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             itemId = this.getFileItemId(_fileName);
 
             using (HttpClient httpClient = new HttpClient())
-            using (HttpRequestMessage httpRequest = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId + "/content"))
+            using (HttpRequestMessage httpRequest = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId + "/content")))
             {
                 var headers = httpRequest.Headers;
                 headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
             AODXSharePointDriveList driveList = null;
 
             using (HttpClient httpClient = new HttpClient())
-            using (HttpRequestMessage httpRequest = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/sites/" + site.id() + "/drives"))
+            using (HttpRequestMessage httpRequest = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/sites/" + site.id() + "/drives")))
             {
                 var headers = httpRequest.Headers;
                 headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             AODXOneDriveChildren children = null;
 
             using (HttpClient httpClient = new HttpClient())
-            using (HttpRequestMessage httpRequest = new HttpRequestMessage(HttpMethod.Get, "https://graph.microsoft.com/v1.0/sites/" + site.id() + "/lists"))
+            using (HttpRequestMessage httpRequest = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/sites/" + site.id() + "/lists")))
             {
                 var headers = httpRequest.Headers;
                 headers.TryAddWithoutValidation("Authorization", "Bearer " + authToken.accessToken());
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
         public override void DeleteFile(string _fileName)
         {
             string itemId = this.getFileItemId(_fileName);
-            this.intDeleteFile(itemId);
+            this.intDeleteFileBase(itemId);
         }
     }
 }

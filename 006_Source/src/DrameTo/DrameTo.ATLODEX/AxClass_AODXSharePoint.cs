@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> stack = null;
 			try
 			{
-				stack = getEventStack("CopyFile");
+				stack = getChainStack("CopyFile");
 				stack.Push(0);
 				return AODXSharePoint.AODXSharePointCoCHelper.CopyFile(this, _fileName, _newPath, _newName);
 			}
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("CopyFile");
+					removeChainStack("CopyFile");
 				}
 			}
 		}
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> stack = null;
 			try
 			{
-				stack = getEventStack("MoveFile");
+				stack = getChainStack("MoveFile");
 				stack.Push(0);
 				return AODXSharePoint.AODXSharePointCoCHelper.MoveFile(this, _fileName, _newPath, _newName);
 			}
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("MoveFile");
+					removeChainStack("MoveFile");
 				}
 			}
 		}
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> stack = null;
 			try
 			{
-				stack = getEventStack("CreateDirectory");
+				stack = getChainStack("CreateDirectory");
 				stack.Push(0);
 				return AODXSharePoint.AODXSharePointCoCHelper.CreateDirectory(this, _newPath);
 			}
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("CreateDirectory");
+					removeChainStack("CreateDirectory");
 				}
 			}
 		}
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 					httpClient = new System.Net.Http.HttpClient();
 					try
 					{
-						httpRequestMessage = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://graph.microsoft.com/v1.0/drives/" + this.drive.id() + "/items/" + folderItemId + "/children");
+						httpRequestMessage = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + this.drive.id() + "/items/" + folderItemId + "/children"));
 						httpRequestMessage.Headers.TryAddWithoutValidation("Authorization", "Bearer " + this.authToken.accessToken());
 						aODXOneDriveCreateFolder = new AODXOneDriveCreateFolder();
 						aODXOneDriveCreateFolder.name(text2);
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> stack = null;
 			try
 			{
-				stack = getEventStack("RenameDirectory");
+				stack = getChainStack("RenameDirectory");
 				stack.Push(0);
 				return AODXSharePoint.AODXSharePointCoCHelper.RenameDirectory(this, _oldPath, _newPath);
 			}
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("RenameDirectory");
+					removeChainStack("RenameDirectory");
 				}
 			}
 		}
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> stack = null;
 			try
 			{
-				stack = getEventStack("DeleteDirectory");
+				stack = getChainStack("DeleteDirectory");
 				stack.Push(0);
 				return AODXSharePoint.AODXSharePointCoCHelper.DeleteDirectory(this, _path);
 			}
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("DeleteDirectory");
+					removeChainStack("DeleteDirectory");
 				}
 			}
 		}
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				string folderItemId = this.getFolderItemId(this.stdPath(_path));
-				this.intDeleteFile(folderItemId);
+				this.intDeleteFileBase(folderItemId);
 				result = true;
 				if (AODXSharePoint.ahu != null)
 				{
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> stack = null;
 			try
 			{
-				stack = getEventStack("stdPath");
+				stack = getChainStack("stdPath");
 				stack.Push(0);
 				return AODXSharePoint.AODXSharePointCoCHelper.stdPath(this, _path);
 			}
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("stdPath");
+					removeChainStack("stdPath");
 				}
 			}
 		}
@@ -542,13 +542,13 @@ namespace Dynamics.AX.Application
 		{
 			if (AODXSharePoint.AODXSharePointCoCHelper.GetAuthTokenList.Count <= 0)
 			{
-				return this.GetAuthTokenInner();
+				return this.GetAuthToken_Body();
 			}
 			System.Collections.Generic.Stack<int> stack = null;
 			AODXOneDriveToken result;
 			try
 			{
-				stack = getEventStack("GetAuthToken");
+				stack = getChainStack("GetAuthToken");
 				stack.Push(0);
 				result = AODXSharePoint.AODXSharePointCoCHelper.GetAuthToken(this);
 			}
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeEventStack("GetAuthToken");
+					removeChainStack("GetAuthToken");
 				}
 			}
 			return result;

@@ -313,19 +313,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (COCHelper_GetConstructReentryCountStack() == null)
+                    if (getSessionExtensions() == null)
                     {
-                        COCHelper_SetConstructReentryCountStack(new System.Collections.Generic.Stack<int>());
+                        setSessionExtensions(new System.Collections.Generic.Stack<int>());
                     }
-                    COCHelper_GetConstructReentryCountStack().Push(0);
+                    getSessionExtensions().Push(0);
                     return AODXSharePointCoCHelper.Construct(null, _clientId, _clientSecret, _authority, _site);
                 }
                 finally
                 {
-                    COCHelper_GetConstructReentryCountStack().Pop();
-                    if (COCHelper_GetConstructReentryCountStack().Count <= 0)
+                    getSessionExtensions().Pop();
+                    if (getSessionExtensions().Count <= 0)
                     {
-                        COCHelper_SetConstructReentryCountStack(null);
+                        setSessionExtensions(null);
                     }
                 }
             }
@@ -435,16 +435,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    System.Collections.Generic.Stack<int> stackForInSiteMethod = COCHelper_EnsureReentryCountStackForInSiteMethod("SetContainerBucketFS");
+                    System.Collections.Generic.Stack<int> stackForInSiteMethod = getChainStack("SetContainerBucketFS");
                     stackForInSiteMethod.Push(0);
                     AODXSharePointCoCHelper.SetContainerBucketFS(this, _name);
                 }
                 finally
                 {
-                    COCHelper_EnsureReentryCountStackForInSiteMethod("SetContainerBucketFS").Pop();
-                    if (COCHelper_EnsureReentryCountStackForInSiteMethod("SetContainerBucketFS").Count <= 0)
+                    getChainStack("SetContainerBucketFS").Pop();
+                    if (getChainStack("SetContainerBucketFS").Count <= 0)
                     {
-                        COCHelper_DeleteReentryCountStackForInSiteMethod("SetContainerBucketFS");
+                        removeChainStack("SetContainerBucketFS");
                     }
                 }
             }
@@ -502,16 +502,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    System.Collections.Generic.Stack<int> stackForInSiteMethod = COCHelper_EnsureReentryCountStackForInSiteMethod("SetPath");
+                    System.Collections.Generic.Stack<int> stackForInSiteMethod = getChainStack("SetPath");
                     stackForInSiteMethod.Push(0);
                     AODXSharePointCoCHelper.SetPath(this, _path);
                 }
                 finally
                 {
-                    COCHelper_EnsureReentryCountStackForInSiteMethod("SetPath").Pop();
-                    if (COCHelper_EnsureReentryCountStackForInSiteMethod("SetPath").Count <= 0)
+                    getChainStack("SetPath").Pop();
+                    if (getChainStack("SetPath").Count <= 0)
                     {
-                        COCHelper_DeleteReentryCountStackForInSiteMethod("SetPath");
+                        removeChainStack("SetPath");
                     }
                 }
             }
@@ -573,16 +573,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    System.Collections.Generic.Stack<int> stackForInSiteMethod = COCHelper_EnsureReentryCountStackForInSiteMethod("GetPath");
+                    System.Collections.Generic.Stack<int> stackForInSiteMethod = getChainStack("GetPath");
                     stackForInSiteMethod.Push(0);
                     return AODXSharePointCoCHelper.GetPath(this);
                 }
                 finally
                 {
-                    COCHelper_EnsureReentryCountStackForInSiteMethod("GetPath").Pop();
-                    if (COCHelper_EnsureReentryCountStackForInSiteMethod("GetPath").Count <= 0)
+                    getChainStack("GetPath").Pop();
+                    if (getChainStack("GetPath").Count <= 0)
                     {
-                        COCHelper_DeleteReentryCountStackForInSiteMethod("GetPath");
+                        removeChainStack("GetPath");
                     }
                 }
             }
@@ -642,16 +642,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    System.Collections.Generic.Stack<int> stackForInSiteMethod = COCHelper_EnsureReentryCountStackForInSiteMethod("UploadFile");
+                    System.Collections.Generic.Stack<int> stackForInSiteMethod = getChainStack("UploadFile");
                     stackForInSiteMethod.Push(0);
                     AODXSharePointCoCHelper.UploadFile(this, _stream, _fileName);
                 }
                 finally
                 {
-                    COCHelper_EnsureReentryCountStackForInSiteMethod("UploadFile").Pop();
-                    if (COCHelper_EnsureReentryCountStackForInSiteMethod("UploadFile").Count <= 0)
+                    getChainStack("UploadFile").Pop();
+                    if (getChainStack("UploadFile").Count <= 0)
                     {
-                        COCHelper_DeleteReentryCountStackForInSiteMethod("UploadFile");
+                        removeChainStack("UploadFile");
                     }
                 }
             }
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                     hC = new System.Net.Http.HttpClient();
                     try
                     {
-                        httprequestmessage = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Put, "https://graph.microsoft.com/v1.0/drives/" + id);
+                        httprequestmessage = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Put, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + id));
                         System.Net.Http.Headers.HttpRequestHeaders requestHeaders = httprequestmessage.Headers;
 
                         requestHeaders.TryAddWithoutValidation("Authorization", "Bearer " + this.authToken.accessToken());
@@ -792,16 +792,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    System.Collections.Generic.Stack<int> stackForInSiteMethod = COCHelper_EnsureReentryCountStackForInSiteMethod("DownloadFile");
+                    System.Collections.Generic.Stack<int> stackForInSiteMethod = getChainStack("DownloadFile");
                     stackForInSiteMethod.Push(0);
                     AODXSharePointCoCHelper.DownloadFile(this, _stream, _fileName);
                 }
                 finally
                 {
-                    COCHelper_EnsureReentryCountStackForInSiteMethod("DownloadFile").Pop();
-                    if (COCHelper_EnsureReentryCountStackForInSiteMethod("DownloadFile").Count <= 0)
+                    getChainStack("DownloadFile").Pop();
+                    if (getChainStack("DownloadFile").Count <= 0)
                     {
-                        COCHelper_DeleteReentryCountStackForInSiteMethod("DownloadFile");
+                        removeChainStack("DownloadFile");
                     }
                 }
             }

@@ -47,5 +47,6 @@ namespace Dynamics.AX.Application
 
             return _newValue;
         }
+        public string name(string _value) => this.name(_value, false);
     }
 }

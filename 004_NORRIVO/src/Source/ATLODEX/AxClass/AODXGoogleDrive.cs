@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
         using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(
           System.Net.Http.HttpMethod.Post,
-          "https://www.googleapis.com/upload/drive/v3/files?uploadType=resumable"))
+          serviceUrl("https://www.googleapis.com/upload/drive/v3/files?uploadType=resumable")))
         {
             request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
             request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
         using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
         using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(
           System.Net.Http.HttpMethod.Get,
-          "https://www.googleapis.com/drive/v3/files/" + item.id() + "?alt=media"))
+          serviceUrl("https://www.googleapis.com/drive/v3/files/" + item.id() + "?alt=media")))
         {
             request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
             request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
         using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
         using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(
           System.Net.Http.HttpMethod.Delete,
-          "https://www.googleapis.com/drive/v3/files/" + _id))
+          serviceUrl("https://www.googleapis.com/drive/v3/files/" + _id)))
         {
             request.Headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
             request.Headers.TryAddWithoutValidation("x-goog-api-client", "gl-dotnet/4.6.2 gdcl/1.59.0.2958");

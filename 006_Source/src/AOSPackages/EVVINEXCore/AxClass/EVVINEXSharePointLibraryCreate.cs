@@ -62,6 +62,7 @@ namespace Dynamics.AX.Application
             
             return _newValue;
         }
+        public string displayName(string _value) => this.displayName(_value, false);
 
         /// <summary>
         /// Gets the data for the <c>list</c> property in the request.

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
 
                     try
                     {
-                        request = new HttpRequestMessage(HttpMethod.Get, PlusHelper.Plus(PlusHelper.Plus("https://graph.microsoft.com/v1.0/drives/", drive.id()), itemPath));
+                        request = new HttpRequestMessage(HttpMethod.Get, serviceUrl(PlusHelper.Plus(PlusHelper.Plus("https://graph.microsoft.com/v1.0/drives/", drive.id()), itemPath)));
                         System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                         headers.TryAddWithoutValidation("Authorization", PlusHelper.Plus("Bearer ", authToken.accessToken()));
                         System.Net.Http.HttpResponseMessage response = httpClient.SendAsync(request).Result;
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
 
                     try
                     {
-                        request = new HttpRequestMessage(HttpMethod.Get, requestUrl);
+                        request = new HttpRequestMessage(HttpMethod.Get, serviceUrl(requestUrl));
                         System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                         headers.TryAddWithoutValidation("Authorization", PlusHelper.Plus("Bearer ", authToken.accessToken()));
                         System.Net.Http.HttpResponseMessage response = httpClient.SendAsync(request).Result;

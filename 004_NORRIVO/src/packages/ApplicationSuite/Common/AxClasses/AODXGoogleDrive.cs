@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                 AODXGoogleDriveFiles result = null;
                 using (_client = new HttpClient())
                 {
-                    using (request = new HttpRequestMessage(HttpMethod.Get, ((("https://www.googleapis.com/drive/v3/files?q=" + _q) + "&fields=") + _fields)))
+                    using (request = new HttpRequestMessage(HttpMethod.Get, serviceUrl(((("https://www.googleapis.com/drive/v3/files?q=" + _q) + "&fields=") + _fields))))
                     {
                         System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                         headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
@@ -154,21 +154,21 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute]
         public virtual AODXGoogleDriveFileItem getFirstItem(AODXGoogleDriveFiles _files)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.getFirstItemList.Count > 0)
+            if (AODXGoogleDrive.getFirstItemList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> localCallStack0 = null;
                 try
                 {
-                    localCallStack0 = this.checkSkipCoCMethods(@"getFirstItem");
+                    localCallStack0 = this.getCoCCallStack(@"getFirstItem");
                     localCallStack0.Push(0);
-                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.invokeGetFirstItem(this, _files);
+                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fno(this, _files);
                 }
                 finally
                 {
                     localCallStack0.Pop();
                     if ((localCallStack0.Count <= 0))
                     {
-                        this.clearSkipCoCMethods(@"getFirstItem");
+                        this.removeCoCCallStack(@"getFirstItem");
                     }
                 }
             }
@@ -231,21 +231,21 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute]
         public virtual string createAssertion()
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.createAssertionList.Count > 0)
+            if (AODXGoogleDrive.createAssertionList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> localCallStack0 = null;
                 try
                 {
-                    localCallStack0 = this.checkSkipCoCMethods(@"createAssertion");
+                    localCallStack0 = this.getCoCCallStack(@"createAssertion");
                     localCallStack0.Push(0);
-                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.invokeCreateAssertion(this);
+                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnp(this);
                 }
                 finally
                 {
                     localCallStack0.Pop();
                     if ((localCallStack0.Count <= 0))
                     {
-                        this.clearSkipCoCMethods(@"createAssertion");
+                        this.removeCoCCallStack(@"createAssertion");
                     }
                 }
             }
@@ -308,21 +308,21 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute]
         public virtual string createAssertionInt(long _iat, long _exp)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.createAssertionIntList.Count > 0)
+            if (AODXGoogleDrive.createAssertionIntList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> localCallStack0 = null;
                 try
                 {
-                    localCallStack0 = this.checkSkipCoCMethods(@"createAssertionInt");
+                    localCallStack0 = this.getCoCCallStack(@"createAssertionInt");
                     localCallStack0.Push(0);
-                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.invokeCreateAssertionInt(this, _iat, _exp);
+                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnq(this, _iat, _exp);
                 }
                 finally
                 {
                     localCallStack0.Pop();
                     if ((localCallStack0.Count <= 0))
                     {
-                        this.clearSkipCoCMethods(@"createAssertionInt");
+                        this.removeCoCCallStack(@"createAssertionInt");
                     }
                 }
             }
@@ -434,21 +434,21 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute]
         public virtual AODXGoogleCloudStorageToken getToken()
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.getTokenList.Count > 0)
+            if (AODXGoogleDrive.getTokenList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> localCallStack0 = null;
                 try
                 {
-                    localCallStack0 = this.checkSkipCoCMethods(@"getToken");
+                    localCallStack0 = this.getCoCCallStack(@"getToken");
                     localCallStack0.Push(0);
-                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.invokeGetToken(this);
+                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnr(this);
                 }
                 finally
                 {
                     localCallStack0.Pop();
                     if ((localCallStack0.Count <= 0))
                     {
-                        this.clearSkipCoCMethods(@"getToken");
+                        this.removeCoCCallStack(@"getToken");
                     }
                 }
             }
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                     AODXGoogleCloudStorageToken result = null;
                     using (_client = new HttpClient())
                     {
-                        using (request = new HttpRequestMessage(HttpMethod.Post, "https://oauth2.googleapis.com/token"))
+                        using (request = new HttpRequestMessage(HttpMethod.Post, serviceUrl("https://oauth2.googleapis.com/token")))
                         {
                             _requestBodyDictionary = new System.Collections.Generic.Dictionary<System.String, System.String>();
                             _requestBodyDictionary.Add("assertion", this.createAssertion());
@@ -557,21 +557,21 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute]
         public virtual string urlSafeEncode(string _base64EncodedStr)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.urlSafeEncodeList.Count > 0)
+            if (AODXGoogleDrive.urlSafeEncodeList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> localCallStack0 = null;
                 try
                 {
-                    localCallStack0 = this.checkSkipCoCMethods(@"urlSafeEncode");
+                    localCallStack0 = this.getCoCCallStack(@"urlSafeEncode");
                     localCallStack0.Push(0);
-                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.invokeUrlSafeEncode(this, _base64EncodedStr);
+                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fns(this, _base64EncodedStr);
                 }
                 finally
                 {
                     localCallStack0.Pop();
                     if ((localCallStack0.Count <= 0))
                     {
-                        this.clearSkipCoCMethods(@"urlSafeEncode");
+                        this.removeCoCCallStack(@"urlSafeEncode");
                     }
                 }
             }
@@ -629,21 +629,21 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute]
         public virtual RSAParameters DecodeRsaParameters(string _pkcs8PrivateKey)
         {
-            if (AODXGoogleDrive.AODXGoogleDriveCoCHelper.DecodeRsaParametersList.Count > 0)
+            if (AODXGoogleDrive.DecodeRsaParametersList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> localCallStack0 = null;
                 try
                 {
-                    localCallStack0 = this.checkSkipCoCMethods(@"DecodeRsaParameters");
+                    localCallStack0 = this.getCoCCallStack(@"DecodeRsaParameters");
                     localCallStack0.Push(0);
-                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.invokeDecodeRsaParameters(this, _pkcs8PrivateKey);
+                    return AODXGoogleDrive.AODXGoogleDriveCoCHelper.fnt(this, _pkcs8PrivateKey);
                 }
                 finally
                 {
                     localCallStack0.Pop();
                     if ((localCallStack0.Count <= 0))
                     {
-                        this.clearSkipCoCMethods(@"DecodeRsaParameters");
+                        this.removeCoCCallStack(@"DecodeRsaParameters");
                     }
                 }
             }

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                     client = new System.Net.Http.HttpClient();
                     try
                     {
-                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Delete, @"https://graph.microsoft.com/v1.0/drives/" + drive.id() + @"/items/" + _itemId);
+                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Delete, serviceUrl(@"https://graph.microsoft.com/v1.0/drives/" + drive.id() + @"/items/" + _itemId));
                         request.Headers.TryAddWithoutValidation(@"Authorization", @"Bearer " + authToken.accessToken());
                         var response = client.SendAsync(request).Result;
                         var responseContent = response.Content;
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         {
             if (global::Dynamics.AX.Application.EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intCopyFileList.Count > 0)
             {
-                var stackForGenuineCall = checkIncrementAndGetStack("intCopyFile");
+                var stackForGenuineCall = getChainStack("intCopyFile");
                 try
                 {
                     stackForGenuineCall.Push(0);
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                     stackForGenuineCall.Pop();
                     if (stackForGenuineCall.Count <= 0)
                     {
-                        decrementCallCountToBaseExtensionClass("intCopyFile");
+                        removeChainStack("intCopyFile");
                     }
                 }
             }
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                     client = new System.Net.Http.HttpClient();
                     try
                     {
-                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, @"https://graph.microsoft.com/v1.0/drives/" + drive.id() + @"/items/" + id + @"/copy");
+                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl(@"https://graph.microsoft.com/v1.0/drives/" + drive.id() + @"/items/" + id + @"/copy"));
                         request.Headers.TryAddWithoutValidation(@"Authorization", @"Bearer " + authToken.accessToken());
                         var item = new EVVINEXOneDriveCopyItem();
                         item.name(_newName);
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
         {
             if (global::Dynamics.AX.Application.EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intCreateLibraryList.Count > 0)
             {
-                var stackForGenuineCall = checkIncrementAndGetStack("intCreateLibrary");
+                var stackForGenuineCall = getChainStack("intCreateLibrary");
                 try
                 {
                     stackForGenuineCall.Push(0);
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                     stackForGenuineCall.Pop();
                     if (stackForGenuineCall.Count <= 0)
                     {
-                        decrementCallCountToBaseExtensionClass("intCreateLibrary");
+                        removeChainStack("intCreateLibrary");
                     }
                 }
             }
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                     client = new System.Net.Http.HttpClient();
                     try
                     {
-                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, @"https://graph.microsoft.com/v1.0/sites/" + site.id() + @"/lists");
+                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl(@"https://graph.microsoft.com/v1.0/sites/" + site.id() + @"/lists"));
                         request.Headers.TryAddWithoutValidation(@"Authorization", @"Bearer " + authToken.accessToken());
                         var create = new EVVINEXSharePointLibraryCreate();
                         create.displayName(_name);
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
         {
             if (global::Dynamics.AX.Application.EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteLibraryList.Count > 0)
             {
-                var stackForGenuineCall = checkIncrementAndGetStack("intDeleteLibrary");
+                var stackForGenuineCall = getChainStack("intDeleteLibrary");
                 try
                 {
                     stackForGenuineCall.Push(0);
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                     stackForGenuineCall.Pop();
                     if (stackForGenuineCall.Count <= 0)
                     {
-                        decrementCallCountToBaseExtensionClass("intDeleteLibrary");
+                        removeChainStack("intDeleteLibrary");
                     }
                 }
             }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                         client = new System.Net.Http.HttpClient();
                         try
                         {
-                            request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Delete, @"https://graph.microsoft.com/v1.0/sites/" + site.id() + @"/lists/" + id);
+                            request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Delete, serviceUrl(@"https://graph.microsoft.com/v1.0/sites/" + site.id() + @"/lists/" + id));
                             request.Headers.TryAddWithoutValidation(@"Authorization", @"Bearer " + authToken.accessToken());
                             var response = client.SendAsync(request).Result;
                             var responseContent = response.Content;
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
         {
             if (global::Dynamics.AX.Application.EVVINEXSharePoint.EVVINEXSharePointCoCHelper.RenameFileList.Count > 0)
             {
-                var stackForGenuineCall = checkIncrementAndGetStack("RenameFile");
+                var stackForGenuineCall = getChainStack("RenameFile");
                 try
                 {
                     stackForGenuineCall.Push(0);
@@ -485,13 +485,13 @@ namespace Dynamics.AX.Application
                     stackForGenuineCall.Pop();
                     if (stackForGenuineCall.Count <= 0)
                     {
-                        decrementCallCountToBaseExtensionClass("RenameFile");
+                        removeChainStack("RenameFile");
                     }
                 }
             }
             else
             {
-                return RenameFileBase(_oldName, _newName);
+                return RenameFileInner(_oldName, _newName);
             }
         }
     }

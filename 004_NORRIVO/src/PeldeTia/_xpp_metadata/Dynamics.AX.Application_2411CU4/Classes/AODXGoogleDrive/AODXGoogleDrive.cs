@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static System.Collections.Generic.List<AODXContainerBucketItem> fna(AODXGoogleDrive _instance)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("ListContainersBuckets");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("ListContainersBuckets");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.ListContainersBucketsList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static System.Collections.Generic.List<AODXFileItem> fnb(AODXGoogleDrive _instance)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("ListFiles");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("ListFiles");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.ListFilesList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void fnc(AODXGoogleDrive _instance, string _fileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("DeleteFile");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("DeleteFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.DeleteFileList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void fnd(AODXGoogleDrive _instance, string _fileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("intDeleteFile");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("intDeleteFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.intDeleteFileList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool fne(AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("intCopyFile");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("intCopyFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.intCopyFileList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -205,13 +205,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.intCopyFile(_srcFileName, _dstPath, _fileName);
+                return _instance.intCopyFile_Baseimpl(_srcFileName, _dstPath, _fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static bool fnf(AODXGoogleDrive _instance, string _filename, string _newFileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("RenameFile");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("RenameFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.RenameFileList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -244,13 +244,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.RenameFile(_filename, _newFileName);
+                return _instance.RenameFile_Baseimpl(_filename, _newFileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static bool fng(AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("CopyFile");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("CopyFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.CopyFileList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -284,13 +284,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CopyFile(_srcFileName, _dstPath, _fileName);
+                return _instance.CopyFile_Baseimpl(_srcFileName, _dstPath, _fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static bool fnh(AODXGoogleDrive _instance, string _srcFileName, string _dstPath, string _fileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("MoveFile");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("MoveFile");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.MoveFileList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -324,13 +324,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.MoveFile(_srcFileName, _dstPath, _fileName);
+                return _instance.MoveFile_Baseimpl(_srcFileName, _dstPath, _fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static bool fni(AODXGoogleDrive _instance, string _leafFolder)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("CreateDirectory");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("CreateDirectory");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.CreateDirectoryList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -362,13 +362,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CreateDirectory(_leafFolder);
+                return _instance.CreateDirectoryCore(_leafFolder);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static bool fnj(AODXGoogleDrive _instance, string _directoryName, string _newDirectoryName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("RenameDirectory");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("RenameDirectory");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.RenameDirectoryList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -401,13 +401,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.RenameDirectory(_directoryName, _newDirectoryName);
+                return _instance.RenameDirectoryCore(_directoryName, _newDirectoryName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static bool fnk(AODXGoogleDrive _instance, string _leafFolder)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("DeleteDirectory");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("DeleteDirectory");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.DeleteDirectoryList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -439,13 +439,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.DeleteDirectory(_leafFolder);
+                return _instance.DeleteDirectoryCore(_leafFolder);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static string fnl(AODXGoogleDrive _instance)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getRootFolderId");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("getRootFolderId");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getRootFolderIdList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -476,13 +476,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getRootFolderId();
+                return _instance.getRootFolderIdCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static string fnm(AODXGoogleDrive _instance, string _fileName)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getGoogleDriveFolderId");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("getGoogleDriveFolderId");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getGoogleDriveFolderIdList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -514,13 +514,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getGoogleDriveFolderId(_fileName);
+                return _instance.getGoogleDriveFolderIdCore(_fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static AODXGoogleDriveFiles fnn(AODXGoogleDrive _instance, string _path, string _leafFolderId)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("intList");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("intList");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.intListList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -553,13 +553,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.intList(_path, _leafFolderId);
+                return _instance.intListBody(_path, _leafFolderId);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static AODXGoogleDriveFileItem fno(AODXGoogleDrive _instance, AODXGoogleDriveFiles _list)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getFirstItem");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("getFirstItem");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getFirstItemList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -591,13 +591,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getFirstItem(_list);
+                return _instance.getFirstItemBody(_list);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static string fnp(AODXGoogleDrive _instance)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("createAssertion");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("createAssertion");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.createAssertionList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -628,13 +628,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.createAssertion();
+                return _instance.createAssertionBody();
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static string fnq(AODXGoogleDrive _instance, long _mark, long _now)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("createAssertionInt");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("createAssertionInt");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.createAssertionIntList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -667,13 +667,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.createAssertionInt(_mark, _now);
+                return _instance.createAssertionIntBody(_mark, _now);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static AODXGoogleCloudStorageToken fnr(AODXGoogleDrive _instance)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("getToken");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("getToken");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.getTokenList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -704,13 +704,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getToken();
+                return _instance.getTokenBody();
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static string fns(AODXGoogleDrive _instance, string _oriStr)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("urlSafeEncode");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("urlSafeEncode");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.urlSafeEncodeList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -742,13 +742,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.urlSafeEncode(_oriStr);
+                return _instance.urlSafeEncodeBody(_oriStr);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Security.Cryptography.RSAParameters fnt(AODXGoogleDrive _instance, string Key)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("DecodeRsaParameters");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("DecodeRsaParameters");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.DecodeRsaParametersList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -780,13 +780,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.DecodeRsaParameters(Key);
+                return _instance.DecodeRsaParametersBody(Key);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static byte[] fnu(AODXGoogleDrive _instance, byte[] _data, bool isModulus, bool addLeadingZero)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("trimLeadingZeroes");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("trimLeadingZeroes");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.trimLeadingZeroesList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static System.IO.Stream fnv(AODXGoogleDrive _instance, string _contentEncoding)
             {
-                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.chainOfCommandCalledMethodsAndState("createGZipStream");
+                System.Collections.Generic.Stack<int> chainOfCommandCallState = _instance.getCoCCallStack("createGZipStream");
                 if (chainOfCommandCallState != null && AODXGoogleDrive.createGZipStreamList != null && chainOfCommandCallState.Count != 0)
                 {
                     int currentChainIndex;

@@ -164,6 +164,7 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -240,6 +241,7 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string conflictBehavior(string _value) => this.conflictBehavior(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

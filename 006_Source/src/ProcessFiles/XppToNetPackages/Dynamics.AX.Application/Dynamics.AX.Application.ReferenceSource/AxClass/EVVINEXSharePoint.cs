@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 }
             }
             using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
-            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://login.microsoftonline.com/" + this.authority + "/oauth2/v2.0/token"))
+            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://login.microsoftonline.com/" + this.authority + "/oauth2/v2.0/token")))
             {
                 Dictionary<string, string> content = new Dictionary<string, string>();
                 content.Add("client_id", this.clientId);
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
             {
                 return this.GetSite_Body();
             }
-            Stack<int> origNext = this.SetupNextWrapperMethod("GetSite");
+            Stack<int> origNext = this.getChainStack("GetSite");
             try
             {
                 origNext.Push(0);
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 origNext.Pop();
                 if (origNext.Count <= 0)
                 {
-                    this.CleanUpNextWrapperMethod("GetSite");
+                    this.removeChainStack("GetSite");
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                 }
             }
             using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
-            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "https://graph.microsoft.com/v1.0/sites/" + this.siteStr))
+            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/sites/" + this.siteStr)))
             {
                 System.Net.Http.Headers.HttpRequestHeaders headers = message.Headers;
                 headers.TryAddWithoutValidation("Authorization", "Bearer " + this.authToken.accessToken());
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
             {
                 return this.GetDriveId_Body(_name);
             }
-            Stack<int> origNext = this.SetupNextWrapperMethod("GetDriveId");
+            Stack<int> origNext = this.getChainStack("GetDriveId");
             try
             {
                 origNext.Push(0);
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                 origNext.Pop();
                 if (origNext.Count <= 0)
                 {
-                    this.CleanUpNextWrapperMethod("GetDriveId");
+                    this.removeChainStack("GetDriveId");
                 }
             }
         }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             {
                 return this.GetDrive_Body(_name);
             }
-            Stack<int> origNext = this.SetupNextWrapperMethod("GetDrive");
+            Stack<int> origNext = this.getChainStack("GetDrive");
             try
             {
                 origNext.Push(0);
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 origNext.Pop();
                 if (origNext.Count <= 0)
                 {
-                    this.CleanUpNextWrapperMethod("GetDrive");
+                    this.removeChainStack("GetDrive");
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
             }
             string driveId = this.GetDriveId(_name);
             using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
-            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "https://graph.microsoft.com/v1.0/drives/" + driveId))
+            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + driveId)))
             {
                 System.Net.Http.Headers.HttpRequestHeaders headers = message.Headers;
                 headers.TryAddWithoutValidation("Authorization", "Bearer " + this.authToken.accessToken());
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
             {
                 return this.getFileItemId_Body(_filename, _checkIfExists, _useDefaultCheckIfExists);
             }
-            Stack<int> origNext = this.SetupNextWrapperMethod("getFileItemId");
+            Stack<int> origNext = this.getChainStack("getFileItemId");
             try
             {
                 origNext.Push(0);
@@ -286,13 +286,17 @@ namespace Dynamics.AX.Application
                 origNext.Pop();
                 if (origNext.Count <= 0)
                 {
-                    this.CleanUpNextWrapperMethod("getFileItemId");
+                    this.removeChainStack("getFileItemId");
                 }
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
+        // The forms its callers use: getFileItemId(name) looks the file up, getFileItemId(name, true) also answers "" when there is none.
+        public string getFileItemId(string _filename) => this.getFileItemId(_filename, false, true);
+        public string getFileItemId(string _filename, bool _checkIfExists) => this.getFileItemId(_filename, _checkIfExists, false);
+
         public string getFileItemId_Body([In] string _filename, [In] bool _checkIfExists, [In] [DefaultParameterValue(true)] bool _useDefaultCheckIfExists)
         {
             XppPrePostArgs args = null;
@@ -312,7 +316,7 @@ namespace Dynamics.AX.Application
             EVVINEXOneDriveDriveItem item = null;
             string str2 = "/root:" + this.path + _filename;
             using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
-            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "https://graph.microsoft.com/v1.0/drives/" + this.drive.id() + str2))
+            using (System.Net.Http.HttpRequestMessage message = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, serviceUrl("https://graph.microsoft.com/v1.0/drives/" + this.drive.id() + str2)))
             {
                 System.Net.Http.Headers.HttpRequestHeaders headers = message.Headers;
                 headers.TryAddWithoutValidation("Authorization", "Bearer " + this.authToken.accessToken());

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
 
             using (HttpClient client = new HttpClient())
             {
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Put, "https://www.googleapis.com/upload/drive/v3/files?uploadType=resumable&upload_id=" + uploadId))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Put, serviceUrl("https://www.googleapis.com/upload/drive/v3/files?uploadType=resumable&upload_id=" + uploadId)))
                 {
                     var headers = request.Headers;
                     headers.TryAddWithoutValidation("User-Agent", "Drive API .NET Quickstart google-api-dotnet-client/1.59.0.0 (gzip)");
