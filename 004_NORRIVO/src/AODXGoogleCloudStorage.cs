@@ -9,13 +9,13 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class AODXGoogleCloudStorage : AODXFileServerBase
+    public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase
     {
         private const string StorageApiUrl = "https://storage.googleapis.com/storage/v1/b/";
         private const string UserAgent = "gcloud-dotnet/4.3.0 google-api-dotnet-client/1.59.0.0 (gzip)";
         private const string ApiClientPrefix = "gl-dotnet/4.6.2 gccl/4.3.0 gax/4.3.1 gdcl/1.59.0.2742 gccl-invocation-id/";
 
-        public string stdPath(string _path)
+        public string stdPathImpl(string _path)
         {
             string path = _path;
 
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
             AODXGCSBIBuckets buckets = null;
 
             using (HttpClient client = new HttpClient())
-            using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, "https://storage.googleapis.com/storage/v1/b/?project=" + projectId))
+            using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://storage.googleapis.com/storage/v1/b/?project=" + projectId)))
             {
                 this.addRequestHeaders(request);
 
@@ -66,10 +66,10 @@ namespace Dynamics.AX.Application
                 string prefix = "";
                 if (_path != "")
                 {
-                    prefix = "=" + _path;
+                    prefix = "=" + Uri.EscapeDataString(_path);
                 }
 
-                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, StorageApiUrl + bucket + "/o?prefix" + prefix))
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl(StorageApiUrl + bucket + "/o?prefix" + prefix)))
                 {
                     this.addRequestHeaders(request);
 
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId, _content);
+                AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId, _content);
                 DRATENEXLogger.logError(DRATENEXApplication.ATLODEX, _source, error.error() + ": " + error.errorDescription(), AODXUtility.getStatusCodeStr(_response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
             }
             catch (Exception)

@@ -126,6 +126,7 @@ namespace Dynamics.AX.Application
                 return this.__parm_sourceFileId(_newValue, callBase);
             }
         }
+        public string sourceFileId(string _value) => this.sourceFileId(_value, false);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -211,6 +212,7 @@ namespace Dynamics.AX.Application
                 return this.__parm_fileName(_newValue, callBase);
             }
         }
+        public string fileName(string _value) => this.fileName(_value, false);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -102,6 +102,8 @@ namespace Dynamics.AX.Application
                     this.removeChainStack("type");
             }
         }
+        public string type() => this.type(default, true);
+        public string type(string _value) => this.type(_value, false);
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string typeOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool noInit)
@@ -167,6 +169,8 @@ namespace Dynamics.AX.Application
                     this.removeChainStack("id");
             }
         }
+        public string id() => this.id(default, true);
+        public string id(string _value) => this.id(_value, false);
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public string idOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool noInit)
@@ -232,6 +236,8 @@ namespace Dynamics.AX.Application
                     this.removeChainStack("name");
             }
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string nameOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool noInit)

@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
     public class FormPropertySet
     {
         private readonly Dictionary<string, FormProperty> properties = new Dictionary<string, FormProperty>(StringComparer.OrdinalIgnoreCase);
-        public FormProperty addProperty(string name, Types type, object defaultValue)
+        public FormProperty addProperty(string name, Types type, object defaultValue = null)
         {
             var p = new FormProperty(name, type, defaultValue);
             properties[name] = p;
@@ -63,6 +63,7 @@ namespace Dynamics.AX.Application
     {
         private readonly FormPropertySet propertySet = new FormPropertySet();
         public FormPropertySet properties() => propertySet;
+        public void @new() { }
     }
 
     public partial class FormJsonSerializer

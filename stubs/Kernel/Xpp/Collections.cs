@@ -29,6 +29,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int elements() => items.Count;
         public ListEnumerator getEnumerator() => new ListEnumerator(items);
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+        public static System.Collections.Generic.List<T> XppCollectionToDotNetCollection<T>(List list) => list?.items.Cast<T>().ToList();
+        public static List DotNetCollectionToXppCollection<T>(IEnumerable<T> items, Types type)
+        {
+            var list = new List(type);
+            foreach (T item in items ?? Enumerable.Empty<T>()) list.addEnd(item);
+            return list;
+        }
     }
 
     public class ListIterator
@@ -79,5 +86,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             items[index - 1] = value;
         }
         public int lastIndex() => items.Count;
+        public object value(int index) => GetValue(index);
+        public object value(int index, object value) { SetValue(value, index); return value; }
+        public static System.Collections.Generic.List<T> XppCollectionToDotNetCollection<T>(Array array) => array?.items.Cast<T>().ToList();
+        public static Array DotNetCollectionToXppCollection<T>(IEnumerable<T> items, Types type)
+        {
+            var array = new Array(type);
+            foreach (T item in items ?? Enumerable.Empty<T>()) array.items.Add(item);
+            return array;
+        }
     }
 }

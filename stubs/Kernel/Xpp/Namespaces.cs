@@ -65,6 +65,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Error { internal static class NamespaceAncho
 namespace Microsoft.Dynamics.Ax.Xpp.EventHandling { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.EventProviders { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormEmbedding { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.IL { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Internal.Tools { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Interop { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MD.PE { internal static class NamespaceAnchor { } }
@@ -76,6 +77,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Transaction { internal static class Namespac
 namespace Microsoft.Dynamics.Ax.Xpp.Utility { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axapta.Compiler.FormIL { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormFramework.Metadata { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Framework.Agents { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.BusinessLogic.Data { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.BusinessLogic.ExcelImportExport { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.BusinessLogic.FileStore { internal static class NamespaceAnchor { } }

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map, ClassDeclBegin, DataContractClass }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -55,9 +55,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass }
+    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass, Object = Class }
 
-    public enum XppEventHandlerCalledWhen { Pre, Post }
+    public enum XppEventHandlerCalledWhen { Pre, Post, XppPostEventHandler = Post, XppPrePostCalledWhen_Post = Post }
 
     public enum SortOrder { Ascending = 0, Descending = 1 }
 
@@ -166,6 +166,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object o) => o == null ? 0 : o is Enum ? Convert.ToInt32(o) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
         public static bool ToBoolean(object o) => o != null && Convert.ToBoolean(o, CultureInfo.InvariantCulture);
+        public static long ObjectToInt64(object o) => o == null ? 0 : o is Enum ? Convert.ToInt64(o) : Convert.ToInt64(o, CultureInfo.InvariantCulture);
+        public static decimal ObjectToReal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
         public static object[] ObjectToContainer(object o) => o as object[] ?? ContainerHelper.connull;
     }

@@ -9,7 +9,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>0: the catch blocks of the caller handle the exception (there is no outer transaction to unwind to).</summary>
         public static int TryStart(ref IntPtr tryStart) => 0;
-        public static void delprefix(IntPtr tryStart) { }
+        public static IntPtr delprefix(IntPtr tryStart) => tryStart;
         public static int TryBlockLevelCount() => tryBlockLevel;
         public static void SetTryBlockLevelCount(int level) => tryBlockLevel = level;
         public static void EnterTryBlock() => tryBlockLevel++;
@@ -17,5 +17,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void ReplaceRetryCount(int retryCount) { }
 
         public static string int2str(int value) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        public static long str2int64(string value) => long.TryParse(value, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out long result) ? result : 0;
     }
 }

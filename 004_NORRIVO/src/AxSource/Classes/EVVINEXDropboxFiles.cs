@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
     ]
     public class EVVINEXDropboxFiles : FormDataContract
     {
+        public static readonly int __k_EVVINEXDropboxFilesId = PredefinedFunctions.ClassName2Id("EVVINEXDropboxFiles");
         public FormProperty entriesProperty;
         public FormProperty hasMoreProperty;
         public FormProperty cursorProperty;

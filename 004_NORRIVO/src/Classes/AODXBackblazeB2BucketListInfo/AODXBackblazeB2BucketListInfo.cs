@@ -109,6 +109,8 @@ namespace Dynamics.AX.Application
             }
             return this.accountIdCore(_newValue, _callSetMethod);
         }
+        public string accountId() => this.accountId(default, true);
+        public string accountId(string _value) => this.accountId(_value, false);
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public string accountIdCore([In()] string _newValue, [In()] [DefaultParameterValueAttribute(true)] bool _callSetMethod)

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
-    using AODXCrypto.OpenSsl;
+    using Org.BouncyCastle.OpenSsl;
     
     
     [CompilerTypeAttribute(CompilerElementType.Class)]

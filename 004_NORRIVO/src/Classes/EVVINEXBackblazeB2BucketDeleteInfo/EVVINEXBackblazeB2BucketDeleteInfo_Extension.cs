@@ -127,6 +127,7 @@ namespace Dynamics.AX.Application
                 return this.accountIdImplementation(((String)_newValue), __optional);
             }
         }
+        public string accountId(string _value) => this.accountId(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -212,6 +213,7 @@ namespace Dynamics.AX.Application
                 return this.bucketIdImplementation(((String)_newValue), __optional);
             }
         }
+        public string bucketId(string _value) => this.bucketId(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -114,6 +114,8 @@ namespace Dynamics.AX.Application
             #endregion
             return this.bucketPolicyOnlyCore(_newValue, useDefaultValue);
         }
+        public AODXGCSBIBucketPolicyOnly bucketPolicyOnly() => this.bucketPolicyOnly(default, true);
+        public AODXGCSBIBucketPolicyOnly bucketPolicyOnly(AODXGCSBIBucketPolicyOnly _value) => this.bucketPolicyOnly(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -195,6 +197,8 @@ namespace Dynamics.AX.Application
             #endregion
             return this.uniformBucketLevelAccessCore(_newValue, useDefaultValue);
         }
+        public AODXGCSBIUniformBucketLevelAccess uniformBucketLevelAccess() => this.uniformBucketLevelAccess(default, true);
+        public AODXGCSBIUniformBucketLevelAccess uniformBucketLevelAccess(AODXGCSBIUniformBucketLevelAccess _value) => this.uniformBucketLevelAccess(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -276,6 +280,8 @@ namespace Dynamics.AX.Application
             #endregion
             return this.publicAccessPreventionCore(_newValue, useDefaultValue);
         }
+        public string publicAccessPrevention() => this.publicAccessPrevention(default, true);
+        public string publicAccessPrevention(string _value) => this.publicAccessPrevention(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -142,6 +142,8 @@ namespace Dynamics.AX.Application
 
             return this.objectType_Base_EVVINEXBoxFolderItem(_newValue, _set);
         }
+        public string objectType() => this.objectType(default, true);
+        public string objectType(string _value) => this.objectType(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -224,6 +226,8 @@ namespace Dynamics.AX.Application
 
             return this.id_Base_EVVINEXBoxFolderItem(_newValue, _set);
         }
+        public string id() => this.id(default, true);
+        public string id(string _value) => this.id(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -306,6 +310,8 @@ namespace Dynamics.AX.Application
 
             return this.etag_Base_EVVINEXBoxFolderItem(_newValue, _set);
         }
+        public string etag() => this.etag(default, true);
+        public string etag(string _value) => this.etag(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -388,6 +394,8 @@ namespace Dynamics.AX.Application
 
             return this.name_Base_EVVINEXBoxFolderItem(_newValue, _set);
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -470,6 +478,8 @@ namespace Dynamics.AX.Application
 
             return this.description_Base_EVVINEXBoxFolderItem(_newValue, _set);
         }
+        public string description() => this.description(default, true);
+        public string description(string _value) => this.description(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -552,6 +562,8 @@ namespace Dynamics.AX.Application
 
             return this.parent_Base_EVVINEXBoxFolderItem(_newValue, _set);
         }
+        public EVVINEXBoxFolderItemParent parent() => this.parent(default, true);
+        public EVVINEXBoxFolderItemParent parent(EVVINEXBoxFolderItemParent _value) => this.parent(_value, false);
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase
 	{
-		public bool ValidateContainerBucketName(string _name)
+		public bool dqx(string _name)
 		{
 			if (PredefinedFunctions.Strlen(_name) < 3 || PredefinedFunctions.Strlen(_name) > 63)
 			{
@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 			return true;
 		}
 
-		public override bool HasBucketContainerFS()
+		public bool dqy()
 		{
 			return true;
 		}

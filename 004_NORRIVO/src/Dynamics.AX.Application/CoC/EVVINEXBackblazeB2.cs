@@ -4,19 +4,19 @@ using Newtonsoft.Json;
 
 namespace Dynamics.AX.Application
 {
-    public partial class EVVINEXBackblazeB2 : EVVINEXFileServerBase
+    public partial class AODXBackblazeB2 : AODXFileServerBase
     {
         #region COC Overrides
         /// <summary>
         /// The <c>EVVINEXBackblazeB2CoCHelper</c> class is used to wrap equivalent AX class from X++ 
         /// to be able to call X++ Chain of Command methods
         /// </summary>
-        public partial class EVVINEXBackblazeB2CoCHelper
+        public partial class AODXBackblazeB2CoCHelper
         {
             [System.Diagnostics.DebuggerHidden]
             public static System.String GetBucketIdFromName(EVVINEXBackblazeB2 @instance, System.String _bucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("GetBucketIdFromName");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("GetBucketIdFromName");
                 if (@this != null && GetBucketIdFromNameList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void SetPath(EVVINEXBackblazeB2 @instance, System.String _path)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("SetPath");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("SetPath");
                 if (@this != null && SetPathList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static System.String GetPath(EVVINEXBackblazeB2 @instance)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("GetPath");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("GetPath");
                 if (@this != null && GetPathList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void UploadFile(EVVINEXBackblazeB2 @instance, System.IO.Stream _inStream, System.String _remoteFilePath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("UploadFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("UploadFile");
                 if (@this != null && UploadFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void intUploadFile(EVVINEXBackblazeB2 @instance, System.IO.Stream _inStream, System.String _bucketName, System.String _remoteFilePath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intUploadFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intUploadFile");
                 if (@this != null && intUploadFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void DownloadFile(EVVINEXBackblazeB2 @instance, System.IO.Stream _inStream, System.String _remoteFilePath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("DownloadFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("DownloadFile");
                 if (@this != null && DownloadFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static System.Collections.Generic.List<EVVINEXContainerBucketItem> ListContainersBuckets(EVVINEXBackblazeB2 @instance)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("ListContainersBuckets");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("ListContainersBuckets");
                 if (@this != null && ListContainersBucketsList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static EVVINEXBackblazeB2BucketList intListBuckets(EVVINEXBackblazeB2 @instance)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intListBuckets");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intListBuckets");
                 if (@this != null && intListBucketsList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void intCreateBucket(EVVINEXBackblazeB2 @instance, System.String _bucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intCreateBucket");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intCreateBucket");
                 if (@this != null && intCreateBucketList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -248,14 +248,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                @instance.intCreateBucket(_bucketName);
+                // Fall back on the method body
+                @instance.fao(_bucketName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static void intDeleteBucket(EVVINEXBackblazeB2 @instance, System.String _bucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intDeleteBucket");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intDeleteBucket");
                 if (@this != null && intDeleteBucketList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -275,14 +275,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                @instance.intDeleteBucket(_bucketName);
+                // Fall back on the method body
+                @instance.fap(_bucketName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Collections.Generic.List<EVVINEXFileItem> ListFiles(EVVINEXBackblazeB2 @instance)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("ListFiles");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("ListFiles");
                 if (@this != null && ListFilesList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -301,14 +301,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.ListFiles();
+                // Fall back on the method body
+                return @instance.faq();
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Collections.Generic.List<EVVINEXFileItem> intListFiles(EVVINEXBackblazeB2 @instance, System.String _bucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intListFiles");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intListFiles");
                 if (@this != null && intListFilesList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -327,14 +327,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.intListFiles(_bucketName);
+                // Fall back on the method body
+                return @instance.far(_bucketName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.String getFileId(EVVINEXBackblazeB2 @instance, System.String _fileName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("getFileId");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("getFileId");
                 if (@this != null && getFileIdList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -353,14 +353,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.getFileId(_fileName);
+                // Fall back on the method body
+                return @instance.fas(_fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static void DeleteFile(EVVINEXBackblazeB2 @instance, System.String _remoteFilePath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("DeleteFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("DeleteFile");
                 if (@this != null && DeleteFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -380,14 +380,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                @instance.DeleteFile(_remoteFilePath);
+                // Fall back on the method body
+                @instance.fat(_remoteFilePath);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static void intDeleteFile(EVVINEXBackblazeB2 @instance, System.String _bucket, System.String _filePath, System.String _fileId)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intDeleteFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intDeleteFile");
                 if (@this != null && intDeleteFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -407,14 +407,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                @instance.intDeleteFile(_bucket, _filePath, _fileId);
+                // Fall back on the method body
+                @instance._intDeleteFile(_bucket, _filePath, _fileId);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Boolean RenameFile(EVVINEXBackblazeB2 @instance, System.String _sourceFilePath, System.String _destinationFilePath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("RenameFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("RenameFile");
                 if (@this != null && RenameFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -433,14 +433,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.RenameFile(_sourceFilePath, _destinationFilePath);
+                // Fall back on the method body
+                return @instance._RenameFile(_sourceFilePath, _destinationFilePath);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Boolean intCopyFile(EVVINEXBackblazeB2 @instance, System.String _sourceFilePath, System.String _destinationFilePath, System.String _destinationBucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("intCopyFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("intCopyFile");
                 if (@this != null && intCopyFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -459,14 +459,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.intCopyFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
+                // Fall back on the method body
+                return @instance._intCopyFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.String urlEncodePath(EVVINEXBackblazeB2 @instance, System.String _path)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("urlEncodePath");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("urlEncodePath");
                 if (@this != null && urlEncodePathList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -485,14 +485,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.urlEncodePath(_path);
+                // Fall back on the method body
+                return @instance._urlEncodePath(_path);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Boolean CopyFile(EVVINEXBackblazeB2 @instance, System.String _sourceFilePath, System.String _destinationFilePath, System.String _destinationBucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("CopyFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("CopyFile");
                 if (@this != null && CopyFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -511,14 +511,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.CopyFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
+                // Fall back on the method body
+                return @instance._CopyFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Boolean MoveFile(EVVINEXBackblazeB2 @instance, System.String _sourceFilePath, System.String _destinationFilePath, System.String _destinationBucketName)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("MoveFile");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("MoveFile");
                 if (@this != null && MoveFileList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -537,14 +537,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.MoveFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
+                // Fall back on the method body
+                return @instance._MoveFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Boolean CreateDirectory(EVVINEXBackblazeB2 @instance, System.String _directoryPath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("CreateDirectory");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("CreateDirectory");
                 if (@this != null && CreateDirectoryList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -563,14 +563,14 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.CreateDirectory(_directoryPath);
+                // Fall back on the method body
+                return @instance._CreateDirectory(_directoryPath);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static System.Boolean RenameDirectory(EVVINEXBackblazeB2 @instance, System.String _sourceDirectoryPath, System.String _destinationDirectoryPath)
             {
-                System.Collections.Generic.Stack<System.Int32> @this = @instance._W_MC___getNextChainIndex("RenameDirectory");
+                System.Collections.Generic.Stack<System.Int32> @this = @instance.__getcallstack("RenameDirectory");
                 if (@this != null && RenameDirectoryList != null && @this.Count != 0)
                 {
                     System.Int32 @__index;
@@ -589,8 +589,8 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on CoC original method
-                return @instance.RenameDirectory(_sourceDirectoryPath, _destinationDirectoryPath);
+                // Fall back on the method body
+                return @instance.fbb(_sourceDirectoryPath, _destinationDirectoryPath);
             }
         }
         #endregion

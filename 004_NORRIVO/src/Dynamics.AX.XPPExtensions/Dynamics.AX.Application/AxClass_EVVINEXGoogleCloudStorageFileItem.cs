@@ -124,6 +124,8 @@ namespace Dynamics.AX.Application
             }
             return this.nameInternal(_newValue, useDefault);
         }
+        public string name(string _value) => this.name(_value, false);
+        public string name() => this.name(default, true);
         
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -201,6 +203,8 @@ namespace Dynamics.AX.Application
             }
             return this.sizeInternal(_newValue, useDefault);
         }
+        public string size(string _value) => this.size(_value, false);
+        public string size() => this.size(default, true);
         
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -278,6 +282,8 @@ namespace Dynamics.AX.Application
             }
             return this.timeCreatedInternal(_newValue, useDefault);
         }
+        public string timeCreated() => this.timeCreated(default, true);
+        public string timeCreated(string _value) => this.timeCreated(_value, false);
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -355,6 +361,8 @@ namespace Dynamics.AX.Application
             }
             return this.updatedInternal(_newValue, useDefault);
         }
+        public string updated() => this.updated(default, true);
+        public string updated(string _value) => this.updated(_value, false);
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -17,24 +17,24 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>EVVINEXBackblazeB2</c> class.
     /// </summary>
-    public partial class EVVINEXBackblazeB2 : EVVINEXFileServerBase
+    public partial class AODXBackblazeB2 : AODXFileServerBase
     {
         [System.Diagnostics.DebuggerHidden]
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
-            if (EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.RenameDirectoryList.Count > 0)
+            if (AODXBackblazeB2CoCHelper.RenameDirectoryList.Count > 0)
             {
                 Stack<int> callstack = null;
                 try
                 {
-                    callstack = fbl("RenameDirectory");
+                    callstack = __getcallstack("RenameDirectory");
                     callstack.Push(0);
-                    return EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.glf(this, _oldPath, _newPath);
+                    return AODXBackblazeB2CoCHelper.RenameDirectory(this, _oldPath, _newPath);
                 }
                 finally
                 {
                     callstack.Pop();
-                    if (callstack.Count <= 0) fbm("RenameDirectory");
+                    if (callstack.Count <= 0) __removecallstack("RenameDirectory");
                     
                 }
             }
@@ -71,6 +71,28 @@ namespace Dynamics.AX.Application
 
                 #endregion Pre Event Handler code
                 __xpp_return_variable = true;
+                // a folder is the files under its prefix: each is copied under the new prefix, then deleted
+                var oldPrefix = this.stdPath(_oldPath);
+                var newPrefix = this.stdPath(_newPath);
+                var currentPath = this.path;
+                this.path = "";
+                for (var fi = new ListIterator(this.intList().files()); fi.More(); fi.Next())
+                {
+                    var i = (EVVINEXBackblazeB2FileItem)fi.Value();
+                    var fn = i.fileName();
+                    if (fn.StartsWith(oldPrefix))
+                    {
+                        if (this.intCopyFile(fn, "", newPrefix + fn.Substring(oldPrefix.Length)))
+                        {
+                            intDeleteFile(fn, "", i.fileId());
+                        }
+                        else
+                        {
+                            __xpp_return_variable = false;
+                        }
+                    }
+                }
+                this.path = currentPath;
 
                 #region Post Event Handler code
 
@@ -101,19 +123,19 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public override bool DeleteDirectory(string _path)
         {
-            if (EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.DeleteDirectoryList.Count > 0)
+            if (AODXBackblazeB2CoCHelper.DeleteDirectoryList.Count > 0)
             {
                 Stack<int> callstack = null;
                 try
                 {
-                    callstack = fbl("DeleteDirectory");
+                    callstack = __getcallstack("DeleteDirectory");
                     callstack.Push(0);
-                    return EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.glg(this, _path);
+                    return AODXBackblazeB2CoCHelper.DeleteDirectory(this, _path);
                 }
                 finally
                 {
                     callstack.Pop();
-                    if (callstack.Count <= 0) fbm("DeleteDirectory");
+                    if (callstack.Count <= 0) __removecallstack("DeleteDirectory");
                     
                 }
             }
@@ -190,19 +212,19 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual string stdPath(string _path)
         {
-            if (EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.stdPathList.Count > 0)
+            if (AODXBackblazeB2CoCHelper.stdPathList.Count > 0)
             {
                 Stack<int> callstack = null;
                 try
                 {
-                    callstack = fbl("stdPath");
+                    callstack = __getcallstack("stdPath");
                     callstack.Push(0);
-                    return EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.glh(this, _path);
+                    return AODXBackblazeB2CoCHelper.stdPath(this, _path);
                 }
                 finally
                 {
                     callstack.Pop();
-                    if (callstack.Count <= 0) fbm("stdPath");
+                    if (callstack.Count <= 0) __removecallstack("stdPath");
                     
                 }
             }
@@ -277,19 +299,19 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual EVVINEXBackblazeB2Files intList()
         {
-            if (EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.intListList.Count > 0)
+            if (AODXBackblazeB2CoCHelper.intListList.Count > 0)
             {
                 Stack<int> callstack = null;
                 try
                 {
-                    callstack = fbl("intList");
+                    callstack = __getcallstack("intList");
                     callstack.Push(0);
-                    return EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.gli(this);
+                    return AODXBackblazeB2CoCHelper.intList(this);
                 }
                 finally
                 {
                     callstack.Pop();
-                    if (callstack.Count <= 0) fbm("intList");
+                    if (callstack.Count <= 0) __removecallstack("intList");
                     
                 }
             }
@@ -417,19 +439,19 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual EVVINEXBackblazeB2UploadUrl getUploadUrl()
         {
-            if (EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.getUploadUrlList.Count > 0)
+            if (AODXBackblazeB2CoCHelper.getUploadUrlList.Count > 0)
             {
                 Stack<int> callstack = null;
                 try
                 {
-                    callstack = fbl("getUploadUrl");
+                    callstack = __getcallstack("getUploadUrl");
                     callstack.Push(0);
-                    return EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.glj(this);
+                    return AODXBackblazeB2CoCHelper.getUploadUrl(this);
                 }
                 finally
                 {
                     callstack.Pop();
-                    if (callstack.Count <= 0) fbm("getUploadUrl");
+                    if (callstack.Count <= 0) __removecallstack("getUploadUrl");
                     
                 }
             }
@@ -574,25 +596,25 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public virtual EVVINEXBackblazeB2Token getAuthorizationToken()
         {
-            if (EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.getAuthorizationTokenList.Count > 0)
+            if (AODXBackblazeB2CoCHelper.getAuthorizationTokenList.Count > 0)
             {
                 Stack<int> callstack = null;
                 try
                 {
-                    callstack = fbl("getAuthorizationToken");
+                    callstack = __getcallstack("getAuthorizationToken");
                     callstack.Push(0);
-                    return EVVINEXBackblazeB2.EVVINEXBackblazeB2CoCHelper.glk(this);
+                    return AODXBackblazeB2CoCHelper.getAuthorizationToken(this);
                 }
                 finally
                 {
                     callstack.Pop();
-                    if (callstack.Count <= 0) fbm("getAuthorizationToken");
+                    if (callstack.Count <= 0) __removecallstack("getAuthorizationToken");
                     
                 }
             }
             else
             {
-                return this.fbg();
+                return this.__getauthorizationtoken();
             }
         }
     }

@@ -71,6 +71,8 @@ namespace Dynamics.AX.Application
 				return this._kind(_newValue, _set);
 			}
 		}
+		public String kind() => this.kind(default, true);
+		public String kind(String _value) => this.kind(_value, false);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -105,6 +107,8 @@ namespace Dynamics.AX.Application
 				return this._items(_newValue, _set);
 			}
 		}
+		public Microsoft.Dynamics.Ax.Xpp.List items() => this.items(default, true);
+		public Microsoft.Dynamics.Ax.Xpp.List items(Microsoft.Dynamics.Ax.Xpp.List _value) => this.items(_value, false);
 
 		private System.Collections.Generic.Stack<int> getCorrectCoCStack(string _methodName)
 		{

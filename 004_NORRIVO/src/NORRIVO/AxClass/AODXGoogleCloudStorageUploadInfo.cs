@@ -39,6 +39,7 @@ namespace Dynamics.AX.Application
 
             return _newValue;
         }
+        public string bucket(string _value) => this.bucket(_value, false);
 
         [DataMember("contentType")]
         public virtual string contentType(string _newValue = "", bool _useCurrentValue = true)
@@ -54,6 +55,7 @@ namespace Dynamics.AX.Application
 
             return _newValue;
         }
+        public string contentType(string _value) => this.contentType(_value, false);
 
         [DataMember("name")]
         public virtual string name(string _newValue = "", bool _useCurrentValue = true)
@@ -69,5 +71,6 @@ namespace Dynamics.AX.Application
 
             return _newValue;
         }
+        public string name(string _value) => this.name(_value, false);
     }
 }

@@ -121,6 +121,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

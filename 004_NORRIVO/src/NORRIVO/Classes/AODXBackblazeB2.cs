@@ -76,6 +76,7 @@ namespace Dynamics.AX.Application
             this.intUploadFile(_stream, _fileName, path);
         }
 
+#if AODX_B2_LARGE_FILE // repeat of intUploadFile in ExtensionsBaseObjects/AODXBackblazeB2/AxClass/AODXBackblazeB2.cs: a large-file gzip upload naming types this model does not have
         public virtual void intUploadFile(System.IO.Stream _stream, string _fileName, string _path)
         {
             AODXBackblazeB2BucketList buckets = this.intListBuckets();
@@ -106,5 +107,6 @@ namespace Dynamics.AX.Application
             compressedStream = null;
             System.GC.Collect();
         }
+#endif
     }
 }

@@ -211,6 +211,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string bucketId() => this.bucketId(default, true);
+        public string bucketId(string _value) => this.bucketId(_value, false);
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -277,6 +277,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string fileId() => this.fileId(default, true);
+        public string fileId(string _value) => this.fileId(_value, false);
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -389,6 +391,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string fileName() => this.fileName(default, true);
+        public string fileName(string _value) => this.fileName(_value, false);
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

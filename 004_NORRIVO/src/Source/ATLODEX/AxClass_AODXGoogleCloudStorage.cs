@@ -9,9 +9,9 @@ using System.Text;
 
 namespace Dynamics.AX.Application
 {
-    public partial class AODXGoogleCloudStorage : AODXFileServerBase
+    public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase
     {
-        public override List<AODXFileItem> ListFiles()
+        public List<AODXFileItem> ListFiles_Implementation()
         {
             List<AODXFileItem> fileItems = new List<AODXFileItem>();
             AODXGoogleCloudStorageBucket GCSList = intListFiles(path);
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
         {
             using (HttpClient client = new HttpClient())
             {
-                using (HttpRequestMessage message = new HttpRequestMessage(HttpMethod.Delete,"https://storage.googleapis.com/storage/v1/b/" + bucket + "/o/" + System.Web.HttpUtility.UrlEncode(_path + _fileName)))
+                using (HttpRequestMessage message = new HttpRequestMessage(HttpMethod.Delete,serviceUrl("https://storage.googleapis.com/storage/v1/b/" + bucket + "/o/" + System.Uri.EscapeDataString(_path + _fileName))))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = message.Headers;
                     headers.TryAddWithoutValidation("User-Agent", "gcloud-dotnet/4.3.0 google-api-dotnet-client/1.59.0.0 (gzip)");
@@ -97,13 +97,13 @@ namespace Dynamics.AX.Application
                         {
                             System.Net.Http.HttpContent responseContent = response.Content;
                             string responseContentStr = responseContent.ReadAsStringAsync().Result;
-                            AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId, responseContentStr);
+                            AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId, responseContentStr);
 
                             DRATENEXLogger.logError(
                                                     DRATENEXApplication.DrameTo,
                                                     "AODXGoogleCloudStorage.DeleteFile",
                                                     error.error() + ": " + error.errorDescription(),
-                                                    Dynamics.AX.Application.AODXUtility.getStatusCodeStr(response),
+                                                    AODXUtility.getStatusCodeStr(response),
                                                     DRATENEXLogType_Values.LogAndScreen);
                         }
                         catch
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                             DRATENEXLogger.logError(   
                                                     DRATENEXApplication.DrameTo,
                                                     "AODXGoogleCloudStorage.DeleteFile",
-                                                    Dynamics.AX.Application.AODXUtility.getStatusCodeStr(response),
+                                                    AODXUtility.getStatusCodeStr(response),
                                                     "",
                                                     DRATENEXLogType_Values.LogAndScreen);
                         }
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
         {
             using (HttpClient client = new HttpClient())
             {
-                using (HttpRequestMessage message = new HttpRequestMessage(HttpMethod.Post,"https://storage.googleapis.com/storage/v1/b/?project=" + projectId))
+                using (HttpRequestMessage message = new HttpRequestMessage(HttpMethod.Post,serviceUrl("https://storage.googleapis.com/storage/v1/b/?project=" + projectId)))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = message.Headers;
                     headers.TryAddWithoutValidation("User-Agent", "gcloud-dotnet/4.3.0 google-api-dotnet-client/1.59.0.0 (gzip)");
@@ -158,13 +158,13 @@ namespace Dynamics.AX.Application
                     {
                         System.Net.Http.HttpContent responseContent = response.Content;
                         string responseContentStr = responseContent.ReadAsStringAsync().Result;
-                        AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId, responseContentStr);
+                        AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId, responseContentStr);
 
                         DRATENEXLogger.logError(
                             DRATENEXApplication.DrameTo,
                             "AODXGoogleCloudStorage.intCreateBucket",
                             error.error() + ": " + error.errorDescription(),
-                            Dynamics.AX.Application.AODXUtility.getStatusCodeStr(response),
+                            AODXUtility.getStatusCodeStr(response),
                             DRATENEXLogType_Values.LogAndScreen);
                     }
                     catch
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                         DRATENEXLogger.logError(   
                             DRATENEXApplication.DrameTo,
                             "AODXGoogleCloudStorage.intCreateBucket",
-                            Dynamics.AX.Application.AODXUtility.getStatusCodeStr(response),
+                            AODXUtility.getStatusCodeStr(response),
                             "",
                             DRATENEXLogType_Values.LogAndScreen);
                     }
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
         {
             using (HttpClient client = new HttpClient())
             {
-                using (HttpRequestMessage message = new HttpRequestMessage(HttpMethod.Delete,"https://storage.googleapis.com/storage/v1/b/" + _name))
+                using (HttpRequestMessage message = new HttpRequestMessage(HttpMethod.Delete,serviceUrl("https://storage.googleapis.com/storage/v1/b/" + _name)))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = message.Headers;
                     headers.TryAddWithoutValidation("User-Agent", "gcloud-dotnet/4.3.0 google-api-dotnet-client/1.59.0.0 (gzip)");
@@ -204,13 +204,13 @@ namespace Dynamics.AX.Application
                     {
                         System.Net.Http.HttpContent responseContent = response.Content;
                         string responseContentStr = responseContent.ReadAsStringAsync().Result;
-                        AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId, responseContentStr);
+                        AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId, responseContentStr);
 
                         DRATENEXLogger.logError(
                                                 DRATENEXApplication.DrameTo,
                                                 "AODXGoogleCloudStorage.intDeleteBucket",
                                                 error.error() + ": " + error.errorDescription(),
-                                                Dynamics.AX.Application.AODXUtility.getStatusCodeStr(response),
+                                                AODXUtility.getStatusCodeStr(response),
                                                 DRATENEXLogType_Values.LogAndScreen);
                     }
                     catch
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                         DRATENEXLogger.logError(   
                                                 DRATENEXApplication.DrameTo,
                                                 "AODXGoogleCloudStorage.intDeleteBucket",
-                                                Dynamics.AX.Application.AODXUtility.getStatusCodeStr(response),
+                                                AODXUtility.getStatusCodeStr(response),
                                                 "",
                                                 DRATENEXLogType_Values.LogAndScreen);
                     }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.SuppressBPWarningAttribute("BPErrorClassNewNotProtected", "By design")]
-    public class EVVINEXBackblazeB2UploadUrl : Microsoft.Dynamics.Ax.Xpp.FormDataContract
+    public class EVVINEXBackblazeB2UploadUrl : FormDataContract
     {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -138,6 +138,7 @@ namespace Dynamics.AX.Application
                 return this.bucketIdCore(_newValue, _useCurrentValue);
             }
         }
+        public System.String bucketId() => this.bucketId(default, true);
 
         [
          System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
@@ -234,6 +235,7 @@ namespace Dynamics.AX.Application
                 return this.bucketNameCore(_newValue, _useCurrentValue);
             }
         }
+        public System.String bucketName() => this.bucketName(default, true);
 
         [
          System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
@@ -332,6 +334,7 @@ namespace Dynamics.AX.Application
                 return this.capabilitiesCore(_newValue, _useCurrentValue);
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.Array capabilities() => this.capabilities(default, true);
 
         [
          System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
@@ -428,6 +431,7 @@ namespace Dynamics.AX.Application
                 return this.namePrefixCore(_newValue, _useCurrentValue);
             }
         }
+        public System.String namePrefix() => this.namePrefix(default, true);
 
         [
          System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),

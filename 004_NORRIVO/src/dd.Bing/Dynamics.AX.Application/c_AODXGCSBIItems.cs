@@ -201,6 +201,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string kind() => this.kind(default, true);
+        public string kind(string _value) => this.kind(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string kindInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -275,6 +277,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string selfLink() => this.selfLink(default, true);
+        public string selfLink(string _value) => this.selfLink(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string selfLinkInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -349,6 +353,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string id1() => this.id1(default, true);
+        public string id1(string _value) => this.id1(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string id1Inner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -423,6 +429,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string nameInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -497,6 +505,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string projectNumber() => this.projectNumber(default, true);
+        public string projectNumber(string _value) => this.projectNumber(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string projectNumberInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -571,6 +581,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string generation() => this.generation(default, true);
+        public string generation(string _value) => this.generation(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string generationInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -645,6 +657,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string metageneration() => this.metageneration(default, true);
+        public string metageneration(string _value) => this.metageneration(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string metagenerationInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -719,6 +733,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string location() => this.location(default, true);
+        public string location(string _value) => this.location(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string locationInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -793,6 +809,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string storageClass() => this.storageClass(default, true);
+        public string storageClass(string _value) => this.storageClass(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string storageClassInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -867,6 +885,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string etag() => this.etag(default, true);
+        public string etag(string _value) => this.etag(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string etagInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -941,6 +961,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool defaultEventBasedHold() => this.defaultEventBasedHold(default, true);
+        public bool defaultEventBasedHold(bool _value) => this.defaultEventBasedHold(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public bool defaultEventBasedHoldInner([In] bool _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1015,6 +1037,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string timeCreated() => this.timeCreated(default, true);
+        public string timeCreated(string _value) => this.timeCreated(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string timeCreatedInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1089,6 +1113,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string updated() => this.updated(default, true);
+        public string updated(string _value) => this.updated(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string updatedInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1163,6 +1189,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public AODXGCSBISoftDeletePolicy softDeletePolicy() => this.softDeletePolicy(default, true);
+        public AODXGCSBISoftDeletePolicy softDeletePolicy(AODXGCSBISoftDeletePolicy _value) => this.softDeletePolicy(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public AODXGCSBISoftDeletePolicy softDeletePolicyInner([In] AODXGCSBISoftDeletePolicy _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1237,6 +1265,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public AODXGCSBIIamConfiguration iamConfiguration() => this.iamConfiguration(default, true);
+        public AODXGCSBIIamConfiguration iamConfiguration(AODXGCSBIIamConfiguration _value) => this.iamConfiguration(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public AODXGCSBIIamConfiguration iamConfigurationInner([In] AODXGCSBIIamConfiguration _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1311,6 +1341,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string locationType() => this.locationType(default, true);
+        public string locationType(string _value) => this.locationType(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string locationTypeInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1385,6 +1417,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool satisfiesPZS() => this.satisfiesPZS(default, true);
+        public bool satisfiesPZS(bool _value) => this.satisfiesPZS(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public bool satisfiesPZSInner([In] bool _newValue, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -1459,6 +1493,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string rpo() => this.rpo(default, true);
+        public string rpo(string _value) => this.rpo(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string rpoInner([In] string _newValue, [In, DefaultParameterValue(true)] bool _useDefault)

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
     #pragma warning disable
-    public partial class AODXGoogleCloudStorage : AODXFileServerBase
+    public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase
     {
         public bool intCopyFileImpl(
             [In] string _fileName,
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 
                     try
                     {
-                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus("https://storage.googleapis.com/storage/v1/b/", this.bucket), "/o/"), System.Web.HttpUtility.UrlEncode(PlusHelper.Plus(this.path, _fileName))), "/copyTo/b/"), this.bucket), "/o/"), System.Web.HttpUtility.UrlEncode(PlusHelper.Plus(this.stdPath(_newPath), _newName))));
+                        request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus("https://storage.googleapis.com/storage/v1/b/", this.bucket), "/o/"), System.Uri.EscapeDataString(PlusHelper.Plus(this.path, _fileName))), "/copyTo/b/"), this.bucket), "/o/"), System.Uri.EscapeDataString(PlusHelper.Plus(this.stdPath(_newPath), _newName)))));
 
                         System.Net.Http.Headers.HttpRequestHeaders hdrs = request.Headers;
 
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                                     System.Net.Http.HttpContent resp_Content = resp.Content;
 
                                     string jse = resp_Content.ReadAsStringAsync().Result;
-                                    AODXGoogleCloudStorageError err = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId, jse);
+                                    AODXGoogleCloudStorageError err = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId, jse);
 
                                     DRATENEXLogger.logError(DRATENEXApplication.AIFCore, "AODXGoogleCloudStorage.intCopyFile", PlusHelper.Plus(PlusHelper.Plus(err.error(), ": "), err.errorDescription()), AODXUtility.getStatusCodeStr(resp), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (this.intCopyFile(_oldName, this.path, _newName) == true)
+                if (this.intCopyFileImpl(_oldName, this.path, _newName) == true)
                 {
                     this.DeleteFile(_oldName);
                     ret = true;
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                ret = this.intCopyFile(_fileName, _newPath, _newName);
+                ret = this.intCopyFileImpl(_fileName, _newPath, _newName);
 
                 if (doe != null)
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (this.intCopyFile(_fileName, _newPath, _newName) == true)
+                if (this.intCopyFileImpl(_fileName, _newPath, _newName) == true)
                 {
                     this.DeleteFile(_fileName);
                     ret = true;
@@ -548,7 +548,27 @@ namespace Dynamics.AX.Application
                     }
                 }
 
+                // a folder is the objects under its prefix: each is copied under the new prefix, then deleted
+                string oldPrefix = this.stdPath(_oldPath);
+                string newPrefix = this.stdPath(_newPath);
+                string currentPath = this.path;
+                this.path = "";
                 ret = true;
+                ListIterator iterator = new ListIterator(this.intListFiles(oldPrefix).items());
+                while (iterator.More())
+                {
+                    string n = (iterator.Value() as AODXGoogleCloudStorageFileItem).name();
+                    if (this.intCopyFileImpl(n, "", newPrefix + n.Substring(oldPrefix.Length)))
+                    {
+                        this.intDeleteFile(n, "");
+                    }
+                    else
+                    {
+                        ret = false;
+                    }
+                    iterator.Next();
+                }
+                this.path = currentPath;
 
                 if (dok != null)
                 {

@@ -383,6 +383,7 @@ namespace Dynamics.AX.Application
                 return this.fromPathImpl(_newValue, flag);
             }
         }
+        public string fromPath(string _value) => this.fromPath(_value, false);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -463,6 +464,7 @@ namespace Dynamics.AX.Application
                 return this.toPathImpl(_newValue, flag);
             }
         }
+        public string toPath(string _value) => this.toPath(_value, false);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

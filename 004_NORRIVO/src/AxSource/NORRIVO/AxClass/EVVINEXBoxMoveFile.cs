@@ -119,6 +119,8 @@ namespace Dynamics.AX.Application
             #endregion
             return this.___name_Logic(_newValue, invokeBase);
         }
+        public string name() => this.name(default, true);
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string ___name_Logic([In] string _newValue, [In, DefaultParameterValue(true)] bool invokeBase)
@@ -195,6 +197,8 @@ namespace Dynamics.AX.Application
             #endregion
             return this.___parent_Logic(_newValue, invokeBase);
         }
+        public EVVINEXBoxParent parent() => this.parent(default, true);
+        public EVVINEXBoxParent parent(EVVINEXBoxParent _value) => this.parent(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public EVVINEXBoxParent ___parent_Logic([In] EVVINEXBoxParent _newValue, [In, DefaultParameterValue(true)] bool invokeBase)

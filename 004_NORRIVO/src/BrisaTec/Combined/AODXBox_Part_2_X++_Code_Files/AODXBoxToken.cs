@@ -116,6 +116,8 @@ public partial class AODXBoxToken : FormDataContract
 		}
 		return accesstokenImpl(_newValue, useDefault);
 	}
+	public string accesstoken() => this.accesstoken(default, true);
+	public string accesstoken(string _value) => this.accesstoken(_value, false);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -193,6 +195,8 @@ public partial class AODXBoxToken : FormDataContract
 		}
 		return tokentypeImpl(_newValue, useDefault);
 	}
+	public string tokentype() => this.tokentype(default, true);
+	public string tokentype(string _value) => this.tokentype(_value, false);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -270,6 +274,8 @@ public partial class AODXBoxToken : FormDataContract
 		}
 		return expiresinImpl(_newValue, useDefault);
 	}
+	public int expiresin() => this.expiresin(default, true);
+	public int expiresin(int _value) => this.expiresin(_value, false);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]

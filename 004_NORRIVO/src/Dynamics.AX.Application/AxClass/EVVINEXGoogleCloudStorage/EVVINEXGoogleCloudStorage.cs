@@ -10,7 +10,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [CompilerTypeAttribute(default(CompilerElementType))]
     public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 								try
 								{
 									PredefinedFunctions.EnterTryBlock();
-									AODXbackblazeb2error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, jsonResult);
+									AODXbackblazeb2error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, jsonResult);
 									DRATENEXLogger.logError(DRATENEXApplication.ATLODEX, @"AODXBackblazeB2.intCreateBucket", PlusHelper.Plus(PlusHelper.Plus(AODXbackblazeb2error.code(), @": "), AODXbackblazeb2error.message()), AODXUtility.getStatusCodeStr(responseMessage), Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
 								}
 								catch (Exception CPP_catch15)
@@ -133,16 +133,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int>              _context = default;
 			try
 			{
-				_context = fbl( @"intDeleteBucket");
+				_context = __getcallstack( @"intDeleteBucket");
 				_context.Push(0);
-				AODXBackblazeB2CoCHelper.gkt(this, _name);
+				AODXBackblazeB2CoCHelper.intDeleteBucket(this, _name);
 			}
 			finally
 			{
 				_context.Pop();
 				if (_context.Count <= 0)
 				{
-					fbm( @"intDeleteBucket");
+					__removecallstack( @"intDeleteBucket");
 				}
 			}
 		}
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 								try
 								{
 									PredefinedFunctions.EnterTryBlock();
-									backblazeb2error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, jsonResult);
+									backblazeb2error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, jsonResult);
 									DRATENEXLogger.logError(DRATENEXApplication.ATLODEX, @"AODXBackblazeB2.intDeleteBucket", PlusHelper.Plus(PlusHelper.Plus(backblazeb2error.code(), @": "), backblazeb2error.message()), AODXUtility.getStatusCodeStr(responseMessage), Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
 								}
 								catch (Exception CPP_catch25)
@@ -270,16 +270,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int>              _context = default;
 			try
 			{
-				_context = fbl( @"ListFiles");
+				_context = __getcallstack( @"ListFiles");
 				_context.Push(0);
-				return AODXBackblazeB2CoCHelper.gku(this);
+				return AODXBackblazeB2CoCHelper.ListFiles(this);
 			}
 			finally
 			{
 				_context.Pop();
 				if (_context.Count <= 0)
 				{
-					fbm( @"ListFiles");
+					__removecallstack( @"ListFiles");
 				}
 			}
 		}
@@ -332,16 +332,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int>              _context = default;
 			try
 			{
-				_context = fbl( @"intListFiles");
+				_context = __getcallstack( @"intListFiles");
 				_context.Push(0);
-				return AODXBackblazeB2CoCHelper.gkv(this, _path);
+				return AODXBackblazeB2CoCHelper.intListFiles(this, _path);
 			}
 			finally
 			{
 				_context.Pop();
 				if (_context.Count <= 0)
 				{
-					fbm( @"intListFiles");
+					__removecallstack( @"intListFiles");
 				}
 			}
 		}
@@ -449,16 +449,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int>              _context = default;
 			try
 			{
-				_context = fbl( @"getFileId");
+				_context = __getcallstack( @"getFileId");
 				_context.Push(0);
-				return AODXBackblazeB2CoCHelper.gkw(this, _fileName);
+				return AODXBackblazeB2CoCHelper.getFileId(this, _fileName);
 			}
 			finally
 			{
 				_context.Pop();
 				if (_context.Count <= 0)
 				{
-					fbm( @"getFileId");
+					__removecallstack( @"getFileId");
 				}
 			}
 		}
@@ -532,16 +532,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int>              _context = default;
 			try
 			{
-				_context = fbl( @"DeleteFile");
+				_context = __getcallstack( @"DeleteFile");
 				_context.Push(0);
-				AODXBackblazeB2CoCHelper.gkx(this, _fileName);
+				AODXBackblazeB2CoCHelper.DeleteFile(this, _fileName);
 			}
 			finally
 			{
 				_context.Pop();
 				if (_context.Count <= 0)
 				{
-					fbm( @"DeleteFile");
+					__removecallstack( @"DeleteFile");
 				}
 			}
 		}
@@ -590,22 +590,22 @@ namespace Dynamics.AX.Application
 		{
 			if (Dynamics.AX.Application.AODXBackblazeB2.AODXBackblazeB2CoCHelper.intDeleteFileList.Count <= 0)
 			{
-				fau(_fileName, _path, _fileId);
+				_intDeleteFile(_fileName, _path, _fileId);
 				return;
 			}
 			System.Collections.Generic.Stack<int>              _context = default;
 			try
 			{
-				_context = fbl( @"intDeleteFile");
+				_context = __getcallstack( @"intDeleteFile");
 				_context.Push(0);
-				AODXBackblazeB2CoCHelper.gky(this, _fileName, _path, _fileId);
+				AODXBackblazeB2CoCHelper.intDeleteFile(this, _fileName, _path, _fileId);
 			}
 			finally
 			{
 				_context.Pop();
 				if (_context.Count <= 0)
 				{
-					fbm( @"intDeleteFile");
+					__removecallstack( @"intDeleteFile");
 				}
 			}
 		}

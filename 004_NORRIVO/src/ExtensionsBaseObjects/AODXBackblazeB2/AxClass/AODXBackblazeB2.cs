@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                     {
                         try
                         {
-                            AODXBackblazeB2Error backblazeError = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, bodyData);
+                            AODXBackblazeB2Error backblazeError = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, bodyData);
                             DRATENEXLogger.logError(DRATENEXApplication.AX, "AODXBackblazeB2.intUploadFile", backblazeError.code() + ": " + backblazeError.message(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                         }
                         catch (System.Exception)
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
         {
             using (var client = new System.Net.Http.HttpClient())
             {
-                using (var request = new System.Net.Http.HttpRequestMessage(new System.Net.Http.HttpMethod("GET"), token.apiUrl() + "/file/" + bucketName + "/" + _fileName))
+                using (var request = new System.Net.Http.HttpRequestMessage(new System.Net.Http.HttpMethod("GET"), token.downloadUrl() + "/file/" + bucketName + "/" + urlEncodePath(path + _fileName)))
                 {
                     request.Headers.TryAddWithoutValidation("Authorization", token.authorizationToken());
 
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         try
                         {
                             string bodyData = responseContent.ReadAsStringAsync().Result;
-                            AODXBackblazeB2Error backblazeError = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, bodyData);
+                            AODXBackblazeB2Error backblazeError = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, bodyData);
                             DRATENEXLogger.logError(DRATENEXApplication.AX, "AODXBackblazeB2.DownloadFile", backblazeError.code() + ": " + backblazeError.message(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                         }
                         catch (System.Exception)
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                     {
                         try
                         {
-                            AODXBackblazeB2Error backblazeError = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, bodyData);
+                            AODXBackblazeB2Error backblazeError = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, bodyData);
                             DRATENEXLogger.logError(DRATENEXApplication.AX, "AODXBackblazeB2.intListBuckets", backblazeError.code() + ": " + backblazeError.message(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                         }
                         catch (System.Exception)

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
 
 			using(HttpClient httpClient = new HttpClient())
 			{
-				using(var httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, "https://api.backblazeb2.com/b2api/v2/b2_authorize_account"))
+				using(var httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://api.backblazeb2.com/b2api/v2/b2_authorize_account")))
 				{
 					httpRequestMessage.Headers.TryAddWithoutValidation("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(this.keyId + ":" + this.applicationKey)));
 					var httpResponseMessage = httpClient.SendAsync(httpRequestMessage).Result;
@@ -47,13 +47,13 @@ namespace Dynamics.AX.Application
 					string response 			= httpResponseContent.ReadAsStringAsync().Result;
 					if(httpResponseMessage.StatusCode == HttpStatusCode.OK)
 					{
-						result				= (AODXBackblazeB2Token)FormJsonSerializer.deserializeObject(AODXBackblazeB2Token.__k_AODXBackblazeB2TokenId, response);
+						result				= (AODXBackblazeB2Token)FormJsonSerializer.deserializeObject(AODXBackblazeB2Token.__k_EVVINEXBackblazeB2TokenId, response);
 					}
 					else // NOT OK
 					{
 						try
 						{
-							AODXBackblazeB2Error errorResult	= (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, response);
+							AODXBackblazeB2Error errorResult	= (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, response);
 							DRATENEXLogger.logError(DRATENEXApplication.CacheMonitor, "AODXBackblazeB2.getAuthorizationToken", errorResult.code() + ": " + errorResult.message(), 
 									AODXUtility.getStatusCodeStr(httpResponseMessage), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
 						}
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 					_name = CastHelper.ObjectToString(eventArg.getArg("_name"));
 				}
 			}
-			this.intCreateBucket(_name);
+			this.fao(_name);
 			if (ezw !=	null)
 			{
 				eventArg.setArg("_name", _name);
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
 					return delegateInstance(lvalue0, lvalue1);
 				}
 			}
-			return AODXBackblazeB2.__construct(arg0, arg1);
+			return AODXBackblazeB2.Construct(arg0, arg1);
 		}
 
 		[DebuggerHidden]
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			instance.__setcontainerbucketfs(arg0);
+			instance.SetContainerBucketFS(arg0);
 		}
 
 	}

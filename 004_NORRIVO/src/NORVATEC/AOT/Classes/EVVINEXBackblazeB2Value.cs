@@ -98,16 +98,16 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("defaultRetention")] [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()] [System.Diagnostics.DebuggerHidden()]
-        virtual public Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention defaultRetention([System.Runtime.InteropServices.In]Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention _newValue
+        virtual public AODXBackblazeB2DefaultRetention defaultRetention([System.Runtime.InteropServices.In]AODXBackblazeB2DefaultRetention _newValue
             , [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true) ]System.Boolean _optionalSet_parmValue        )
         {
             if (_optionalSet_parmValue)
             {
-                _newValue = (Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention)defaultRetentionProperty.parmValue();
+                _newValue = (AODXBackblazeB2DefaultRetention)defaultRetentionProperty.parmValue();
             }
             if(Dynamics.AX.Application.EVVINEXBackblazeB2Value.EVVINEXBackblazeB2ValueCoCHelper.defaultRetentionList.Count > 0)
             {
-                Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention cocValueToReturn;
+                AODXBackblazeB2DefaultRetention cocValueToReturn;
                 System.Collections.Generic.Stack<int> stack = null;
                 
                 try
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention ret;
+                AODXBackblazeB2DefaultRetention ret;
 
                 ret = defaultRetentionImplementation(
 _newValue            
@@ -139,10 +139,12 @@ _newValue
             }
             
         }
+        public AODXBackblazeB2DefaultRetention defaultRetention() => this.defaultRetention(default, true);
+        public AODXBackblazeB2DefaultRetention defaultRetention(AODXBackblazeB2DefaultRetention _value) => this.defaultRetention(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention defaultRetentionImplementation([System.Runtime.InteropServices.In]Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention _newValue
+        public AODXBackblazeB2DefaultRetention defaultRetentionImplementation([System.Runtime.InteropServices.In]AODXBackblazeB2DefaultRetention _newValue
             , [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true) ]System.Boolean _optionalSet_parmValue        )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs clrPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -160,7 +162,7 @@ _newValue
                     {
                         clrPrePostArgs.addArg("_newValue", _newValue);
                         defaultRetentionPreEventHandler.Invoke(clrPrePostArgs);
-                        _newValue = (Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention)clrPrePostArgs.getArg("_newValue");
+                        _newValue = (AODXBackblazeB2DefaultRetention)clrPrePostArgs.getArg("_newValue");
                     }
                 }
                 #endregion
@@ -168,14 +170,14 @@ _newValue
                 {
                     defaultRetentionProperty.parmValue(_newValue);
                 }
-                Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention EVVINEXBackblazeB2DefaultRetention_result = _newValue;
+                AODXBackblazeB2DefaultRetention EVVINEXBackblazeB2DefaultRetention_result = _newValue;
                 if (defaultRetentionPostEventHandler != null)
                 {
                     clrPrePostArgs.setArg("_newValue", _newValue);
                     clrPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     clrPrePostArgs.setReturnValue(EVVINEXBackblazeB2DefaultRetention_result);
                     defaultRetentionPostEventHandler.Invoke(clrPrePostArgs);
-                    EVVINEXBackblazeB2DefaultRetention_result = (Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention)clrPrePostArgs.getReturnValue();
+                    EVVINEXBackblazeB2DefaultRetention_result = (AODXBackblazeB2DefaultRetention)clrPrePostArgs.getReturnValue();
                 }
                 return EVVINEXBackblazeB2DefaultRetention_result;
             }
@@ -232,6 +234,8 @@ _newValue
             }
             
         }
+        public System.Boolean isFileLockEnabled() => this.isFileLockEnabled(default, true);
+        public System.Boolean isFileLockEnabled(System.Boolean _value) => this.isFileLockEnabled(_value, false);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -307,7 +311,7 @@ _newValue
 
         [System.Runtime.Serialization.DataMember(Name = @"defaultRetention")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        virtual public Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention __k_defaultRetention
+        virtual public AODXBackblazeB2DefaultRetention __k_defaultRetention
         {
             get
             {
@@ -339,7 +343,7 @@ _newValue
             __InitFields();
         }
 
-        public delegate Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention defaultRetentionDelegate(Dynamics.AX.Application.EVVINEXBackblazeB2Value p0, Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention p1);
+        public delegate AODXBackblazeB2DefaultRetention defaultRetentionDelegate(Dynamics.AX.Application.EVVINEXBackblazeB2Value p0, AODXBackblazeB2DefaultRetention p1);
 
         public delegate System.Boolean isFileLockEnabledDelegate(Dynamics.AX.Application.EVVINEXBackblazeB2Value p0, System.Boolean p1);
 
@@ -360,7 +364,7 @@ _newValue
 
             public static System.Collections.Generic.List<System.Type> isFileLockEnabledTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            [System.Diagnostics.DebuggerHidden()] public static Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention invokeDefaultRetentionChain(Dynamics.AX.Application.EVVINEXBackblazeB2Value instance, Dynamics.AX.Application.EVVINEXBackblazeB2DefaultRetention arg0, System.Boolean n)
+            [System.Diagnostics.DebuggerHidden()] public static AODXBackblazeB2DefaultRetention invokeDefaultRetentionChain(Dynamics.AX.Application.EVVINEXBackblazeB2Value instance, AODXBackblazeB2DefaultRetention arg0, System.Boolean n)
             {
                 System.Collections.Generic.Stack<int> temp_1 = instance.parmDelegateStack("defaultRetention");
                 System.Collections.Generic.Stack<int> stack = temp_1;

@@ -257,6 +257,8 @@ namespace Dynamics.AX.Application
                 return this.SPECIALcall_enabled(_newValue, _extnd);
             }
         }
+        public bool enabled() => this.enabled(default, true);
+        public bool enabled(bool _value) => this.enabled(_value, false);
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public bool SPECIALcall_enabled([System.Runtime.InteropServices.In] bool _newValue, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _extnd)
@@ -355,6 +357,8 @@ namespace Dynamics.AX.Application
                 return this.SPECIALcall_lockedTime(_newValue, _extnd);
             }
         }
+        public string lockedTime() => this.lockedTime(default, true);
+        public string lockedTime(string _value) => this.lockedTime(_value, false);
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string SPECIALcall_lockedTime([System.Runtime.InteropServices.In] string _newValue, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _extnd)

@@ -120,6 +120,8 @@ namespace Dynamics.AX.Application
             	return this.isClientAuthorizedToRead_Impl(_newValue, _guard);
             }
         }
+        public bool isClientAuthorizedToRead() => this.isClientAuthorizedToRead(default, true);
+        public bool isClientAuthorizedToRead(bool _value) => this.isClientAuthorizedToRead(_value, false);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public bool isClientAuthorizedToRead_Impl
@@ -210,6 +212,8 @@ namespace Dynamics.AX.Application
             	return this.value_Impl(_newValue, _guard);
             }
         }
+        public Dynamics.AX.Application.EVVINEXBackblazeB2Value value() => this.value(default, true);
+        public Dynamics.AX.Application.EVVINEXBackblazeB2Value value(Dynamics.AX.Application.EVVINEXBackblazeB2Value _value) => this.value(_value, false);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Dynamics.AX.Application.EVVINEXBackblazeB2Value value_Impl

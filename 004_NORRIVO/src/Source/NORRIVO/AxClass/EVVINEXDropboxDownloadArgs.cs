@@ -108,6 +108,7 @@ namespace Dynamics.AX.Application
       }
       return this.pathCore(_newValue, _skipCocAndEventing);
     }
+    public string path(string _value) => this.path(_value, false);
 
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -151,6 +151,8 @@ namespace Dynamics.AX.Application
                 return this.errorCore(_newValue, setOnlyNewValue);
             }
         }
+        public EVVINEXDropboxErrorObj error(EVVINEXDropboxErrorObj _value) => this.error(_value, false);
+        public EVVINEXDropboxErrorObj error() => this.error(default, true);
 
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -235,6 +237,8 @@ namespace Dynamics.AX.Application
                 return this.errorSummaryCore(_newValue, setOnlyNewValue);
             }
         }
+        public string errorSummary() => this.errorSummary(default, true);
+        public string errorSummary(string _value) => this.errorSummary(_value, false);
 
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

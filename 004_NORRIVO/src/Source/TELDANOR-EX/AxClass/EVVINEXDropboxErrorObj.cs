@@ -141,6 +141,8 @@ namespace Dynamics.AX.Application
                 return this.tagCore(_newValue, setOnlyNewValue);
             }
         }
+        public string tag() => this.tag(default, true);
+        public string tag(string _value) => this.tag(_value, false);
 
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -134,6 +134,7 @@ namespace Dynamics.AX.Application
             }
             return this.pathImplementation(_newValue, _set);
         }
+        public string path(string _value) => this.path(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string pathImplementation([In] string _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)
@@ -205,6 +206,7 @@ namespace Dynamics.AX.Application
             }
             return this.recursiveImplementation(_newValue, _set);
         }
+        public bool recursive(bool _value) => this.recursive(_value, false);
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public bool recursiveImplementation([In] bool _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)
@@ -276,6 +278,7 @@ namespace Dynamics.AX.Application
             }
             return this.includeMediaInfoImplementation(_newValue, _set);
         }
+        public bool includeMediaInfo(bool _value) => this.includeMediaInfo(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public bool includeMediaInfoImplementation([In] bool _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)
@@ -347,6 +350,7 @@ namespace Dynamics.AX.Application
             }
             return this.includeDeletedImplementation(_newValue, _set);
         }
+        public bool includeDeleted(bool _value) => this.includeDeleted(_value, false);
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public bool includeDeletedImplementation([In] bool _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)
@@ -418,6 +422,7 @@ namespace Dynamics.AX.Application
             }
             return this.includeHasExplicitSharedMembersImplementation(_newValue, _set);
         }
+        public bool includeHasExplicitSharedMembers(bool _value) => this.includeHasExplicitSharedMembers(_value, false);
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public bool includeHasExplicitSharedMembersImplementation([In] bool _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)
@@ -489,6 +494,7 @@ namespace Dynamics.AX.Application
             }
             return this.includeMountedFoldersImplementation(_newValue, _set);
         }
+        public bool includeMountedFolders(bool _value) => this.includeMountedFolders(_value, false);
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public bool includeMountedFoldersImplementation([In] bool _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)
@@ -560,6 +566,7 @@ namespace Dynamics.AX.Application
             }
             return this.includeNonDownloadableFilesImplementation(_newValue, _set);
         }
+        public bool includeNonDownloadableFiles(bool _value) => this.includeNonDownloadableFiles(_value, false);
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public bool includeNonDownloadableFilesImplementation([In] bool _newValue, [In, Optional, DefaultParameterValue(true)] bool _set)

@@ -111,6 +111,8 @@ namespace Dynamics.AX.Application
 
             return this.idImplementation(_newValue, _useDefault);
         }
+        public string id() => this.id(default, true);
+        public string id(string _value) => this.id(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string idImplementation([In] string _newValue, [DefaultParameterValue(true), In] bool _useDefault)

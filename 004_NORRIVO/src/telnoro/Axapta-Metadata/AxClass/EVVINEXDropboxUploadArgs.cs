@@ -122,6 +122,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public EVVINEXDropboxUploadArgsMode mode() => this.mode(default, true);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -191,6 +192,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public string path(string _value) => this.path(_value, false);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -260,6 +262,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public bool autorename(bool _value) => this.autorename(_value, false);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -329,6 +332,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public bool mute(bool _value) => this.mute(_value, false);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -398,6 +402,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public bool strictConflict(bool _value) => this.strictConflict(_value, false);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -141,6 +141,8 @@ namespace Dynamics.AX.Application
                 return this.accountId_Origin(_newValue, _defaultRetrieval);
             }
         }
+        public string accountId() => this.accountId(default, true);
+        public string accountId(string _value) => this.accountId(_value, false);
         
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -226,6 +228,8 @@ namespace Dynamics.AX.Application
                 return this.bucketName_Origin(_newValue, _defaultRetrieval);
             }
         }
+        public string bucketName() => this.bucketName(default, true);
+        public string bucketName(string _value) => this.bucketName(_value, false);
         
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -311,6 +315,8 @@ namespace Dynamics.AX.Application
                 return this.bucketType_Origin(_newValue, _defaultRetrieval);
             }
         }
+        public string bucketType() => this.bucketType(default, true);
+        public string bucketType(string _value) => this.bucketType(_value, false);
         
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                                 var contentError = response.Content;
                                 string jsonResponse = contentError.ReadAsStringAsync().Result;
 
-                                AODXBackblazeB2Error error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, jsonResponse);
+                                AODXBackblazeB2Error error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, jsonResponse);
 
                                 DRATENEXLogger.logError(DRATENEXApplication.AxForm, nameof(AODXBackblazeB2) + ".intDeleteFile", error.code() + ": " + error.message(), AODXUtility.getStatusCodeStr(response), DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                             }
@@ -92,17 +92,17 @@ namespace Dynamics.AX.Application
             
             if (AODXBackblazeB2CoCHelper.RenameFileList.Count > 0)
             {
-                Stack<int> stack = this.getStack("RenameFile");
+                Stack<int> stack = this.__getcallstack("RenameFile");
                 try
                 {
                     stack.Push(0);
-                    return AODXBackblazeB2CoCHelper.RenameFileStatic(this, _oldName, _newName);
+                    return AODXBackblazeB2CoCHelper.RenameFile(this, _oldName, _newName);
                 }
                 finally
                 {
                     stack.Pop();
                     if(stack.Count <= 0)
-                        this.removeStack("RenameFile");
+                        this.__removecallstack("RenameFile");
                 }
             }
             return this._RenameFile(_oldName, _newName);
@@ -157,17 +157,17 @@ namespace Dynamics.AX.Application
         {
             if (AODXBackblazeB2CoCHelper.intCopyFileList.Count > 0)
             {
-                Stack<int> stack = this.getStack("intCopyFile");
+                Stack<int> stack = this.__getcallstack("intCopyFile");
                 try
                 {
                     stack.Push(0);
-                    return AODXBackblazeB2CoCHelper.intCopyFileStatic(this, _oldName, _newPath, _newName);
+                    return AODXBackblazeB2CoCHelper.intCopyFile(this, _oldName, _newPath, _newName);
                 }
                 finally
                 {
                     stack.Pop();
                     if(stack.Count <= 0)
-                        this.removeStack("intCopyFile");
+                        this.__removecallstack("intCopyFile");
                 }
             }
             return this._intCopyFile(_oldName, _newPath, _newName);
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 
                         AODXBackblazeB2CopyInfo copyInfo = new AODXBackblazeB2CopyInfo();
                         copyInfo.sourceFileId(fileId);
-                        copyInfo.fileName(_newPath + _newName);
+                        copyInfo.fileName(this.stdPath(_newPath) + _newName);
                         httpRequestMsg.Content = new StringContent(FormJsonSerializer.serializeClass(copyInfo));
 
                         var httpResponse = httpClient.SendAsync(httpRequestMsg).Result;
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                                 var contentError = httpResponse.Content;
                                 string jsonResponse = contentError.ReadAsStringAsync().Result;
 
-                                AODXBackblazeB2Error error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_AODXBackblazeB2ErrorId, jsonResponse);
+                                AODXBackblazeB2Error error = (AODXBackblazeB2Error)FormJsonSerializer.deserializeObject(AODXBackblazeB2Error.__k_EVVINEXBackblazeB2ErrorId, jsonResponse);
 
                                 DRATENEXLogger.logError(DRATENEXApplication.AxForm, nameof(AODXBackblazeB2) + ".intCopyFile", error.code() + ": " + error.message(), AODXUtility.getStatusCodeStr(httpResponse), DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                             }
@@ -261,17 +261,17 @@ namespace Dynamics.AX.Application
          {
              if (AODXBackblazeB2CoCHelper.urlEncodePathList.Count > 0)
              {
-                 Stack<int> stack = this.getStack("urlEncodePath");
+                 Stack<int> stack = this.__getcallstack("urlEncodePath");
                  try
                  {
                      stack.Push(0);
-                     return AODXBackblazeB2CoCHelper.urlEncodePathStatic(this, _data);
+                     return AODXBackblazeB2CoCHelper.urlEncodePath(this, _data);
                  }
                  finally
                  {
                      stack.Pop();
                      if(stack.Count <= 0)
-                         this.removeStack("urlEncodePath");
+                         this.__removecallstack("urlEncodePath");
                  }
              }
              return this._urlEncodePath(_data);
@@ -319,17 +319,17 @@ namespace Dynamics.AX.Application
          {
              if (AODXBackblazeB2CoCHelper.CopyFileList.Count > 0)
              {
-                 Stack<int> stack = this.getStack("CopyFile");
+                 Stack<int> stack = this.__getcallstack("CopyFile");
                  try
                  {
                      stack.Push(0);
-                     return AODXBackblazeB2CoCHelper.CopyFileStatic(this, _fileName, _newPath, _newName);
+                     return AODXBackblazeB2CoCHelper.CopyFile(this, _fileName, _newPath, _newName);
                  }
                  finally
                  {
                      stack.Pop();
                      if(stack.Count <= 0)
-                         this.removeStack("CopyFile");
+                         this.__removecallstack("CopyFile");
                  }
              }
              return this._CopyFile(_fileName, _newPath, _newName);
@@ -380,17 +380,17 @@ namespace Dynamics.AX.Application
          {
              if (AODXBackblazeB2CoCHelper.MoveFileList.Count > 0)
              {
-                 Stack<int> stack = this.getStack("MoveFile");
+                 Stack<int> stack = this.__getcallstack("MoveFile");
                  try
                  {
                      stack.Push(0);
-                     return AODXBackblazeB2CoCHelper.MoveFileStatic(this, _fileName, _newPath, _newName);
+                     return AODXBackblazeB2CoCHelper.MoveFile(this, _fileName, _newPath, _newName);
                  }
                  finally
                  {
                      stack.Pop();
                      if(stack.Count <= 0)
-                         this.removeStack("MoveFile");
+                         this.__removecallstack("MoveFile");
                  }
              }
              return this._MoveFile(_fileName, _newPath, _newName);
@@ -447,17 +447,17 @@ namespace Dynamics.AX.Application
         {
             if (AODXBackblazeB2CoCHelper.CreateDirectoryList.Count > 0)
             {
-                Stack<int> stack = this.getStack("CreateDirectory");
+                Stack<int> stack = this.__getcallstack("CreateDirectory");
                 try
                 {
                     stack.Push(0);
-                    return AODXBackblazeB2CoCHelper.CreateDirectoryStatic(this, _newPath);
+                    return AODXBackblazeB2CoCHelper.CreateDirectory(this, _newPath);
                 }
                 finally
                 {
                     stack.Pop();
                     if(stack.Count <= 0)
-                        this.removeStack("CreateDirectory");
+                        this.__removecallstack("CreateDirectory");
                 }
             }
             return this._CreateDirectory(_newPath);

@@ -4,9 +4,9 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.CompilerServices;
     using Dynamics.AX.Application.ExtensibleEnumValues;
 
-    public partial class AODXGoogleCloudStorage : Dynamics.AX.Application.AODXFileServerBase
+    public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase
     {
-        public void intUploadFile(System.IO.Stream _stream, string _fileName, string _path)
+        public void dpv(System.IO.Stream _stream, string _fileName, string _path)
         {
             XppPrePostArgs intUploadFileXppPrePostArgs = null;
             System.Net.Http.HttpClient client = null;
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                 string uploadId = getUploadId(_stream, _fileName, _path);
                 using (client = new System.Net.Http.HttpClient())
                 {
-                    using (request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Put,"https://storage.googleapis.com/upload/storage/v1/b/"+bucket+"/o?uploadType=resumable&upload_id="+uploadId))
+                    using (request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Put,serviceUrl("https://storage.googleapis.com/upload/storage/v1/b/"+bucket+"/o?uploadType=resumable&upload_id="+uploadId)))
                     {
                         System.Net.Http.StreamContent RequestContent = new System.Net.Http.StreamContent(_stream);
 
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                                     PredefinedFunctions.EnterTryBlock();
                                     var HttpResponseContent = HttpResponse.Content;
                                     var ErrorResult = HttpResponseContent.ReadAsStringAsync().Result;
-                                    AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId,ErrorResult);
+                                    AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId,ErrorResult);
                                     DRATENEXLogger.logError(DRATENEXApplication.OnlineLogErrorsAndWarnings,"AODXGoogleCloudStorage.UploadFile",error.error()+": "+error.errorDescription(),AODXUtility.getStatusCodeStr(HttpResponse),DRATENEXLogType_Values.LogAndScreen,NoYes.Yes);
                                 }
                                 catch (System.Exception exception)
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 System.String uploadId = System.String.Empty;
                 using (client = new System.Net.Http.HttpClient())
                 {
-                    using (request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post,"https://storage.googleapis.com/upload/storage/v1/b/"+bucket+"/o?uploadType=resumable"))
+                    using (request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post,serviceUrl("https://storage.googleapis.com/upload/storage/v1/b/"+bucket+"/o?uploadType=resumable")))
                     {
                         System.Net.Http.Headers.HttpRequestHeaders headers;
                         headers = request.Headers;
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 
                                     var HttpResponseContent = HttpResponse.Content;
                                     var Result = HttpResponseContent.ReadAsStringAsync().Result;
-                                    AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId,Result);
+                                    AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId,Result);
                                     DRATENEXLogger.logError(DRATENEXApplication.OnlineLogErrorsAndWarnings,"AODXGoogleCloudStorage.getUploadId",error.error()+": "+error.errorDescription(),AODXUtility.getStatusCodeStr(HttpResponse),DRATENEXLogType_Values.LogAndScreen,NoYes.Yes);
                                 }
                                 catch (System.Exception exception)
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                 }
                 using (client = new System.Net.Http.HttpClient())
                 {
-                    using (request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get,"https://storage.googleapis.com/storage/v1/b/"+bucket+"/o/"+path+_fileName+"?alt=media"))
+                    using (request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get,serviceUrl("https://storage.googleapis.com/storage/v1/b/"+bucket+"/o/"+System.Uri.EscapeDataString(path+_fileName)+"?alt=media")))
                     {
                         System.Net.Http.Headers.HttpRequestHeaders headers;
                         headers = request.Headers;
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                                     PredefinedFunctions.EnterTryBlock();
 
                                     var Result = Content.ReadAsStringAsync().Result;
-                                    AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_AODXGoogleCloudStorageErrorId,Result);
+                                    AODXGoogleCloudStorageError error = (AODXGoogleCloudStorageError)FormJsonSerializer.deserializeObject(AODXGoogleCloudStorageError.__k_EVVINEXGoogleCloudStorageErrorId,Result);
                                     DRATENEXLogger.logError(DRATENEXApplication.OnlineLogErrorsAndWarnings,"AODXGoogleCloudStorage.DownloadFile",error.error()+": "+error.errorDescription(),AODXUtility.getStatusCodeStr(HttpResponse),DRATENEXLogType_Values.LogAndScreen,NoYes.Yes);
                                 }
                                 catch (System.Exception exception)

@@ -117,6 +117,8 @@ namespace Dynamics.AX.Application
             }
             return this.accessTokenCore(_newValue, _set);
         }
+        public string accessToken() => this.accessToken(default, true);
+        public string accessToken(string _value) => this.accessToken(_value, false);
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string accessTokenCore([In] string _newValue, [In, DefaultParameterValue(true)] bool _set)
@@ -190,6 +192,8 @@ namespace Dynamics.AX.Application
             }
             return this.tokenTypeCore(_newValue, _set);
         }
+        public string tokenType() => this.tokenType(default, true);
+        public string tokenType(string _value) => this.tokenType(_value, false);
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string tokenTypeCore([In] string _newValue, [In, DefaultParameterValue(true)] bool _set)
@@ -263,6 +267,8 @@ namespace Dynamics.AX.Application
             }
             return this.expiresInCore(_newValue, _set);
         }
+        public int expiresIn() => this.expiresIn(default, true);
+        public int expiresIn(int _value) => this.expiresIn(_value, false);
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int expiresInCore([In] int _newValue, [DefaultParameterValue(true), In] bool _set)

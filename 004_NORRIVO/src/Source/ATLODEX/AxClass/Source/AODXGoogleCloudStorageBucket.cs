@@ -123,6 +123,8 @@ namespace Dynamics.AX.Application
                 return this.itemsInner(_newValue, _set_methodDefaulted);
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List items(Microsoft.Dynamics.Ax.Xpp.List _value) => this.items(_value, false);
+        public Microsoft.Dynamics.Ax.Xpp.List items() => this.items(default, true);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
         {
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
-                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://content.dropboxapi.com/2/files/upload"))
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://content.dropboxapi.com/2/files/upload")))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                     {
                         try
                         {
-                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_AODXDropboxErrorId, responseStr);
+                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
                             DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.UploadFile", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                         }
                         catch (System.Exception)
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         {
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
-                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://content.dropboxapi.com/2/files/download"))
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://content.dropboxapi.com/2/files/download")))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         try
                         {
                             string responseStr = content.ReadAsStringAsync().Result;
-                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_AODXDropboxErrorId, responseStr);
+                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
                             DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.DownloadFile", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                         }
                         catch (System.Exception)
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
         {
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
-                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://api.dropboxapi.com/2/files/delete_v2"))
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://api.dropboxapi.com/2/files/delete_v2")))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                     {
                         try
                         {
-                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_AODXDropboxErrorId, responseStr);
+                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
                             DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.DeleteFile", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                         }
                         catch (System.Exception)
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         {
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
-                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://api.dropboxapi.com/2/files/copy_v2"))
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://api.dropboxapi.com/2/files/copy_v2")))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                     }
                     try
                     {
-                        AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_AODXDropboxErrorId, responseStr);
+                        AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
                         DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.intCopyFile", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                     }
                     catch (System.Exception)
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
         {
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
-                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://api.dropboxapi.com/2/files/create_folder_v2"))
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://api.dropboxapi.com/2/files/create_folder_v2")))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                     }
                     try
                     {
-                        AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_AODXDropboxErrorId, responseStr);
+                        AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
                         DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.CreateDirectory", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                     }
                     catch (System.Exception)
@@ -260,7 +260,36 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
-            return true;
+            using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
+            {
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://api.dropboxapi.com/2/files/move_v2")))
+                {
+                    System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
+                    headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
+                    headers.TryAddWithoutValidation("User-Agent", "OfficialDropboxDotNetSDKv2/1.0.0.0");
+                    AODXDropboxCopyArgs moveArgs = new AODXDropboxCopyArgs();
+                    moveArgs.fromPath(_oldPath);
+                    moveArgs.toPath(_newPath);
+                    request.Content = new System.Net.Http.StringContent(FormJsonSerializer.serializeClass(moveArgs));
+                    request.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/json");
+                    System.Net.Http.HttpResponseMessage response = httpClient.SendAsync(request).Result;
+                    string responseStr = response.Content.ReadAsStringAsync().Result;
+                    if (response.StatusCode == System.Net.HttpStatusCode.OK)
+                    {
+                        return true;
+                    }
+                    try
+                    {
+                        AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
+                        DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.RenameDirectory", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+                    }
+                    catch (System.Exception)
+                    {
+                        DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.RenameDirectory", AODXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+                    }
+                }
+            }
+            return false;
         }
 
         public override bool DeleteDirectory(string _path)
@@ -272,6 +301,10 @@ namespace Dynamics.AX.Application
         public virtual string stdPath(string _path)
         {
             string standardPath = _path;
+            if (!standardPath.StartsWith("/"))
+            {
+                standardPath = "/" + standardPath;
+            }
             if (standardPath.Length > 0 && !standardPath.EndsWith("/"))
             {
                 standardPath = standardPath + "/";
@@ -284,7 +317,7 @@ namespace Dynamics.AX.Application
             AODXDropboxFiles files = null;
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
-                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "https://api.dropboxapi.com/2/files/list_folder"))
+                using (System.Net.Http.HttpRequestMessage request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, serviceUrl("https://api.dropboxapi.com/2/files/list_folder")))
                 {
                     System.Net.Http.Headers.HttpRequestHeaders headers = request.Headers;
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
@@ -308,13 +341,13 @@ namespace Dynamics.AX.Application
                     string responseStr = response.Content.ReadAsStringAsync().Result;
                     if (response.StatusCode == System.Net.HttpStatusCode.OK)
                     {
-                        files = (AODXDropboxFiles)FormJsonSerializer.deserializeObject(AODXDropboxFiles.__k_AODXDropboxFilesId, responseStr);
+                        files = (AODXDropboxFiles)FormJsonSerializer.deserializeObject(AODXDropboxFiles.__k_EVVINEXDropboxFilesId, responseStr);
                     }
                     else
                     {
                         try
                         {
-                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_AODXDropboxErrorId, responseStr);
+                            AODXDropboxError dropboxError = (AODXDropboxError)FormJsonSerializer.deserializeObject(AODXDropboxError.__k_EVVINEXDropboxErrorId, responseStr);
                             DRATENEXLogger.logError(DRATENEXApplication.AODX, "AODXDropbox.intList", dropboxError.error().tag() + ": " + dropboxError.errorSummary(), AODXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                         }
                         catch (System.Exception)

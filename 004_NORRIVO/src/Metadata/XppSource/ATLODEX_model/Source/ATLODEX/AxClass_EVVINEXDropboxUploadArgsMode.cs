@@ -115,6 +115,8 @@ namespace Dynamics.AX.Application
                 return this.tagInternal(_newValue, initializeOnly);
             }
         }
+        public string tag() => this.tag(default, true);
+        public string tag(string _value) => this.tag(_value, false);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -121,6 +121,8 @@ namespace Dynamics.AX.Application
                 return this.errorInternal(_newValue, initializeOnly);
             }
         }
+        public string error(string _value) => this.error(_value, false);
+        public string error() => this.error(default, true);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -203,6 +205,8 @@ namespace Dynamics.AX.Application
                 return this.errorDescriptionInternal(_newValue, initializeOnly);
             }
         }
+        public string errorDescription(string _value) => this.errorDescription(_value, false);
+        public string errorDescription() => this.errorDescription(default, true);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

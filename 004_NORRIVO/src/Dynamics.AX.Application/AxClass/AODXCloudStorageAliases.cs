@@ -1,0 +1,35 @@
+// The other spelling of the Google Cloud Storage, Backblaze B2, Dropbox and Box file servers and their data contracts,
+// each written once under one spelling (one prefix spelled two ways).
+global using AODXGoogleCloudStorage = Dynamics.AX.Application.EVVINEXGoogleCloudStorage;
+global using AODXGoogleCloudStorageError = Dynamics.AX.Application.EVVINEXGoogleCloudStorageError;
+global using AODXGoogleCloudStorageFileItem = Dynamics.AX.Application.EVVINEXGoogleCloudStorageFileItem;
+global using AODXGoogleCloudStorageCreateBucketInfo = Dynamics.AX.Application.EVVINEXGoogleCloudStorageCreateBucketInfo;
+global using AODXGoogleCloudStorageToken = Dynamics.AX.Application.EVVINEXGoogleCloudStorageToken;
+global using EVVINEXGoogleCloudStorageBucket = Dynamics.AX.Application.AODXGoogleCloudStorageBucket;
+global using EVVINEXBackblazeB2 = Dynamics.AX.Application.AODXBackblazeB2;
+global using AODXBackblazeB2Token = Dynamics.AX.Application.EVVINEXBackblazeB2Token;
+global using AODXBackblazeB2Error = Dynamics.AX.Application.EVVINEXBackblazeB2Error;
+global using AODXBackblazeB2UploadUrl = Dynamics.AX.Application.EVVINEXBackblazeB2UploadUrl;
+global using AODXBackblazeB2Files = Dynamics.AX.Application.EVVINEXBackblazeB2Files;
+global using AODXBackblazeB2FileItem = Dynamics.AX.Application.EVVINEXBackblazeB2FileItem;
+global using AODXBackblazeB2BucketItem = Dynamics.AX.Application.EVVINEXBackblazeB2BucketItem;
+global using AODXBackblazeB2BucketCreateInfo = Dynamics.AX.Application.EVVINEXBackblazeB2BucketCreateInfo;
+global using AODXBackblazeB2BucketDeleteInfo = Dynamics.AX.Application.EVVINEXBackblazeB2BucketDeleteInfo;
+global using AODXBackblazeB2BucketInfo = Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo;
+global using AODXBackblazeB2DeleteInfo = Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo;
+global using AODXBackblazeB2CopyInfo = Dynamics.AX.Application.EVVINEXBackblazeB2CopyInfo;
+global using EVVINEXBackblazeB2BucketList = Dynamics.AX.Application.AODXBackblazeB2BucketList;
+global using EVVINEXBackblazeB2BucketListInfo = Dynamics.AX.Application.AODXBackblazeB2BucketListInfo;
+global using EVVINEXBackblazeB2DefaultRetention = Dynamics.AX.Application.AODXBackblazeB2DefaultRetention;
+global using EVVINEXBackblazeB2FileInfo = Dynamics.AX.Application.AODXBackblazeB2FileInfo;
+global using EVVINEXDropbox = Dynamics.AX.Application.AODXDropbox;
+global using AODXDropboxUploadArgs = Dynamics.AX.Application.EVVINEXDropboxUploadArgs;
+global using AODXDropboxUploadArgsMode = Dynamics.AX.Application.EVVINEXDropboxUploadArgsMode;
+global using AODXDropboxDownloadArgs = Dynamics.AX.Application.EVVINEXDropboxDownloadArgs;
+global using AODXDropboxCopyArgs = Dynamics.AX.Application.EVVINEXDropboxCopyArgs;
+global using AODXDropboxListFileInfo = Dynamics.AX.Application.EVVINEXDropboxListFileInfo;
+global using AODXDropboxFiles = Dynamics.AX.Application.EVVINEXDropboxFiles;
+global using AODXDropboxFileItem = Dynamics.AX.Application.EVVINEXDropboxFileItem;
+global using AODXDropboxError = Dynamics.AX.Application.EVVINEXDropboxError;
+global using AODXGoogleCloudStorageCoCHelper = Dynamics.AX.Application.EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper;
+global using AODXUtility = Dynamics.AX.Application.EVVINEXUtility;
