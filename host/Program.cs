@@ -33,6 +33,10 @@ static class Program
                     case "mark": Client.Mark(arg(1), arg(2).Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse)); break;
                     case "close": Client.Close(arg(1) != "cancel"); break;
                     case "table": Console.WriteLine(Client.Table(arg(1))); break;
+                    case "entity":
+                        string[] e = arg(2).Split(' ', 2);
+                        if (arg(1) == "export") DMF.Export(e[0], e[1]); else if (arg(1) == "import") DMF.Import(e[0], e[1]); else goto default;
+                        break;
                     case "quit": return 0;
                     default: Console.WriteLine("unknown command: " + w[0]); break;
                 }

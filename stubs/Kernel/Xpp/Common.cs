@@ -183,7 +183,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>A table buffer: one record, and the select statement that fills it.</summary>
-    public class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
+    public partial class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
     {
         private int tableId;
         private Dictionary<int, object> values = new Dictionary<int, object>();
@@ -288,7 +288,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void update() => Update();
         public virtual void delete() => Delete();
 
-        public void Insert()
+        public void Insert() => __doInsert();
+        public void Update() => __doUpdate();
+        public void Delete() => __doDelete();
+
+        // the kernel's row operations; a data entity's __doInsert/__doUpdate/__doDelete write through its persister instead
+        private void RowInsert()
         {
             var row = new Dictionary<int, object>(values);
             row[Database.RecIdField] = Database.NewRecId();
@@ -298,7 +303,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        public void Update()
+        private void RowUpdate()
         {
             var row = Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId)
                 ?? throw new InvalidOperationException($"Cannot edit a record in {Info.Name}: the record does not exist.");
@@ -307,7 +312,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        public void Delete()
+        private void RowDelete()
         {
             Database.Rows(tableId).RemoveAll(r => (long)r[Database.RecIdField] == RecId);
         }

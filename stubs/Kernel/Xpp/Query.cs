@@ -59,13 +59,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    /// <summary>The operator codes by name, as some generated where trees write them.</summary>
+    public static class ComparisonOperators { public const int Equal = binNode.Equal; }
+    public static class ExpressionOperators { public const int And = binNode.And; }
+
     public static partial class PredefinedFunctions
     {
         public static int Tablename2id(string name) => Database.Table(name).Id;
         public static int Fieldname2id(int tableId, string name) => Database.Table(tableId).Field(name).Id;
         public static int Indexname2id(int tableId, string name) => Math.Abs(StringComparer.OrdinalIgnoreCase.GetHashCode(name)) % 10000 + 1;
         public static exprNode newFieldExpr(Common buffer, int fieldId) => new fieldExpr(buffer, fieldId);
-        public static exprNode newBinNode(exprNode left, exprNode right, int op) => new binNode(left, right, op);
+        public static binNode newBinNode(exprNode left, exprNode right, int op) => new binNode(left, right, op);
         public static void Where(exprNode where, Common buffer) => buffer.where = where;
         public static void ttsbegin() => Database.TtsBegin();
         public static void ttscommit() => Database.TtsCommit();

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -95,8 +95,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class ManagedSessionState
     {
-        public static bool EnterPublisherScope(string scope, int kind, string publisher) => false;
-        public static void LeavePublisherScope(string scope, int kind, string publisher) { }
+        public static bool EnterPublisherScope(string obj, int kind, string companyName) => false;
+        public static void LeavePublisherScope(string obj, int kind, string companyName) { }
     }
 
     public static class ReflectionCallHelper

@@ -904,7 +904,7 @@ namespace Dynamics.AX.Application
                     int _dataSourceId = _dataSourceCtx.id();
                     if ((_dataSourceId == 1))
                     {
-                        retVal2 = this.isAnyMappedDataSourceFieldSet_DS1(toEntity(nonNullRecord(_entityCtx.getEntityRecord())));
+                        retVal2 = this.isAnyMappedDataSourceFieldSet_DS1(toEntity(nonNullRecord(_entityCtx.getEntityRecord())), null, true);
                     }
                     else
                     {
