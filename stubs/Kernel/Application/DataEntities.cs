@@ -38,9 +38,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             if (_viewDataSourceId == 1) RecId = _dataSource.RecId;
         }
-
-        // one session and no locks: selecting for update changes nothing
-        public void ForUpdate() { }
     }
 
     /// <summary>An X++ exception (throw error(...), throw Exception::Error) as the CLR sees it.</summary>
@@ -53,11 +50,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class XppExceptions
     {
         public static System.Exception Throw(int exception) => new XppException(exception);
-    }
-
-    public static class ContainerHelper
-    {
-        public static readonly object[] connull = new object[0];
     }
 }
 
