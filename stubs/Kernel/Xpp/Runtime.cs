@@ -96,8 +96,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class ManagedSessionState
     {
-        public static bool EnterPublisherScope(string obj, int kind, string companyName) => false;
-        public static void LeavePublisherScope(string obj, int kind, string companyName) { }
+        public static bool EnterPublisherScope(string obj, uint kind, string companyName) => false;
+        public static void LeavePublisherScope(string obj, uint kind, string companyName) { }
     }
 
     public static class ReflectionCallHelper
