@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_EVVINEXSharePointDriveListId;
+        public static int __k_AODXSharePointDriveListId => __k_EVVINEXSharePointDriveListId; // the id under the other spelling
         public FormProperty odatacontextProperty;
         public FormProperty intvalueProperty;
         public static XppPrePostDelegate odatacontextPreHandler;
@@ -120,6 +121,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string odatacontext() => this.odatacontext(default, true);
+        public string odatacontext(string _value) => this.odatacontext(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string odatacontextBody([In] string _newValue, [In, DefaultParameterValue(true)] bool _predsetlastChanged)
@@ -193,6 +196,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List intvalue() => this.intvalue(default, true);
+        public Microsoft.Dynamics.Ax.Xpp.List intvalue(Microsoft.Dynamics.Ax.Xpp.List _value) => this.intvalue(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public List intvalueBody([In] List _newValue, [In, DefaultParameterValue(true)] bool _predsetlastChanged)
