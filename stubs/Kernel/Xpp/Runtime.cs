@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map, TableType, FormClass }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map, TableType, FormClass, ClassDeclaration }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute

@@ -16,6 +16,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int SwapOutRetryCount() => 0;
         public static void ReplaceRetryCount(int retryCount) { }
 
+        public static Guid str2guid(string text) => Guid.TryParse(text, out Guid g) ? g : Guid.Empty;
+
         public static string int2str(int value) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 }

@@ -2,3 +2,4 @@
 global using EVVINEXSystemTables = Dynamics.AX.Application.AODXSystemTables;
 global using AODXSystemEnums = Dynamics.AX.Application.EVVINEXSystemEnums;
 global using EVVINEXParameters = Dynamics.AX.Application.AODXParameters;
+global using EVVINEXInit = Dynamics.AX.Application.AODXInit;
