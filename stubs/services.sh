@@ -10,7 +10,7 @@
 #   Azure Blob  Azurite 127.0.0.1:10000, account devstoreaccount1 (the well-known development key)
 #   Amazon S3   s3rver 127.0.0.1:4568 (reached through stubs/Services, which drops the signature)
 #   WebDAV      127.0.0.1:1900  user axdav / axdav-pass
-#   stubs/Services  http://127.0.0.1:5080  (AODX_SERVICES_URL)
+#   stubs/Services  http://127.0.0.1:5080  (AODX_SERVICES_URL); Azure Files at /devstoreaccount1.file.core.windows.net
 # Data, logs and pid files: .servicesdata/ under the repository (SERVICES_ROOT to change).
 set -u
 cd "$(dirname "$0")/.."

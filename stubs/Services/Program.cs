@@ -14,6 +14,7 @@ Directory.CreateDirectory(Data.Root);
 
 app.MapIpEcho();
 app.MapS3();
+app.MapAzureFiles();
 
 app.Run();
 
