@@ -302,7 +302,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool HasOverridenInsertMethod() => false;
         public virtual bool HasOverridenUpdateMethod() => false;
 
-        public void Insert()
+        public void Insert() => __doInsert();
+        public void Update() => __doUpdate();
+        public void Delete() => __doDelete();
+
+        // the kernel's row operations; a data entity's __doInsert/__doUpdate/__doDelete write through its persister instead
+        private void RowInsert()
         {
             var row = new Dictionary<int, object>(values);
             row[Database.RecIdField] = Database.NewRecId();
@@ -312,7 +317,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        public void Update()
+        private void RowUpdate()
         {
             var row = Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId)
                 ?? throw new InvalidOperationException($"Cannot edit a record in {Info.Name}: the record does not exist.");
@@ -321,7 +326,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        public void Delete()
+        private void RowDelete()
         {
             Database.Rows(tableId).RemoveAll(r => (long)r[Database.RecIdField] == RecId);
         }
