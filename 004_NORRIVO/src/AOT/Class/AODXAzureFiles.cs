@@ -208,6 +208,7 @@ namespace Dynamics.AX.Application
                 DownloadToStream(_sourceFile, ms);
                 ms.Position = 0;
 
+                _targetFile.Create(ms.Length);
                 UploadFromStream(_targetFile, ms);
             }
         }
