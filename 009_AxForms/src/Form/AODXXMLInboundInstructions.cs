@@ -1195,7 +1195,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override void updateDesign()
+        public virtual void updateDesign()
         {
             if (AODXXMLInboundInstructionsCoCHelper.updateDesignList != null && AODXXMLInboundInstructionsCoCHelper.updateDesignList.Count > 0)
             {

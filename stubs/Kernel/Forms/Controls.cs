@@ -6,9 +6,135 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class FormReferenceControl : FormControl
+    public class FormStringControl : FormControl
+    {
+        public FormStringControl() { }
+        public FormStringControl(IntPtr handle) { }
+        public FormStringControl(IntPtr handle, object form) { }
+    }
+
+    public class FormReferenceControl : FormStringControl
     {
         public FormReferenceControl() { }
+        public FormReferenceControl(IntPtr handle) { }
         public FormReferenceControl(IntPtr handle, object form) { }
+    }
+
+    public class FormIntControl : FormStringControl { public FormIntControl() { } public FormIntControl(IntPtr handle) { } }
+    public class FormDateTimeControl : FormStringControl { public FormDateTimeControl() { } public FormDateTimeControl(IntPtr handle) { } }
+    public class FormCheckBoxControl : FormStringControl { public FormCheckBoxControl() { } public FormCheckBoxControl(IntPtr handle) { } }
+    public class FormComboBoxControl : FormStringControl { public FormComboBoxControl() { } public FormComboBoxControl(IntPtr handle) { } }
+    public class FormStaticTextControl : FormStringControl { public FormStaticTextControl() { } public FormStaticTextControl(IntPtr handle) { } }
+    public class FormButtonControl : FormControl { public FormButtonControl() { } public FormButtonControl(IntPtr handle) { } }
+    public class FormFunctionButtonControl : FormButtonControl { public FormFunctionButtonControl() { } public FormFunctionButtonControl(IntPtr handle) { } }
+    public class FormGroupControl : FormControl { public FormGroupControl() { } public FormGroupControl(IntPtr handle) { } }
+    public class FormButtonGroupControl : FormGroupControl { public FormButtonGroupControl() { } public FormButtonGroupControl(IntPtr handle) { } }
+    public class FormActionPaneControl : FormGroupControl { public FormActionPaneControl() { } public FormActionPaneControl(IntPtr handle) { } }
+    public class FormTabPageControl : FormGroupControl { public FormTabPageControl() { } public FormTabPageControl(IntPtr handle) { } }
+
+    /// <summary>A control that shows HTML (the model's custom control).</summary>
+    public class HtmlViewerControl : FormControl
+    {
+        public string Html { get; private set; } = "";
+        public HtmlViewerControl() { }
+        public HtmlViewerControl(IntPtr handle) { }
+        public string parmHtml(string html) => Html = html ?? "";
+        public override string text() => Html;
+    }
+
+    public enum FormTreeSelect { Unknown, ByMouse, ByKeyboard }
+
+    /// <summary>An item of a tree control: text, data, its index in the tree.</summary>
+    public class FormTreeItem : XppObjectBase
+    {
+        private string _text = "";
+        private object _data;
+        private bool expanded, _children;
+        internal int Idx, Parent;
+        public FormTreeItem() { }
+        public FormTreeItem(string text, int image = 0, bool children = false, object data = null) { _text = text; _data = data; _children = children; }
+        public string text(string value) => _text = value ?? "";
+        public string text() => _text;
+        public object data(object value) => _data = value;
+        public object data() => _data;
+        public int idx() => Idx;
+        public bool children(bool value) => _children = value;
+        public bool children() => _children;
+        public bool stateExpanded(bool value) => expanded = value;
+        public bool stateExpanded() => expanded;
+        internal FormTreeItem Copy() => (FormTreeItem)MemberwiseClone();
+    }
+
+    /// <summary>A tree control: items by index (from 1) under a parent (0 = root), in order; a selection.</summary>
+    public class FormTreeControl : FormControl
+    {
+        private readonly List<FormTreeItem> items = new List<FormTreeItem>();
+        private int next = 1, selection;
+        public FormTreeControl() { }
+        public FormTreeControl(IntPtr handle) { }
+        public FormTreeControl(IntPtr handle, object form) { }
+
+        /// <summary>Adds an item under a parent, after an item (0: last); returns its index.</summary>
+        public int addItem(int parent, int after, FormTreeItem item)
+        {
+            var it = item.Copy();
+            it.Idx = next++;
+            it.Parent = parent;
+            int pos = after == 0 ? -1 : items.FindIndex(x => x.Idx == after);
+            if (pos < 0) items.Add(it); else items.Insert(pos + 1, it);
+            return it.Idx;
+        }
+
+        public FormTreeItem getItem(int idx) => items.FirstOrDefault(x => x.Idx == idx)?.Copy();
+        public void setItem(FormTreeItem item) { int i = items.FindIndex(x => x.Idx == item.Idx); if (i >= 0) { var it = item.Copy(); it.Parent = items[i].Parent; items[i] = it; } }
+        public int getSelection() => selection;
+        public int getParent(int idx) => items.FirstOrDefault(x => x.Idx == idx)?.Parent ?? 0;
+        public int getChild(int idx) => Children(idx).FirstOrDefault()?.Idx ?? 0;
+        public int getPrevSibling(int idx) => Sibling(idx, -1);
+        public int getNextSibling(int idx) => Sibling(idx, 1);
+        public IEnumerable<FormTreeItem> Children(int parent) => items.Where(x => x.Parent == parent);
+
+        private int Sibling(int idx, int step)
+        {
+            var sibs = Children(getParent(idx)).ToList();
+            int i = sibs.FindIndex(x => x.Idx == idx) + step;
+            return idx != 0 && i >= 0 && i < sibs.Count ? sibs[i].Idx : 0;
+        }
+
+        public void delete(int idx)
+        {
+            foreach (var c in Children(idx).ToList()) delete(c.Idx);
+            items.RemoveAll(x => x.Idx == idx);
+            if (selection == idx) selection = 0;
+        }
+
+        public void deleteAll() { items.Clear(); selection = 0; }
+
+        /// <summary>Selects an item: selectionChanged runs.</summary>
+        public bool select(int idx)
+        {
+            FormTreeItem old = getItem(selection);
+            selection = idx;
+            selectionChanged(old, getItem(idx), FormTreeSelect.ByMouse);
+            return true;
+        }
+
+        public virtual void selectionChanged(FormTreeItem oldItem, FormTreeItem newItem, FormTreeSelect how) { }
+
+        /// <summary>The index of an item by its path of texts from the root ("a/b/c").</summary>
+        public int Find(string path)
+        {
+            int parent = 0;
+            foreach (string part in path.Split('/'))
+                parent = Children(parent).FirstOrDefault(x => x.text().Equals(part.Trim(), StringComparison.OrdinalIgnoreCase))?.Idx
+                    ?? throw new InvalidOperationException("No tree item " + path);
+            return parent;
+        }
+
+        /// <summary>The tree as indented lines, the selection marked.</summary>
+        public string Show(int parent = 0, string indent = "  ") =>
+            string.Concat(Children(parent).Select(x => indent + (x.Idx == selection ? "> " : "  ") + x.text() + "\n" + Show(x.Idx, indent + "    ")));
+
+        public override string text() => getItem(selection)?.text() ?? "";
     }
 }

@@ -33,7 +33,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool HasExtensionMethod(string method, string element, string form) => false;
         public static void InitializeCoCState(object instance, string method, string element, string form) { }
-        public static void MakeCoCNextCallOnNonOverridenMethod(string method, object[] args) { }
+        public static object MakeCoCNextCallOnNonOverridenMethod(string method, object[] args) => null;
     }
 }
 
@@ -102,11 +102,39 @@ namespace Dynamics.AX.Application
         public FormDataSource DataSource { get; internal set; }
         public TableFieldInfo FieldInfo { get; internal set; }
 
-        public virtual string text() => DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : "";
+        private string _text = "", _label = "", _caption = "";
+        private bool _visible = true, _enabled = true, _allowEdit = true, _mandatory;
 
-        /// <summary>The user types a value: validate, store it in the cursor, modified.</summary>
+        public virtual string text() => DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : _text;
+        public virtual string text(string value)
+        {
+            if (DataSource != null) DataSource.cursor().FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id); else _text = value ?? "";
+            return value;
+        }
+        public bool visible(bool value) => _visible = value;
+        public bool visible() => _visible;
+        public bool enabled(bool value) => _enabled = value;
+        public bool enabled() => _enabled;
+        public bool allowEdit(bool value) => _allowEdit = value;
+        public bool mandatory(bool value) => _mandatory = value;
+        public string label(string value) => _label = value ?? "";
+        public string label() => _label;
+        public string caption(string value) => _caption = value ?? "";
+        public string caption() => _caption;
+        public virtual void lookup() { }
+        public virtual void jumpRef() { }
+
+        /// <summary>The user types a value: validate, store it (in the cursor for a bound control), modified.</summary>
         public virtual bool Enter(string value)
         {
+            if (DataSource == null)
+            {
+                string before = _text;
+                _text = value ?? "";
+                if (!validate()) { _text = before; return false; }
+                modified();
+                return true;
+            }
             Common cursor = DataSource.cursor();
             object old = cursor.Field(FieldInfo.Id);
             cursor.FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id);
@@ -162,7 +190,11 @@ namespace Dynamics.AX.Application
             _query.addDataSource(Table.Id, Name);
         }
 
-        public virtual void executeQuery()
+        public virtual void executeQuery() => ExecuteQueryCore();
+        /// <summary>The data source's executeQuery body (the kernel's part).</summary>
+        public virtual void __n995b7d92b48676e535db934e() => ExecuteQueryCore();
+
+        private void ExecuteQueryCore()
         {
             _queryRun = new QueryRun(_query);
             records.Clear();
@@ -174,7 +206,63 @@ namespace Dynamics.AX.Application
                 records.Add(c);
             }
             Position = -1;
-            if (records.Count > 0) positionTo(0); else cursor().SetNullCursor();
+            if (records.Count > 0) positionTo(0); else { cursor().SetNullCursor(); active(); }
+        }
+
+        public virtual int active() => 1;
+        /// <summary>The data source's active body (the kernel's part).</summary>
+        public virtual int __nc17c2e91d92137fa308bd418() => 1;
+        public virtual void initValue() => cursor().initValue();
+        /// <summary>The data source's initValue body (the kernel's part).</summary>
+        public virtual void __n94c64f38c8cd41aaf067bcc7() => cursor().initValue();
+        /// <summary>The data source's write body (the kernel's part).</summary>
+        public virtual void __n844c8953813173cd205a812c() => WriteCore();
+
+        /// <summary>A new record: the current one is saved, the new one gets its initial values.</summary>
+        public virtual void create(bool append = false, bool first = true)
+        {
+            if (Dirty) write();
+            Common c = cursor();
+            c.SetNullCursor();
+            c.initValue();
+            initValue();
+            records.Add(c.makeRecord());
+            Position = records.Count - 1;
+            Dirty = true;
+            active();
+        }
+
+        /// <summary>Runs the query again, staying on the current record where it still is.</summary>
+        public virtual void research(bool keepPosition = false)
+        {
+            long recId = cursor().RecId;
+            executeQuery();
+            int i = records.FindIndex(r => r.RecId == recId);
+            if (i > 0) positionTo(i);
+        }
+
+        public void reread() => cursor().Reread();
+        public void refresh() { if (Position >= 0 && Position < records.Count) records[Position].Load(cursor().FieldValues); }
+
+        /// <summary>Moves to the record of a RecId (or another field's value), reading the records again when it is new.</summary>
+        public bool positionToRecordByValue(int fieldId, object value)
+        {
+            int i = records.FindIndex(r => Values.Compare(r.Field(fieldId), value) == 0);
+            if (i < 0) { executeQuery(); i = records.FindIndex(r => Values.Compare(r.Field(fieldId), value) == 0); }
+            if (i >= 0) positionTo(i);
+            return i >= 0;
+        }
+
+        public bool positionToRecord(Common record) => positionToRecordByValue(Database.RecIdField, record.RecId);
+
+        public Common getFirst(int marked = 0) { it = 0; return Nth(marked != 0); }
+        public Common getNext() { it++; return Nth(onlyMarked); }
+        private int it; private bool onlyMarked;
+        private Common Nth(bool m)
+        {
+            onlyMarked = m;
+            var list = m ? marked.Select(i => records[i]).ToList() : records.ToList();
+            return it < list.Count ? list[it] : cursor().makeRecord();
         }
 
         /// <summary>Moves to the n-th record (from 0), saving the current one first.</summary>
@@ -184,11 +272,14 @@ namespace Dynamics.AX.Application
             Position = index;
             cursor().Load(records[index].FieldValues);
             Dirty = false;
+            active();
         }
 
         public void mark(int index) => marked.Add(index);
 
-        public virtual void write()
+        public virtual void write() => WriteCore();
+
+        private void WriteCore()
         {
             Common c = cursor();
             if (!c.validateWrite()) throw new InvalidOperationException("The record was not saved: validation failed.");
@@ -258,14 +349,24 @@ namespace Dynamics.AX.Application
                 c.Name = name;
                 return controls[name] = c;
             }
+            Type fieldType = GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .FirstOrDefault(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && typeof(FormControl).IsAssignableFrom(f.FieldType))?.FieldType;
             foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
                 if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase))
                 {
                     var ds = dataSources[dsName];
                     string field = name.Substring(dsName.Length + 1);
                     if (!ds.Table.FieldsByName.ContainsKey(field) && ds.Table.Type?.GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) == null) break;
-                    return controls[name] = new FormControl { Name = name, DataSource = ds, FieldInfo = ds.Table.Field(field) };
+                    c = (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
+                    c.Name = name; c.DataSource = ds; c.FieldInfo = ds.Table.Field(field);
+                    return controls[name] = c;
                 }
+            if (fieldType != null)
+            {
+                c = (FormControl)Activator.CreateInstance(fieldType);
+                c.Name = name;
+                return controls[name] = c;
+            }
             throw new InvalidOperationException("No control " + name + " on form " + Name);
         }
 

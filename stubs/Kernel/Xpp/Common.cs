@@ -247,6 +247,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void SetInt64FieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
         // the kernel's state of a buffer, as generated code initializes an empty one
         public object __buffer { get; set; }
+        public void Reread() { if (RecId != 0 && Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId) is Dictionary<int, object> row) Load(row); }
         public bool __iscontained { get; set; }
         public bool __isnull { get; set; }
 

@@ -193,6 +193,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal IEnumerable<QueryBuildDataSource> All() => DataSources.Take(1).SelectMany(d => d.All());
 
+        public QueryBuildDataSource dataSourceName(string name) => All().FirstOrDefault(d => d.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+        public QueryBuildDataSource dataSourceNo(int n) => All().ElementAtOrDefault(n - 1);
+
         public QueryBuildDataSource dataSourceTable(int tableId) => All().FirstOrDefault(d => d.TableId == tableId);
 
         public QueryHavingFilter addHavingFilter(QueryBuildDataSource ds, string fieldName, AggregateFunction function)

@@ -15,7 +15,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public partial class Common
     {
-        public const int CountAggregate = 121;
+        public const int CountAggregate = 121, MaxAggregate = 123;
         private FieldList aggregation;
         private List<(int field, exprNode value)> updateFields;
         private bool searching, skipData;
@@ -35,7 +35,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             bool all = crossCompany;
             crossCompany = false;
             IEnumerable<Dictionary<int, object>> rows = all ? Database.Rows(tableId) : Database.Select(tableId);
-            return rows.Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r))).ToList();
+            return Ordered(rows.Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r))));
         }
 
         private void StartSelect()
@@ -47,11 +47,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>A select count(RecId): the count comes back in the counted field.</summary>
         private bool Aggregate(List<Dictionary<int, object>> rows)
         {
-            var counted = aggregation?.Items.Where(i => i.aggregate == CountAggregate).ToList();
+            var counted = aggregation?.Items.Where(i => i.aggregate == CountAggregate || i.aggregate == MaxAggregate).ToList();
             aggregation = null;
             if (counted == null || counted.Count == 0) return false;
             values = new Dictionary<int, object>();
-            foreach (var (field, _) in counted) values[field] = (long)rows.Count;
+            foreach (var (field, aggregate) in counted)
+                values[field] = aggregate == CountAggregate ? (long)rows.Count : rows.Select(r => Info.Value(r, field)).OrderBy(v => v, Comparer<object>.Create(Values.Compare)).LastOrDefault();
             origValues = null;
             result = null;
             return true;

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application.Forms
 {
 	using Dynamics.AX.Application.ExtensibleEnumValues;
+	using Microsoft.Dynamics.Ax.Xpp;
 
 	/// <summary>
 	/// The <c>AODXXMLOutboundInstructions</c> form maintains the tree of XML outbound instructions of a document version.
@@ -432,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
 		#region preview methods and COC dispatcher
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void preview()
+		public virtual void preview()
 		{
 			if (AODXXMLOutboundInstructionsCoCHelper.previewList.Count <= 0)
 			{
@@ -570,7 +571,7 @@ namespace Dynamics.AX.Application.Forms
 		#region updateDesign methods and COC dispatcher
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void updateDesign()
+		public virtual void updateDesign()
 		{
 			if (AODXXMLOutboundInstructionsCoCHelper.updateDesignList.Count <= 0)
 			{
@@ -738,7 +739,7 @@ namespace Dynamics.AX.Application.Forms
 		#region updateDesignQueryLinks methods and COC dispatcher
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void updateDesignQueryLinks()
+		public virtual void updateDesignQueryLinks()
 		{
 			if (AODXXMLOutboundInstructionsCoCHelper.updateDesignQueryLinksList.Count <= 0)
 			{
@@ -806,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
 		#region createNode methods and COC dispatcher
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void createNode([System.Runtime.InteropServices.In] AODXXMLOutboundInstructionType _instructionType, [System.Runtime.InteropServices.In] System.Int32 _treeIndexParent)
+		public virtual void createNode([System.Runtime.InteropServices.In] AODXXMLOutboundInstructionType _instructionType, [System.Runtime.InteropServices.In] System.Int32 _treeIndexParent)
 		{
 			if (AODXXMLOutboundInstructionsCoCHelper.createNodeList.Count <= 0)
 			{
@@ -925,7 +926,7 @@ namespace Dynamics.AX.Application.Forms
 		#region reCreateTree methods and COC dispatcher
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void reCreateTree()
+		public virtual void reCreateTree()
 		{
 			if (AODXXMLOutboundInstructionsCoCHelper.reCreateTreeList.Count <= 0)
 			{
@@ -991,7 +992,7 @@ namespace Dynamics.AX.Application.Forms
 		#region buildTree methods and COC dispatcher
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void buildTree([System.Runtime.InteropServices.In] System.Int64 _parentAutoNum, [System.Runtime.InteropServices.In] System.Int32 _treeIndexParent)
+		public virtual void buildTree([System.Runtime.InteropServices.In] System.Int64 _parentAutoNum, [System.Runtime.InteropServices.In] System.Int32 _treeIndexParent)
 		{
 			if (AODXXMLOutboundInstructionsCoCHelper.buildTreeList.Count <= 0)
 			{

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class AODXCSVOutboundInstructions
     {
-        public override void buildTree(long _parentAutoNum, int _treeIndexParent)
+        public virtual void buildTree(long _parentAutoNum, int _treeIndexParent)
         {
             FormTreeItem item;
             int controlIdx;

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class AODXCSVOutboundInstructions
     {
-        public override void createNode(AODXCSVOutboundInstructionType _instructionType, int _treeIndexParent)
+        public virtual void createNode(AODXCSVOutboundInstructionType _instructionType, int _treeIndexParent)
         {
             InstructionsTable outboundInstructionsParent = new InstructionsTable();
             int autoNumParent = CastHelper.ObjectToInt(idxMap.lookup(_treeIndexParent));

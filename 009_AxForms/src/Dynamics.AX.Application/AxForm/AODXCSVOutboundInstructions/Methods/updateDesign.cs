@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class AODXCSVOutboundInstructions
     {
-        public override void updateDesign()
+        public virtual void updateDesign()
         {
             if (((Microsoft.Dynamics.Ax.Xpp.Common)aodxcsvoutboundinstructions).RecId == 0)
             {
