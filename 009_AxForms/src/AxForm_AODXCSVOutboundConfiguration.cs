@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((CompilerElementType)1)]
     public partial class AODXCSVOutboundConfiguration : FormRun
     {
+        private ConfigurationDataSource AODXCSVOutboundConfiguration_ds;
         [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
 

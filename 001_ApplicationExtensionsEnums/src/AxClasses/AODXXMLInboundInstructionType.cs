@@ -26,6 +26,6 @@ namespace Dynamics.AX.Application
 
         // the names the code uses for these values
         Instructions = Document, Container = NodeCollection, Entity = Node, CreateTable = TableStart, BeginTableInsert = TableEnd, Field = Object, Method = Expression,
-        SetVariable = SetStoredValue, GetVariable = GetStoredValue, TableField = Object, StoreValue = SetStoredValue, Collection = NodeCollection, StoreElement = SetStoredValue, Root = Document, None = Document,
+        SetVariable = SetStoredValue, GetVariable = GetStoredValue, TableField = Object, StoreValue = SetStoredValue, Collection = NodeCollection, StoreElement = Object, Root = Document, None = Document,
     }
 }

@@ -8,3 +8,4 @@ global using EVVINEXArgs = Dynamics.AX.Application.AODXArgs;
 global using EVVINEXQueryBuilder = Dynamics.AX.Application.AODXQueryBuilder;
 global using EVVINEXSystemFields = Dynamics.AX.Application.AODXSystemFields;
 global using EVVINEXSystemElements = Dynamics.AX.Application.AODXSystemElements;
+global using AODXValidationUI = Dynamics.AX.Application.EVVINEXValidationUI;

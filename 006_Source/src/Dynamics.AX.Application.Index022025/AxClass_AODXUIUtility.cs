@@ -70,10 +70,10 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource qbds = null;
                 QueryBuildRange qbr = null;
                 SysTableLookup ddTableLookup = null;
-                ddTableLookup = SysTableLookup.newParameters(AODXRemoteHosts.__k_AODXRemoteHostsId, _callingControl);
+                ddTableLookup = SysTableLookup.newParameters(AODXRemoteHosts.__k_EVVINEXRemoteHostsId, _callingControl);
                 ddTableLookup.addLookupfield(AODXRemoteHosts.__k_RemoteHostId_ID, true);
                 ddTableLookup.addLookupfield(AODXRemoteHosts.__k_Description_ID, false);
-                qbds = query.addDataSource(AODXRemoteHosts.__k_AODXRemoteHostsId);
+                qbds = query.addDataSource(AODXRemoteHosts.__k_EVVINEXRemoteHostsId);
                 qbr = qbds.addRange(AODXRemoteHosts.__k_RemoteHostType_ID);
                 qbr.value(PredefinedFunctions.Enum2Str(_remoteHostType));
                 ddTableLookup.parmQuery(query);
@@ -150,10 +150,10 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource qbds = null;
                 QueryBuildRange qbr = null;
                 SysTableLookup ddTableLookup = null;
-                ddTableLookup = SysTableLookup.newParameters(AODXRemoteHosts.__k_AODXRemoteHostsId, _callingControl);
+                ddTableLookup = SysTableLookup.newParameters(AODXRemoteHosts.__k_EVVINEXRemoteHostsId, _callingControl);
                 ddTableLookup.addLookupfield(AODXRemoteHosts.__k_RemoteHostId_ID, true);
                 ddTableLookup.addLookupfield(AODXRemoteHosts.__k_Description_ID, false);
-                qbds = query.addDataSource(AODXRemoteHosts.__k_AODXRemoteHostsId);
+                qbds = query.addDataSource(AODXRemoteHosts.__k_EVVINEXRemoteHostsId);
                 qbr = qbds.addRange(AODXRemoteHosts.__k_RemoteHostType_ID);
                 qbr.value(PredefinedFunctions.strfmt(@"!%1", PredefinedFunctions.Enum2Str(_remoteHostType)));
                 ddTableLookup.parmQuery(query);
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SysTableLookup ddTableLookup = null;
-                ddTableLookup = SysTableLookup.newParameters(AODXRemoteHosts.__k_AODXRemoteHostsId, _callingControl);
+                ddTableLookup = SysTableLookup.newParameters(AODXRemoteHosts.__k_EVVINEXRemoteHostsId, _callingControl);
                 ddTableLookup.addLookupfield(AODXRemoteHosts.__k_RemoteHostId_ID, true);
                 ddTableLookup.addLookupfield(AODXRemoteHosts.__k_Description_ID, false);
                 ddTableLookup.performFormLookup();
@@ -1010,7 +1010,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SysTableLookup ddTableLookup = null;
-                ddTableLookup = SysTableLookup.newParameters(AODXSystemEnums.__k_AODXSystemEnumsId, _callingControl);
+                ddTableLookup = SysTableLookup.newParameters(AODXSystemEnums.__k_EVVINEXSystemEnumsId, _callingControl);
                 ddTableLookup.addLookupfield(AODXSystemEnums.__k_EnumName_ID);
                 ddTableLookup.addLookupfield(AODXSystemEnums.__k_Label_ID);
                 ddTableLookup.performFormLookup();

@@ -8,13 +8,30 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
+    public enum OpenMode { Auto, View, Edit, New }
+
     /// <summary>The arguments a form or class is started with.</summary>
     public class xArgs : XppObjectBase
     {
         private string _name = "";
 
+        private object _parmObject, _caller, _parmEnum;
+        private Common _record;
+        private string _parm = "";
+        private OpenMode _openMode = OpenMode.Auto;
+
         public string name(string value) => _name = value;
         public string name() => _name;
+        public object parmObject(object value) => _parmObject = value;
+        public object parmObject() => _parmObject;
+        public Common record(Common value) => _record = value;
+        public Common record() => _record;
+        public string parm(string value) => _parm = value ?? "";
+        public string parm() => _parm;
+        public object caller(object value) => _caller = value;
+        public object caller() => _caller;
+        public OpenMode openMode(OpenMode value) => _openMode = value;
+        public OpenMode openMode() => _openMode;
         /// <summary>The form or class object the arguments are for (none until one is started).</summary>
         public object @object() => null;
     }

@@ -27,13 +27,4 @@ namespace Dynamics.AX.Application
         /// <summary>The id of the class it extends.</summary>
         public int Extend() => Type?.BaseType == null ? 0 : PredefinedFunctions.ClassName2Id(Type.BaseType.Name);
     }
-
-    /// <summary>An enum of the model by id.</summary>
-    public class DictEnum : XppObjectBase
-    {
-        private readonly Type type;
-        public DictEnum(int id) { type = Global.EnumType(id); }
-        public int name2Value(string name) => Convert.ToInt32(Values.FromText(name, type));
-        public int values() => type == null ? 0 : Enum.GetValues(type).Cast<object>().Select(Convert.ToInt32).Distinct().Count();
-    }
 }

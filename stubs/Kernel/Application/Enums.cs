@@ -31,11 +31,9 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>An enum's metadata.</summary>
-    public class SysDictEnum : XppObjectBase
+    public class SysDictEnum : DictEnum
     {
-        private readonly Type type;
-        public SysDictEnum(int _enumId) { type = Global.EnumType(_enumId); }
-        public string value2Symbol(int _value) => type == null ? "" : Global.enum2Symbol(type, _value);
+        public SysDictEnum(int _enumId) : base(_enumId) { }
         // no label files for enums: a value's label is its symbol
         public string value2Label(int _value) => value2Symbol(_value);
     }

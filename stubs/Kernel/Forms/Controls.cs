@@ -138,3 +138,77 @@ namespace Dynamics.AX.Application
         public override string text() => getItem(selection)?.text() ?? "";
     }
 }
+
+namespace Dynamics.AX.Application
+{
+    public enum DialogButton { Ok, Cancel, Yes, No, YesToAll, NoToAll }
+
+    /// <summary>Prompts: the answer comes from the client (the host's 'answer' command or a test), else the default button.</summary>
+    public static class Box
+    {
+        public static Func<string, DialogButton, DialogButton> Answer;
+        public static DialogButton yesNo(string text, DialogButton defaultButton, string title = "", string help = "") => Answer?.Invoke(text, defaultButton) ?? defaultButton;
+        public static DialogButton okCancel(string text, DialogButton defaultButton, string title = "", string help = "") => Answer?.Invoke(text, defaultButton) ?? defaultButton;
+        public static DialogButton info(string text, string title = "", string help = "") { Global.info(text); return DialogButton.Ok; }
+    }
+
+    public static partial class Global
+    {
+        public static int int642int(long value) => (int)value;
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static partial class PredefinedFunctions
+    {
+        public static string int642str(long value) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>A lookup on a control: the records of a query with the fields to show; the client shows them
+    /// (the last lookup is kept for the host's 'lookup' command), the user then types one of the offered values.</summary>
+    public class SysTableLookup : XppObjectBase
+    {
+        public static SysTableLookup Last { get; private set; }
+        protected int tableId;
+        protected FormControl control;
+        private Query query;
+        public readonly List<int> Fields = new List<int>();
+        public List<Common> Records { get; private set; } = new List<Common>();
+
+        public static SysTableLookup newParameters(int tableId, object control) => new SysTableLookup { tableId = tableId, control = control as FormControl };
+        public void addLookupfield(int fieldId, bool returnItem = false) => Fields.Add(fieldId);
+        public void parmQuery(Query q) => query = q;
+        /// <summary>A temporary buffer to look up in: its table's records (temporary tables are kept like the others here).</summary>
+        public void parmTmpBuffer(Common buffer) { }
+
+        public Common performFormLookup()
+        {
+            if (query == null) { query = new Query(); query.addDataSource(tableId); }
+            TableInfo t = Database.Table(tableId);
+            Records = new QueryRun(query).Records().Select(r => { Common c = t.Type != null ? (Common)Activator.CreateInstance(t.Type) : new Common(tableId); c.Load(r); return c; }).ToList();
+            Last = this;
+            return null;
+        }
+
+        /// <summary>The offered records as lines of their lookup fields.</summary>
+        public IEnumerable<string> Lines() => Records.Select(c => string.Join(" | ", Fields.Select(f => FormControl.Show(c.Field(f)))));
+    }
+
+    public class SysReferenceTableLookup : SysTableLookup
+    {
+        public static new SysReferenceTableLookup newParameters(int tableId, object control) => new SysReferenceTableLookup { tableId = tableId, control = control as FormControl };
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static partial class PredefinedFunctions
+    {
+        public static string ObjectToString(object o) => CastHelper.ObjectToString(o);
+        public static string Enum2Str(object value) => value is Enum e ? global::Dynamics.AX.Application.Global.enum2Symbol(e.GetType(), Convert.ToInt32(e)) : CastHelper.ObjectToString(value);
+    }
+}

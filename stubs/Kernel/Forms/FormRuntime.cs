@@ -47,6 +47,7 @@ namespace Dynamics.AX.Application
         private readonly Dictionary<string, FormBuildDataSource> dataSources = new Dictionary<string, FormBuildDataSource>(StringComparer.OrdinalIgnoreCase);
         public Form(string name) { Name = name; }
         public FormBuildDesign design() => _design;
+        public FormBuildDataSource dataSource(object name) => dataSource(CastHelper.ObjectToString(name));
         public FormBuildDataSource dataSource(string name) =>
             dataSources.TryGetValue(name, out var d) ? d : dataSources[name] = new FormBuildDataSource(name);
     }
@@ -306,6 +307,8 @@ namespace Dynamics.AX.Application
         public virtual void __InitDataMethods() { }
 
         /// <summary>A data source by name: an instance of the form's nested data-source class whose name ends the data source's name, else a plain one.</summary>
+        public FormObjectSet dataSource(object name) => dataSource(CastHelper.ObjectToString(name));
+
         public FormObjectSet dataSource(string name)
         {
             if (dataSources.TryGetValue(name, out var ds)) return ds;

@@ -13,6 +13,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public ListEnumerator(IList<object> items) { this.items = items; }
         public bool moveNext() => ++index < items.Count;
         public bool MoveNext() => moveNext();
+        public bool Movenext() => moveNext();
         public object current() => items[index];
         public object Current() => current();
         public void reset() => index = -1;

@@ -34,6 +34,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string Label() => table.Name;
         public bool Isview() => table.Type?.GetCustomAttributes(typeof(Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute), false)
             .Cast<Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute>().Any(a => a.Type == Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View) == true;
+        /// <summary>The next field id after a field (0: the first), 0 past the last; system fields left out.</summary>
+        public int Fieldnext(int fieldId) => table.Fields.Keys.Where(k => k > fieldId && k < 60000).DefaultIfEmpty(0).Min();
+        public object Fieldobject(int fieldId) => new DictField(table.Id, fieldId);
+    }
+
+    public class SysDictTable : DictTable
+    {
+        public SysDictTable(int tableId) : base(tableId) { }
+    }
+
+    public class DictField : XppObjectBase
+    {
+        private readonly TableFieldInfo field;
+        public DictField(int tableId, int fieldId) { field = Database.Table(tableId).Field(fieldId); }
+        public string name() => field.Name;
+        /// <summary>No label files for fields here: the label is the name.</summary>
+        public string label() => field.Name;
     }
 
     public class DictEnum : XppObjectBase
@@ -44,6 +61,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int id() => enumId;
         public string name() => type.Name;
         public string label() => type.Name;
+        public int values() => type == null ? 0 : Enum.GetValues(type).Cast<object>().Select(Convert.ToInt32).Distinct().Count();
+        public int name2Value(string name) => Convert.ToInt32(Values.FromText(name, type));
+        public string value2Symbol(int value) => type == null ? "" : global::Dynamics.AX.Application.Global.enum2Symbol(type, value);
+        public string value2Name(int value) => value2Symbol(value);
     }
 
     /// <summary>A data entity's dictionary entry (declared by callers; nothing asks it yet).</summary>

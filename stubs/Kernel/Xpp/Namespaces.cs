@@ -92,7 +92,6 @@ namespace Dynamics.AX.Application.Document { internal static class NamespaceAnch
 namespace Dynamics.AX.Application.EDTs { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.EmbeddedDataTypes { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Enums { internal static class NamespaceAnchor { } }
-namespace Dynamics.AX.Application.Exceptions { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Interfaces { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.SecurityKeyId { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Tables { internal static class NamespaceAnchor { } }

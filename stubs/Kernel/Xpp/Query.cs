@@ -61,7 +61,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static partial class PredefinedFunctions
     {
-        public static int Tablename2id(string name) => Database.Table(name).Id;
+        public static int Tablename2id(string name) => (Database.TableOf(name) ?? Database.Table(name)).Id;
         public static int Fieldname2id(int tableId, string name) => Database.Table(tableId).Field(name).Id;
         public static int Indexname2id(int tableId, string name) => Math.Abs(StringComparer.OrdinalIgnoreCase.GetHashCode(name)) % 10000 + 1;
         public static exprNode newFieldExpr(Common buffer, int fieldId) => new fieldExpr(buffer, fieldId);

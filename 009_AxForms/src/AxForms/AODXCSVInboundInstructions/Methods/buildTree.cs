@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application.Forms
     using global::Dynamics.AX.Application.EDTs;
     using global::Dynamics.AX.Application.EmbeddedDataTypes;
     using global::Dynamics.AX.Application.Enums;
-    using global::Dynamics.AX.Application.Exceptions;
     using global::Dynamics.AX.Application.Interfaces;
     using global::Dynamics.AX.Application.Properties;
     using global::Dynamics.AX.Application.SecurityKeyId;

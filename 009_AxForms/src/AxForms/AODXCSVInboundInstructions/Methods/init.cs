@@ -10,7 +10,6 @@ namespace Dynamics.AX.Application.Forms
     using global::Dynamics.AX.Application.EDTs;
     using global::Dynamics.AX.Application.EmbeddedDataTypes;
     using global::Dynamics.AX.Application.Enums;
-    using global::Dynamics.AX.Application.Exceptions;
     using global::Dynamics.AX.Application.Interfaces;
     using global::Dynamics.AX.Application.Properties;
     using global::Dynamics.AX.Application.SecurityKeyId;
@@ -23,6 +22,7 @@ namespace Dynamics.AX.Application.Forms
     [SuppressBPWarningAttribute("BPErrorUnknownLabel", "Designer bug?")]
     public partial class AODXCSVInboundInstructions : FormRun
     {
+        private InstructionsDataSource AODXCSVInboundInstructions_ds;
         private const int OperatorEqual = 18;
         private const int OperatorAnd = 13;
         private const int AggregateNone = 0;

@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerType(CompilerElementType.Form)]
 	public partial class AODXXMLInboundConfiguration : FormRun
 	{
+		private AODXXMLInboundConfigurationDataSource AODXXMLInboundConfiguration_ds;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly Int32 qn;
 

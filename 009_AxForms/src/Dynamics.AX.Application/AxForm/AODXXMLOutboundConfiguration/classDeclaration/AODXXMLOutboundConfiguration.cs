@@ -14,6 +14,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class AODXXMLOutboundConfiguration : FormRun
     {
+        private AODXXMLOutboundConfigurationDataSource AODXXMLOutboundConfiguration_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int dy;
     
@@ -343,8 +344,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration+AODXXMLOutboundConfiguration::executeQuery", 18);
                     exitedScopeDefinedPublisherTrace = ManagedSessionState.EnterPublisherScope("form:AODXXMLOutboundConfiguration.executeQuery", 1, "DrameTo LLC");
-                    Dynamics.AX.Application.EVVINEXArgs argument = null;
-                    argument = element.args().parmObject() as Dynamics.AX.Application.EVVINEXArgs;
+                    Dynamics.AX.Application.AODXArgs argument = null;
+                    argument = element.args().parmObject() as Dynamics.AX.Application.AODXArgs;
 
                     query().dataSourceTable(Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_AODXXMLOutboundConfigurationId).addRange(Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID).value(argument.paramDocumentKey());
                     query().dataSourceTable(Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_AODXXMLOutboundConfigurationId).addRange(Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID).value(argument.paramDocumentVersion());
@@ -484,7 +485,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 51);
                     exitedScopeDefinedPublisherTrace = ManagedSessionState.EnterPublisherScope("form:AODXXMLOutboundConfiguration.lookup", 1, "DrameTo LLC");
-                    Dynamics.AX.Application.AODXUIUtility.remoteHostFilterLookup(this, Dynamics.AX.Application.EVVINEXRemoteHostType.ArbitraryStorageAccount);
+                    Dynamics.AX.Application.AODXUIUtility.remoteHostFilterLookup(this, Dynamics.AX.Application.AODXRemoteHostType.ArbitraryStorageAccount);
                 }
                 finally
                 {

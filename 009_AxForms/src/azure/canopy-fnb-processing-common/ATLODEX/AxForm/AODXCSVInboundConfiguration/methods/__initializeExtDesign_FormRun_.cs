@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class AODXCSVInboundConfiguration : FormRun
     {
+        private AODXCSVInboundConfigurationDataSource AODXCSVInboundConfiguration_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int gf;
 
@@ -90,8 +91,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxForm_AODXCSVInboundConfiguration.xpp", @"Dynamics.AX.Application.Forms.AODXCSVInboundConfiguration+AODXCSVInboundConfiguration::executeQuery", 19);
                     publisherSessionScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:AODXCSVInboundConfiguration.executeQuery", 1, @"Example Publisher LLC");
-                    Dynamics.AX.Application.EVVINEXArgs _args = null;
-                    _args = this.element.args().parmObject() as Dynamics.AX.Application.EVVINEXArgs;
+                    Dynamics.AX.Application.AODXArgs _args = null;
+                    _args = this.element.args().parmObject() as Dynamics.AX.Application.AODXArgs;
                     query().dataSourceTable(Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_AODXCSVInboundConfigurationId).addRange(Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID).value(_args.paramDocumentKey());
                     query().dataSourceTable(Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_AODXCSVInboundConfigurationId).addRange(Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID).value(_args.paramDocumentVersion());
                     base.executeQuery();
@@ -331,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxForm_AODXCSVInboundConfiguration.xpp", @"Dynamics.AX.Application.Forms.AODXCSVInboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 32);
                     publisherSessionScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:AODXCSVInboundConfiguration.lookup", 1, @"Example Publisher LLC");
-                    Dynamics.AX.Application.AODXUIUtility.remoteHostFilterLookup(this, Dynamics.AX.Application.EVVINEXRemoteHostType.Microsoft_Azure);
+                    Dynamics.AX.Application.AODXUIUtility.remoteHostFilterLookup(this, Dynamics.AX.Application.AODXRemoteHostType.Microsoft_Azure);
                 }
                 finally
                 {
