@@ -59,6 +59,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    /// <summary>The operator codes by name, as some generated where trees write them.</summary>
+    public static class ComparisonOperators { public const int Equal = binNode.Equal; }
+    public static class ExpressionOperators { public const int And = binNode.And; }
+
     public static partial class PredefinedFunctions
     {
         public static int Tablename2id(string name) => (Database.TableOf(name) ?? Database.Table(name)).Id;
