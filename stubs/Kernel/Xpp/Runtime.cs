@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass, ClassDeclaration, ClassDeclBegin, DataContractClass }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -55,9 +55,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass }
+    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass, Object = Class }
 
-    public enum XppEventHandlerCalledWhen { Pre, Post }
+    public enum XppEventHandlerCalledWhen { Pre, Post, XppPostEventHandler = Post, XppPrePostCalledWhen_Post = Post }
 
     public enum SortOrder { Ascending = 0, Descending = 1 }
 
