@@ -14,7 +14,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	public partial class EVVINEXAmazonS3 : EVVINEXFileServerBase
+	public partial class AODXAmazonS3 : EVVINEXFileServerBase
 	{
 		private void intCreateContainerBucket(string _name)
 		{
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
 
 				long createBucketSize = PredefinedFunctions.Strlen(createBucket);
 			
-				System.Uri uri           = new System.Uri("https://" + _name + "." + this.getHostNoBucket() + "/");
+				System.Uri uri           = new System.Uri(serviceUrl("https://" + _name + "." + this.getHostNoBucket() + "/"));
 				using (httpClient = new HttpClient())
 				using (requestMessage = new HttpRequestMessage(System.Net.Http.HttpMethod.Put, uri))
 				{
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
 				HttpClient httpClient;
 				HttpRequestMessage requestMessage;
 
-				System.Uri uri           = new System.Uri("https://" + _name + "." + this.getHostNoBucket() + "/");
+				System.Uri uri           = new System.Uri(serviceUrl("https://" + _name + "." + this.getHostNoBucket() + "/"));
 				using (httpClient = new HttpClient())
 				using (requestMessage = new HttpRequestMessage(System.Net.Http.HttpMethod.Delete, uri))
 				{
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = this.exl("ValidateContainerBucketName");
 				stack.Push(0);
-				return EVVINEXAmazonS3CoCHelper.gkg(this, _name);
+				return EVVINEXAmazonS3CoCHelper.JP__ValidateContainerBucketName(this, _name);
 			}
 			finally
 			{
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
 			{
 				stack = this.exl("HasBucketContainerFS");
 				stack.Push(0);
-				return EVVINEXAmazonS3CoCHelper.gkh(this);
+				return EVVINEXAmazonS3CoCHelper.JP__HasBucketContainerFS(this);
 			}
 			finally
 			{
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions
 		{
-			[System.Diagnostics.DebuggerHidden] get    { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.EVVINEXAmazonS3), this); }
+			[System.Diagnostics.DebuggerHidden] get    { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.AODXAmazonS3), this); }
 		}
 	}
 }

@@ -17,5 +17,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void ReplaceRetryCount(int retryCount) { }
 
         public static string int2str(int value) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        public static string int642str(long value) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        public static string Guid2Str(Guid value) => value.ToString("B").ToUpperInvariant();
     }
 }

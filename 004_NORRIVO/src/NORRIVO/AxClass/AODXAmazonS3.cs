@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                         _fileName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_fileName"));
                     }
                 }
-                System.Uri requestUri = new System.Uri(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("https://", this.getHost()), "/"), this.path), _fileName));
+                System.Uri requestUri = new System.Uri(serviceUrl(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("https://", this.getHost()), "/"), this.path), _fileName)));
                 try
                 {
                     httpClient = new System.Net.Http.HttpClient();
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                                 {
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnterTryBlock();
                                     string responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
-                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.DeleteFile", this.parseErrorCode(responseBody), Dynamics.AX.Application.AODXUtility.getStatusCodeStr(httpResponseMessage), Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.DeleteFile", this.parseErrorCode(responseBody), Dynamics.AX.Application.EVVINEXUtility.getStatusCodeStr(httpResponseMessage), Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                                 }
                                 catch (System.Exception exception)
                                 {
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                                     {
                                         throw;
                                     }
-                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.DeleteFile", Dynamics.AX.Application.AODXUtility.getStatusCodeStr(httpResponseMessage), "", Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.DeleteFile", Dynamics.AX.Application.EVVINEXUtility.getStatusCodeStr(httpResponseMessage), "", Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                                 }
                             }
                             finally
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXAmazonS3.xpp", "Dynamics.AX.Application.AODXAmazonS3::intCopyFile", 578u);
                 _newPath = this.intCheckPath(_newPath);
-                System.Uri requestUri = new System.Uri(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("https://", this.getHost()), "/"), _newPath), _newName));
+                System.Uri requestUri = new System.Uri(serviceUrl(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("https://", this.getHost()), "/"), _newPath), _newName)));
                 try
                 {
                     httpClient = new System.Net.Http.HttpClient();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                                 {
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnterTryBlock();
                                     string responseBody = content.ReadAsStringAsync().Result;
-                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.intCopyFile", this.parseErrorCode(responseBody), Dynamics.AX.Application.AODXUtility.getStatusCodeStr(httpResponseMessage), Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.intCopyFile", this.parseErrorCode(responseBody), Dynamics.AX.Application.EVVINEXUtility.getStatusCodeStr(httpResponseMessage), Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                                 }
                                 catch (System.Exception exception)
                                 {
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
                                     {
                                         throw;
                                     }
-                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.intCopyFile", Dynamics.AX.Application.AODXUtility.getStatusCodeStr(httpResponseMessage), "", Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
+                                    DRATENEXLogger.logError(Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXApplication_Values.DrameTo, "AODXAmazonS3.intCopyFile", Dynamics.AX.Application.EVVINEXUtility.getStatusCodeStr(httpResponseMessage), "", Dynamics.AX.Application.ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                                 }
                             }
                             finally

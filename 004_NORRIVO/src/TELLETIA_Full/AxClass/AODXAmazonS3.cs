@@ -6,50 +6,50 @@ namespace Dynamics.AX.Application
     {
         public delegate AODXAmazonS3 ConstructDelegate(string _p0, string _p1, AODXASRegionEndPoint _p2);
 
-        public delegate bool StringTriplePredicateA(AODXAmazonS3 _p0, string _p1, string _p2, string _p3);
+        public delegate bool CopyFileDelegate(AODXAmazonS3 _p0, string _p1, string _p2, string _p3);
 
-        public delegate void StringActionA(AODXAmazonS3 _p0, string _p1);
+        public delegate void SetContainerBucketFSDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate bool StringPredicateA(AODXAmazonS3 _p0, string _p1);
+        public delegate bool CreateDirectoryDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate void StringActionB(AODXAmazonS3 _p0, string _p1);
+        public delegate void SetPathDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate bool StringPredicateB(AODXAmazonS3 _p0, string _p1);
+        public delegate bool DeleteDirectoryDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate void StringActionC(AODXAmazonS3 _p0, string _p1);
+        public delegate void DeleteFileDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate void StreamActionA(AODXAmazonS3 _p0, System.IO.Stream _p1, string _p2);
+        public delegate void UploadFileDelegate(AODXAmazonS3 _p0, System.IO.Stream _p1, string _p2);
 
-        public delegate string StringFunction(AODXAmazonS3 _p0);
+        public delegate string GetPathDelegate(AODXAmazonS3 _p0);
 
         public delegate bool HasBucketContainerFSDelegate(AODXAmazonS3 _p0);
 
-        public delegate System.Collections.Generic.List<AODXContainerBucketItem> ContainerBucketListFunction(AODXAmazonS3 _p0);
+        public delegate System.Collections.Generic.List<AODXContainerBucketItem> ListContainersBucketsDelegate(AODXAmazonS3 _p0);
 
-        public delegate System.Collections.Generic.List<AODXFileItem> FileListFunction(AODXAmazonS3 _p0);
+        public delegate System.Collections.Generic.List<AODXFileItem> ListFilesDelegate(AODXAmazonS3 _p0);
 
-        public delegate bool StringTriplePredicateB(AODXAmazonS3 _p0, string _p1, string _p2, string _p3);
+        public delegate bool MoveFileDelegate(AODXAmazonS3 _p0, string _p1, string _p2, string _p3);
 
-        public delegate bool StringPairPredicateA(AODXAmazonS3 _p0, string _p1, string _p2);
+        public delegate bool RenameFileDelegate(AODXAmazonS3 _p0, string _p1, string _p2);
 
-        public delegate bool StringPairPredicateB(AODXAmazonS3 _p0, string _p1, string _p2);
+        public delegate bool RenameDirectoryDelegate(AODXAmazonS3 _p0, string _p1, string _p2);
 
-        public delegate void StringActionD(AODXAmazonS3 _p0, string _p1);
+        public delegate void CreateContainerBucketDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate void StringActionE(AODXAmazonS3 _p0, string _p1);
+        public delegate void DeleteContainerBucketDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate void StreamActionB(AODXAmazonS3 _p0, System.IO.Stream _p1, string _p2);
+        public delegate void DownloadFileDelegate(AODXAmazonS3 _p0, System.IO.Stream _p1, string _p2);
 
         public delegate bool ValidateContainerBucketNameDelegate(AODXAmazonS3 _p0, string _p1);
 
-        public delegate string RegionEndPointFunction(AODXAmazonS3 _p0, AODXASRegionEndPoint _p1);
+        public delegate string regionEndPoint2StrDelegate(AODXAmazonS3 _p0, AODXASRegionEndPoint _p1);
 
         public partial class AODXAmazonS3CoCHelper
         {
             [System.Diagnostics.DebuggerHidden()]
             public static bool JP__ValidateContainerBucketName(Dynamics.AX.Application.AODXAmazonS3 _instance, string _containerName)
             {
-                System.Collections.Generic.Stack<int> index = _instance.getCoCIndex("ValidateContainerBucketName");
+                System.Collections.Generic.Stack<int> index = _instance.exl("ValidateContainerBucketName");
                 if (index != null && ValidateContainerBucketNameList != null && index.Count > 0)
                 {
                     int i = index.Peek();
@@ -70,12 +70,12 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return _instance.__ValidateContainerBucketName(_containerName);
+                return _instance.exj(_containerName);
             }
             [System.Diagnostics.DebuggerHidden()]
             public static bool JP__HasBucketContainerFS(Dynamics.AX.Application.AODXAmazonS3 _instance)
             {
-                System.Collections.Generic.Stack<int> index = _instance.getCoCIndex("HasBucketContainerFS");
+                System.Collections.Generic.Stack<int> index = _instance.exl("HasBucketContainerFS");
                 if (index != null && HasBucketContainerFSList != null && index.Count > 0)
                 {
                     int i = index.Peek();
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return _instance.__HasBucketContainerFS();
+                return _instance.exk();
             }
         }
     }

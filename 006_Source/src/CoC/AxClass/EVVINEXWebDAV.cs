@@ -55,13 +55,14 @@ namespace Dynamics.AX.Application
                 using (HttpClient client = new HttpClient(handler))
                 using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Put, url + path + _fileName))
                 {
+                    _stream.Position = 0;
                     request.Content = new StreamContent(_stream);
                     request.Content.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
 
                     HttpResponseMessage response = client.SendAsync(request).Result;
                     string responseText = response.Content.ReadAsStringAsync().Result;
 
-                    if (response.StatusCode != HttpStatusCode.Created)
+                    if (response.StatusCode != HttpStatusCode.Created && response.StatusCode != HttpStatusCode.NoContent)
                     {
                         try
                         {
@@ -194,7 +195,7 @@ namespace Dynamics.AX.Application
                     HttpResponseMessage response = client.SendAsync(request).Result;
                     string responseText = response.Content.ReadAsStringAsync().Result;
 
-                    if (response.StatusCode != HttpStatusCode.OK)
+                    if (response.StatusCode != HttpStatusCode.OK && response.StatusCode != HttpStatusCode.NoContent)
                     {
                         try
                         {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     public partial class AODXAmazonS3 : AODXFileServerBase
     {
-        public override bool CreateDirectory(string _newPath)
+        public bool exd(string _newPath)
         {
             System.Net.Http.HttpClient                      httpClient = null;
             System.Net.Http.HttpRequestMessage              httpRequest = null;
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             if (!endpointPath.EndsWith("/"))
                 endpointPath = endpointPath + "/";
 
-            uri = new System.Uri("https://" + this.getHost() + "/" + endpointPath);
+            uri = new System.Uri(serviceUrl("https://" + this.getHost() + "/" + endpointPath));
 
             try
             {
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 
             streamSize = System.Text.Encoding.UTF8.GetByteCount(xmlStr);
 
-            uri = new System.Uri("https://" + this.getHost() + "/?delete");
+            uri = new System.Uri(serviceUrl("https://" + this.getHost() + "/?delete"));
 
             try
             {

@@ -295,16 +295,16 @@ namespace Dynamics.AX.Application
                 Stack<int> coc_continue_xppMethodCacheStack_ = null;
                 try
                 {
-                coc_continue_xppMethodCacheStack_ = initializeCoCMethodStack("regionEndPoint2Str");
+                coc_continue_xppMethodCacheStack_ = exl("regionEndPoint2Str");
                 coc_continue_xppMethodCacheStack_.Push(0);
-                return AODXAmazonS3CoCHelper.invokeRegionEndPoint2Str(this, _regionEndpoint);
+                return AODXAmazonS3CoCHelper.gkd(this, _regionEndpoint);
                 }
                 finally
                 {
                     coc_continue_xppMethodCacheStack_.Pop();
                     if (coc_continue_xppMethodCacheStack_.Count <= 0)
                     {
-                        clearCoCMethodStack("regionEndPoint2Str");
+                        exm("regionEndPoint2Str");
                     }
                 }
             }

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return AODXAmazonS3.ewr(_accessKeyId, _accessKey, _endPoint);
+                return AODXAmazonS3.Construct(_accessKeyId, _accessKey, _endPoint);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.ews(_containerBucketFS);
+                instance.SetContainerBucketFS(_containerBucketFS);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.ewt(_path);
+                instance.SetPath(_path);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ewu();
+                return instance.GetPath();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.ewv(_dataLakeFileStream, _fileName);
+                instance.UploadFile(_dataLakeFileStream, _fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.eww(_dataLakeStream, _fileName);
+                instance.DownloadFile(_dataLakeStream, _fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ewx();
+                return instance.ListContainersBuckets();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ewy();
+                return instance.ListFiles();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.ewz(_fileName);
+                instance.doDeleteFile(_fileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exa(_filePath, _newFileName);
+                return instance.doRenameFile(_filePath, _newFileName);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exb(_filePath, _newFileName, _newDirPath);
+                return instance.doCopyFile(_filePath, _newFileName, _newDirPath);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exc(_filePath, _newFileName, _newDirPath);
+                return instance.doMoveFile(_filePath, _newFileName, _newDirPath);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exe(_dirPath, _newDirPath);
+                return instance.RenameDirectory(_dirPath, _newDirPath);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exf(_dirPath);
+                return instance.DeleteDirectory(_dirPath);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exg(_regionEndPoint);
+                return instance.regionEndPoint2StrInner(_regionEndPoint);
             }
 
             [System.Diagnostics.DebuggerHidden]

@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 
 namespace Dynamics.AX.Application
 {
-    public partial class EVVINEXAmazonS3 : EVVINEXFileServerBase
+    public partial class AODXAmazonS3 : EVVINEXFileServerBase
     {
         public string accessKeyId;
         public string secretKey;
@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
             return new EVVINEXAmazonS3(_accessKeyId, _secretKey, _regionEndpoint);
         }
 
-        protected EVVINEXAmazonS3(string _accessKeyId, string _secretKey, AODXASRegionEndPoint _regionEndpoint)
+        protected AODXAmazonS3(string _accessKeyId, string _secretKey, AODXASRegionEndPoint _regionEndpoint)
         {
             userAgentStr = "aws-sdk-dotnet-45/3.7.103.2 aws-sdk-dotnet-core/3.7.104.2 .NET_Runtime/4.0 .NET_Framework/4.0 OS/Microsoft_Windows_NT_6.2.9200.0 ClientSync";
             accessKeyId = _accessKeyId;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 
         public override void UploadFile(System.IO.Stream _stream, string _fileName)
         {
-            System.Uri url = new System.Uri("https://" + this.getHost() + "/" + this.path + _fileName);
+            System.Uri url = new System.Uri(serviceUrl("https://" + this.getHost() + "/" + this.path + _fileName));
 
             using (var httpClient = new System.Net.Http.HttpClient())
             {
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                     signingParams.FileServerOperation = EVVINEXFileServerOperation.Upload;
                     signingParams.Path = this.urlEncodePath(path + _fileName);
                     signingParams.ContentLength = _stream.Length;
-                    signingParams.ContentType = System.Web.MimeMapping.GetMimeMapping(_fileName);
+                    signingParams.ContentType = MimeTypes.GetMimeType(_fileName);
 
                     EVVINEXAmazonS3SigningResults signingResults = this.signRequest(signingParams);
 
@@ -76,6 +76,7 @@ namespace Dynamics.AX.Application
                     headers.TryAddWithoutValidation("Authorization", "AWS4-HMAC-SHA256 Credential=" + this.accessKeyId + "/" + signingResults.SignedAtShortStr + "/" + this.regionEndpointStr + "/s3/aws4_request, SignedHeaders=content-length;content-type;host;user-agent;x-amz-content-sha256;x-amz-date, Signature=" + signingResults.Signature);
                     headers.TryAddWithoutValidation("Content-Length", _stream.Length.ToString());
 
+                    _stream.Position = 0;
                     request.Content = new System.Net.Http.StreamContent(_stream);
                     var contentTypeHeader = new System.Net.Http.Headers.MediaTypeHeaderValue(signingParams.ContentType);
                     var contentHeaders = request.Content.Headers;
@@ -123,7 +124,7 @@ namespace Dynamics.AX.Application
 
         public override void DownloadFile(System.IO.Stream _stream, string _fileName)
         {
-            System.Uri url = new System.Uri("https://" + this.getHost() + "/" + this.path + _fileName);
+            System.Uri url = new System.Uri(serviceUrl("https://" + this.getHost() + "/" + this.path + _fileName));
 
             using (var httpClient = new System.Net.Http.HttpClient())
             {
@@ -168,9 +169,12 @@ namespace Dynamics.AX.Application
                     break;
                     } // switch
 
-                    System.Threading.Tasks.Task responseStreamCopyTask = responseHttpContent.CopyToAsync(_stream);
-                    responseStreamCopyTask.Wait();
-                    responseStreamCopyTask.Dispose();
+                    if (response.StatusCode == System.Net.HttpStatusCode.OK)
+                    {
+                        System.Threading.Tasks.Task responseStreamCopyTask = responseHttpContent.CopyToAsync(_stream);
+                        responseStreamCopyTask.Wait();
+                        responseStreamCopyTask.Dispose();
+                    }
 
                 } // request disposable
 
