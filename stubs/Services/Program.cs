@@ -13,6 +13,8 @@ Data.Root = Path.GetFullPath(Environment.GetEnvironmentVariable("SERVICES_DATA")
 Directory.CreateDirectory(Data.Root);
 
 app.MapIpEcho();
+app.MapS3();
+app.MapAzureFiles();
 
 app.Run();
 

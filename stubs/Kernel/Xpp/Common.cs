@@ -244,6 +244,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object GetDebuggerDisplay(string name) => Field(name);
         public void SetNullableFieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+        public void SetInt64FieldValue(string name, object value) => FieldSet(value, Info.Field(name).Id);
+        // the kernel's state of a buffer, as generated code initializes an empty one
+        public object __buffer { get; set; }
+        public void Reread() { if (RecId != 0 && Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId) is Dictionary<int, object> row) Load(row); }
+        public bool __iscontained { get; set; }
+        public bool __isnull { get; set; }
 
         // select statement: Find, (Where, Index, FirstOnly, selectForUpdate), EndFind, Next
         public void Find(int tableHandle)
@@ -286,6 +292,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void initValue() { }
         public virtual bool validateWrite() => true;
         public virtual bool validateDelete() => true;
+        public virtual bool validateField(int fieldId) => true;
+        public bool Validatewrite() => true;
+        public bool Validatefield(int fieldId) => true;
+        public virtual bool HasOverridenDeleteMethod() => false;
         public virtual void insert() => Insert();
         public virtual void update() => Update();
         public virtual void delete() => Delete();
@@ -293,7 +303,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool HasOverridenInsertMethod() => false;
         public virtual bool HasOverridenUpdateMethod() => false;
 
-        public void Insert()
+        public void Insert() => __doInsert();
+        public void Update() => __doUpdate();
+        public void Delete() => __doDelete();
+
+        // the kernel's row operations; a data entity's __doInsert/__doUpdate/__doDelete write through its persister instead
+        private void RowInsert()
         {
             var row = new Dictionary<int, object>(values);
             row[Database.RecIdField] = Database.NewRecId();
@@ -303,7 +318,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        public void Update()
+        private void RowUpdate()
         {
             var row = Database.Rows(tableId).FirstOrDefault(r => (long)r[Database.RecIdField] == RecId)
                 ?? throw new InvalidOperationException($"Cannot edit a record in {Info.Name}: the record does not exist.");
@@ -312,7 +327,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        public void Delete()
+        private void RowDelete()
         {
             Database.Rows(tableId).RemoveAll(r => (long)r[Database.RecIdField] == RecId);
         }

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, Map }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass, ClassDeclaration, ClassDeclBegin, DataContractClass }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -55,9 +55,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass }
+    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass, Object = Class }
 
-    public enum XppEventHandlerCalledWhen { Pre, Post }
+    public enum XppEventHandlerCalledWhen { Pre, Post, XppPostEventHandler = Post, XppPrePostCalledWhen_Post = Post }
 
     public enum SortOrder { Ascending = 0, Descending = 1 }
 
@@ -96,8 +96,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class ManagedSessionState
     {
-        public static bool EnterPublisherScope(string scope, int kind, string publisher) => false;
-        public static void LeavePublisherScope(string scope, int kind, string publisher) { }
+        public static bool EnterPublisherScope(string obj, uint kind, string companyName) => false;
+        public static void LeavePublisherScope(string obj, uint kind, string companyName) { }
     }
 
     public static class ReflectionCallHelper
@@ -166,6 +166,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object o) => o == null ? 0 : o is Enum ? Convert.ToInt32(o) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
         public static bool ToBoolean(object o) => o != null && Convert.ToBoolean(o, CultureInfo.InvariantCulture);
+        public static long ObjectToInt64(object o) => o == null ? 0 : o is Enum ? Convert.ToInt64(o) : Convert.ToInt64(o, CultureInfo.InvariantCulture);
+        public static decimal ObjectToReal(object o) => o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object o) => o as Common;
         public static object[] ObjectToContainer(object o) => o as object[] ?? ContainerHelper.connull;
     }
@@ -180,6 +182,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case bool b: return b;
                 case string s: return s.Length != 0;
                 case Common c: return c.RecId != 0;
+                case global::Dynamics.AX.Application.DictClass dc: return dc.Id != 0;
                 case Enum e: return Convert.ToInt64(e) != 0;
                 case int i: return i != 0;
                 case long l: return l != 0;
@@ -315,13 +318,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static int Strlen(string s) => s?.Length ?? 0;
 
+        /// <summary>X++ substr: from a 1-based position, a length (negative: to the left of the position).</summary>
+        public static string Substr(string s, int start, int length)
+        {
+            s ??= "";
+            if (length < 0) { start += length + 1; length = -length; }
+            start = Math.Max(start, 1);
+            if (start > s.Length) return "";
+            return s.Substring(start - 1, Math.Min(length, s.Length - start + 1));
+        }
+
         public static string curext() => Database.CurrentCompany;
 
         public static object qpeek(object[] container, int position) =>
             container != null && position >= 1 && position <= container.Length ? container[position - 1] : null;
 
         /// <summary>strFmt: %1..%9 are replaced by the arguments.</summary>
-        public static string strfmt(string format, object[] args)
+        public static string strfmt(string format, params object[] args)
         {
             var sb = new System.Text.StringBuilder();
             for (int i = 0; i < (format ?? "").Length; i++)
@@ -336,5 +349,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return sb.ToString();
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>A display method whose value the client caches: no effect here.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class SysClientCacheDataMethodAttribute : Attribute
+    {
+        public SysClientCacheDataMethodAttribute(bool value = true) { }
     }
 }
