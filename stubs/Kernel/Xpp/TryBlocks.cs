@@ -19,6 +19,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static Guid str2guid(string text) => Guid.TryParse(text, out Guid g) ? g : Guid.Empty;
 
         public static string int2str(int value) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        public static string Guid2Str(Guid value) => value.ToString("B").ToUpperInvariant();
         public static long str2int64(string value) => long.TryParse(value, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out long result) ? result : 0;
     }
 }
