@@ -9,33 +9,30 @@ using Xunit;
 /// <summary>Data entities: export to a file and import into an emptied company, through the entities' own persisters.</summary>
 public class DataEntityTests : AxTest
 {
-    /// <summary>The table's records (without system fields), as text, in RecId order.</summary>
-    private static List<string> Records<T>() where T : Common, new()
+    /// <summary>The table's records as text, in RecId order: the fields the entity carries.</summary>
+    private static List<string> Records<T, E>() where T : Common, new()
     {
+        var fields = typeof(T).GetProperties().Where(p => p.CanWrite && typeof(E).GetProperty(p.Name) != null && p.DeclaringType == typeof(T)).ToList();
         var rows = new List<string>();
         var t = new T();
-        var fields = typeof(T).GetProperties().Where(p => p.DeclaringType == typeof(T) && p.CanWrite).ToList();
         t.Find(t.__tablehandle());
         for (t.EndFind(); t.RecId != 0; t.Next()) rows.Add(string.Join("|", fields.Select(f => $"{f.Name}={f.GetValue(t)}")));
         return rows;
     }
 
-    private static void Empty<T>() where T : Common, new()
+    /// <summary>Exports the entity, empties its table, imports the file and gets the same records back.</summary>
+    private static void RoundTrip<T, E>(string file) where T : Common, new()
     {
+        file = Path.Combine(Environment.GetEnvironmentVariable("AX_DATA"), file);
+        List<string> before = Records<T, E>();
+        Assert.NotEmpty(before);
+        Assert.Equal(before.Count, DMF.Export(typeof(E).Name, file));
         var t = new T();
         t.Find(t.__tablehandle());
         for (t.EndFind(); t.RecId != 0; t.Next()) t.delete();
-    }
-
-    private static void RoundTrip<T>(string entity, string file) where T : Common, new()
-    {
-        file = Path.Combine(Environment.GetEnvironmentVariable("AX_DATA"), file);
-        List<string> before = Records<T>();
-        Assert.Equal(before.Count, DMF.Export(entity, file));
-        Empty<T>();
-        Assert.Empty(Records<T>());
-        Assert.Equal(before.Count, DMF.Import(entity, file));
-        Assert.Equal(before, Records<T>());
+        Assert.Empty(Records<T, E>());
+        Assert.Equal(before.Count, DMF.Import(typeof(E).Name, file));
+        Assert.Equal(before, Records<T, E>());
         Assert.Empty(Errors());
     }
 
@@ -53,6 +50,48 @@ public class DataEntityTests : AxTest
             c.FileName = "%DOCKEY%_\"*\".csv";
             c.insert();
         }
-        RoundTrip<AODXCSVOutboundConfiguration>("AODXCSVOutboundConfigurationEntity", "csvout.csv");
+        RoundTrip<AODXCSVOutboundConfiguration, AODXCSVOutboundConfigurationEntity>("csvout.csv");
+    }
+
+    [Fact]
+    public void Remote_hosts_entity_round_trip_through_an_xml_file()
+    {
+        var h = new EVVINEXRemoteHosts();
+        h.RemoteHostId = "SFTP1";
+        h.Description = "Partner, \"north\"";
+        h.RemoteHostType = AODXRemoteHostType.SFTP;
+        h.Host = "127.0.0.1";
+        h.Username = "odex";
+        h.insert();
+        h = new EVVINEXRemoteHosts();
+        h.RemoteHostId = "BLOB";
+        h.RemoteHostType = AODXRemoteHostType.AzureBlobStorage;
+        h.Name = "devstoreaccount1";
+        h.DefaultEndPointsProtocol = AODXAzureStorageEndPointsProtocol.http;
+        h.insert();
+        RoundTrip<EVVINEXRemoteHosts, AODXRemoteHostsEntity>("hosts.xml");
+    }
+
+    [Fact]
+    public void Queries_and_query_tree_entities_round_trip()
+    {
+        var q = new AODXQueries();
+        q.QueryKey = "CUST";
+        q.Description = "Customers";
+        q.RangeExpression = "%1, %2";
+        q.insert();
+        for (int i = 1; i <= 2; i++)
+        {
+            var n = new EVVINEXQueryTree();
+            n.AutoNum = i;
+            n.QueryKey = "CUST";
+            n.ObjectParent = i - 1;
+            n.ListOrder = i;
+            n.TableName = "CustTable";
+            n.QueryObjectType = i == 1 ? AODXQueryObjectType.DataSource : AODXQueryObjectType.Field;
+            n.insert();
+        }
+        RoundTrip<AODXQueries, EVVINEXQueriesEntity>("queries.csv");
+        RoundTrip<EVVINEXQueryTree, EVVINEXQueryTreeEntity>("querytree.csv");
     }
 }

@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
 					mapEntityToDataSourcesExtensions(_entityCtx);
 					if (validateFieldFailed)
 					{
-						throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Exception.Error);
+						throw XppExceptions.Throw(3);
 					}
 				}
 				finally

@@ -26,10 +26,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual string getDataEntityWritableDataSourceIds() => "";
 
         /// <summary>An entity field is set when it was given a value.</summary>
-        public bool isFieldSet(int _fieldId) => values.ContainsKey(_fieldId);
+        public bool isFieldSet(int fieldId) => values.ContainsKey(fieldId);
 
         // which fields a caller set is kept by the buffer itself (isFieldSet): nothing more to track
         public void trackFieldExternallySet(bool hasBeenExternallySet) { }
+
+        public object GetDebuggerDisplay(int fieldId) => Field(fieldId);
+        public void SetNullableFieldValue(int fieldId, object value) => FieldSet(value, fieldId);
+
+        /// <summary>A new buffer given no cursor is a null cursor.</summary>
+        public Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor ProxyCursor { set { if (value == null) SetNullCursor(); } }
 
         public void persistEntity(DataEntityRuntimeContext _entityCtx) => _entityCtx.Persister.Persist(_entityCtx);
 
@@ -46,6 +52,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int Kind { get; }
         public XppException(int kind) : base(Info.Current.Lines.LastOrDefault(l => l.level == InfoLevel.Error).text ?? "X++ exception " + kind) { Kind = kind; }
     }
+
+    /// <summary>Kinds of X++ scopes (publisher scopes are entered per method).</summary>
+    public static class XppScopeType { public const uint Method = 1; }
 
     public static class XppExceptions
     {
@@ -182,13 +191,11 @@ namespace Dynamics.AX.Application
             if (!(_skipIfEntityFieldSet && _entity.isFieldSet(_entityFieldId))) _entity.FieldSet(_dataSource.Field(_dataSourceFieldId), _entityFieldId);
         }
 
-        /// <summary>A mandatory entity field must have a value.</summary>
+        /// <summary>A mapped field the entity sets is validated by its data source's validateField.</summary>
         public bool validateMappedDataSourceField(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx, string _minAllowedValue,
             string _maxAllowedValue, object[] _enumAllowedValues, Common _entity, int _entityFieldId, string _entityFieldName, Common _dataSource,
-            int _dataSourceFieldId, bool _allowEdit, bool _mandatory, bool _failOnfieldAndTableDesc, int _dbOperation)
-        {
-            return !_mandatory || TrueFalseHelper.TrueFalse(_entity.Field(_entityFieldId)) || Fail($"Field '{_entityFieldName}' must be filled in.");
-        }
+            int _dataSourceFieldId, bool _allowEdit, bool _mandatory, bool _failOnfieldAndTableDesc, int _dbOperation) =>
+            !_entity.isFieldSet(_entityFieldId) || _dataSource.validateField(_dataSourceFieldId);
 
         /// <summary>The entity write: data sources set up, entity mapped to them and saved (or deleted) in one transaction, then mapped back.</summary>
         internal void Persist(DataEntityRuntimeContext ctx)
@@ -243,6 +250,10 @@ namespace Dynamics.AX.Application
             }
         }
     }
+
+    /// <summary>How an entity field maps to its data-source field (the generated code names the same value two ways).</summary>
+    public static class DataEntityDataSourceFieldKind { public const int Mapped = 1; }
+    public static class DataEntityDataSourceTransferOption { public const int CheckAlwaysFlush = 1; }
 
     /// <summary>The status of a staging record.</summary>
     public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2, Validated = 3 }

@@ -214,7 +214,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object Field(int fieldId) => values.TryGetValue(fieldId, out var v) ? v : Values.DefaultOf(Info?.Field(fieldId)?.Type);
 
-        public void FieldSet(object value, int fieldId) => values[fieldId] = value;
+        public void FieldSet(object _value, int _fieldId) => values[_fieldId] = _value;
 
         public object Field(string name) => Field(Info.Field(name).Id);
 
@@ -251,7 +251,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool __isnull { get; set; }
 
         // select statement: Find, (Where, Index, FirstOnly, selectForUpdate), EndFind, Next
-        public void Find(int tableHandle)
+        public void Find(int _forIdx)
         {
             where = null;
             firstOnly = false;

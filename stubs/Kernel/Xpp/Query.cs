@@ -16,7 +16,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class valueNode : exprNode
     {
         private readonly object value;
-        public valueNode(object value) { this.value = value; }
+        public valueNode(object p1) { value = p1; }
         public override object Eval(Common buffer, Dictionary<int, object> row) => value;
     }
 
@@ -68,9 +68,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int Tablename2id(string name) => Database.Table(name).Id;
         public static int Fieldname2id(int tableId, string name) => Database.Table(tableId).Field(name).Id;
         public static int Indexname2id(int tableId, string name) => Math.Abs(StringComparer.OrdinalIgnoreCase.GetHashCode(name)) % 10000 + 1;
-        public static exprNode newFieldExpr(Common buffer, int fieldId) => new fieldExpr(buffer, fieldId);
-        public static binNode newBinNode(exprNode left, exprNode right, int op) => new binNode(left, right, op);
-        public static void Where(exprNode where, Common buffer) => buffer.where = where;
+        public static exprNode newFieldExpr(Common t, int fieldId) => new fieldExpr(t, fieldId);
+        public static binNode newBinNode(exprNode left, exprNode right, int _op) => new binNode(left, right, _op);
+        public static void Where(exprNode _expr, Common _buffer) => _buffer.where = _expr;
         public static void ttsbegin() => Database.TtsBegin();
         public static void ttscommit() => Database.TtsCommit();
         public static void ttsabort() => Database.TtsAbort();

@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
                     int dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        isAnyFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(common2Buffer<EVVINEXParametersEntity>(_entityCtx.getEntityRecord()));
+                        isAnyFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(common2Buffer<EVVINEXParametersEntity>(_entityCtx.getEntityRecord()), null, true);
                     }
                     else
                     {

@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)] // hide static field from debugger
             public static readonly int __k___Persister__Id;
-            public Dynamics.AX.Application.EVVINEXQueries m_EVVINEXQueries;
+            public EVVINEXQueries m_EVVINEXQueries;
             public __Persister__()
             {
                 this.__InitFields();
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 
             private void __InitFields()
             {
-                this.m_EVVINEXQueries = new Dynamics.AX.Application.EVVINEXQueries();
+                this.m_EVVINEXQueries = new EVVINEXQueries();
             }
 
             private static Microsoft.Dynamics.Ax.Xpp.Common recordOrNullCursor(Microsoft.Dynamics.Ax.Xpp.Common _record)
@@ -252,15 +252,15 @@ namespace Dynamics.AX.Application
                 return _record;
             }
 
-            private static Dynamics.AX.Application.EVVINEXQueries castToQueries(Microsoft.Dynamics.Ax.Xpp.Common _record)
+            private static EVVINEXQueries castToQueries(Microsoft.Dynamics.Ax.Xpp.Common _record)
             {
                 if (_record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    Dynamics.AX.Application.EVVINEXQueries nullRecord = new Dynamics.AX.Application.EVVINEXQueries();
+                    EVVINEXQueries nullRecord = new EVVINEXQueries();
                     nullRecord.SetNullCursor();
                     return nullRecord;
                 }
-                return (Dynamics.AX.Application.EVVINEXQueries)_record.GetMapTable();
+                return (EVVINEXQueries)_record.GetMapTable();
             }
 
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Dynamics.AX.Application.EVVINEXQueries _evviNexQueries, [In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity)
+            private void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] EVVINEXQueries _evviNexQueries, [In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity)
             {
                 try
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private void mapFromDataSource_DS1([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Dynamics.AX.Application.EVVINEXQueries _evviNexQueries, [In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity)
+            private void mapFromDataSource_DS1([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] EVVINEXQueries _evviNexQueries, [In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity)
             {
                 try
                 {
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private System.Boolean validateDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Dynamics.AX.Application.EVVINEXQueries _evviNexQueries)
+            private System.Boolean validateDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] EVVINEXQueries _evviNexQueries)
             {
                 try
                 {
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private void mapToMatchingRecord_DS1([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Dynamics.AX.Application.EVVINEXQueries _evviNexQueries, [In] Dynamics.AX.Application.EVVINEXQueries _matchingRecord)
+            private void mapToMatchingRecord_DS1([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] EVVINEXQueries _evviNexQueries, [In] EVVINEXQueries _matchingRecord)
             {
                 try
                 {
@@ -728,18 +728,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private Dynamics.AX.Application.EVVINEXQueries LookForUniqueKeyMatch_DS1([In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity, [In] Dynamics.AX.Application.EVVINEXQueries _evviNexQueries)
+            private EVVINEXQueries LookForUniqueKeyMatch_DS1([In] Dynamics.AX.Application.EVVINEXQueriesEntity _evviNexQueriesEntity, [In] EVVINEXQueries _evviNexQueries)
             {
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ATLODEX/bin/GeneratedXppSource/DataEntityView_EVVINEXQueriesEntity+__Persister__.xpp", @"Dynamics.AX.Application.EVVINEXQueriesEntity+__Persister__::LookForUniqueKeyMatch_DS1", 227u);
-                    Dynamics.AX.Application.EVVINEXQueries record = new Dynamics.AX.Application.EVVINEXQueries();
+                    EVVINEXQueries record = new EVVINEXQueries();
                     record.SetNullCursor();
-                    Dynamics.AX.Application.EVVINEXQueries __query = record;
+                    EVVINEXQueries __query = record;
                     __query.Find(__query.__tablehandle());
                     __query.ForUpdate();
                     __query.FirstOnly();
-                    Dynamics.AX.Application.EVVINEXQueries qry = __query;
+                    EVVINEXQueries qry = __query;
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(qry, EVVINEXQueries.__k_QueryKey_ID), new valueNode(_evviNexQueries.QueryKey), 18), 
                         __query);

@@ -18,6 +18,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.EventProviders;
     using Microsoft.Dynamics.Ax.Xpp.EventHandling;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     
     [Serializable]
     [CompilerTypeAttribute(CompilerElementType.Table)]

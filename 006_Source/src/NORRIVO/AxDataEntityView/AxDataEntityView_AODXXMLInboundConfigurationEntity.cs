@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                     
                     if (EqualHelper.Equal(id, 1))
                     {
-                        return this.isAnyMappedDataSourceFieldSet_DS1(castToEntity(_entityCtx.getEntityRecord()));
+                        return this.isAnyMappedDataSourceFieldSet_DS1(castToEntity(_entityCtx.getEntityRecord()), null, true);
                     }
                     else
                     {

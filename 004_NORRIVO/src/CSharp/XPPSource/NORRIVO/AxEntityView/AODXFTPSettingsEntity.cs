@@ -1320,7 +1320,7 @@ namespace Dynamics.AX.Application
                         int dataSourceId = _dataSourceCtx.id();
                         if (EqualHelper.Equal(dataSourceId, 1))
                         {
-                            isSet = this.isAnyMappedDataSourceFieldSet_DS1(toEntity(_entityCtx.getEntityRecord()));
+                            isSet = this.isAnyMappedDataSourceFieldSet_DS1(toEntity(_entityCtx.getEntityRecord()), null, true);
                             return isSet;
                         }
                         isSet = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int __k___Persister__Id;
 
-            public Dynamics.AX.Application.AODXRemoteHosts m_AODXRemoteHosts;
+            public AODXRemoteHosts m_AODXRemoteHosts;
 
             public __Persister__()
             {
@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 
             private void __InitFields()
             {
-                m_AODXRemoteHosts = new Dynamics.AX.Application.AODXRemoteHosts();
+                m_AODXRemoteHosts = new AODXRemoteHosts();
             }
 
             private static T castRecord<T>(Common _record) where T : Common, new()
@@ -160,39 +160,39 @@ namespace Dynamics.AX.Application
 
             private void mapToDataSource_DS1(DataEntityRuntimeContext _entityCtx, 
                 DataEntityDataSourceRuntimeContext _dataSourceCtx, 
-                Dynamics.AX.Application.AODXRemoteHosts _aODXRemoteHosts,
+                AODXRemoteHosts _aODXRemoteHosts,
                 Dynamics.AX.Application.AODXRemoteHostsEntity _aODXRemoteHostsEntity)
             {
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ATLODEX/bin/GeneratedXppSource/DataEntityView_AODXRemoteHostsEntity+__Persister__.xpp", @"Dynamics.AX.Application.AODXRemoteHostsEntity+__Persister__::mapToDataSource_DS1", (uint)102);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Description_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Description_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostType_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostType_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Name_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Name_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_EndPointSuffix_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_EndPointSuffix_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_DefaultEndPointsProtocol_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Host_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Host_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Username_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Username_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_CheckPassed_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_CheckPassed_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_FTPSettingsKey_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_FTPSettingsKey_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASAccessKeyId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASAccessKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASRegionEndPointEnum_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BBKeyId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BBKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXClientId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXClientId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXEnterpriseId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXEnterpriseId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXPublicKeyId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXPublicKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDServiceAccountEmail_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDServiceAccountEmail_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDUserEmail_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDUserEmail_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODAuthority_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODAuthority_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODClientId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODClientId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODUserId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODUserId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUrl_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUrl_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUserName_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUserName_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCClientEmail_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCClientEmail_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCPrivateKeyId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCPrivateKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCProjectId_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCProjectId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCType_ID, _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCType_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Description_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_Description_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostType_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostType_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Name_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_Name_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_EndPointSuffix_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_EndPointSuffix_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_DefaultEndPointsProtocol_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Host_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_Host_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Username_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_Username_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_CheckPassed_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_CheckPassed_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_FTPSettingsKey_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_FTPSettingsKey_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASAccessKeyId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_ASAccessKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASRegionEndPointEnum_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BBKeyId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_BBKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXClientId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_BXClientId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXEnterpriseId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_BXEnterpriseId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXPublicKeyId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_BXPublicKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDServiceAccountEmail_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_GDServiceAccountEmail_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDUserEmail_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_GDUserEmail_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODAuthority_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_ODAuthority_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODClientId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_ODClientId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODUserId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_ODUserId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUrl_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_WDUrl_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUserName_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_WDUserName_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCClientEmail_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_GCClientEmail_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCPrivateKeyId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_GCPrivateKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCProjectId_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_GCProjectId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCType_ID, _aODXRemoteHosts, AODXRemoteHosts.__k_GCType_ID, (int)DataEntityDatabaseOperation.Insert);
 
                     this.mapToDataSourceExtensions(_dataSourceCtx, _aODXRemoteHosts, _aODXRemoteHostsEntity);
 
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                     int id = _dataSourceCtx.id();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(id, 1))
                     {
-                        this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, castRecord<Dynamics.AX.Application.AODXRemoteHosts>(_dataSourceCtx.getBuffer()), castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()));
+                        this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, castRecord<AODXRemoteHosts>(_dataSourceCtx.getBuffer()), castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()));
                     }
                     else
                     {
@@ -234,39 +234,39 @@ namespace Dynamics.AX.Application
 
 
             private void mapFromDataSource_DS1(DataEntityDataSourceRuntimeContext _dataSourceCtx, 
-                Dynamics.AX.Application.AODXRemoteHosts _aODXRemoteHosts,
+                AODXRemoteHosts _aODXRemoteHosts,
                 Dynamics.AX.Application.AODXRemoteHostsEntity _aODXRemoteHostsEntity)
             {
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ATLODEX/bin/GeneratedXppSource/DataEntityView_AODXRemoteHostsEntity+__Persister__.xpp", @"Dynamics.AX.Application.AODXRemoteHostsEntity+__Persister__::mapFromDataSource_DS1", (uint)147);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Description_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Description_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostType_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostType_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Name_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Name_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_EndPointSuffix_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_EndPointSuffix_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_DefaultEndPointsProtocol_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Host_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Host_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Username_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Username_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_CheckPassed_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_CheckPassed_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_FTPSettingsKey_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_FTPSettingsKey_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASAccessKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASAccessKeyId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASRegionEndPointEnum_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BBKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BBKeyId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXClientId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXClientId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXEnterpriseId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXEnterpriseId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXPublicKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXPublicKeyId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDServiceAccountEmail_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDServiceAccountEmail_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDUserEmail_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDUserEmail_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODAuthority_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODAuthority_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODClientId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODClientId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODUserId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODUserId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUrl_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUrl_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUserName_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUserName_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCClientEmail_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCClientEmail_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCPrivateKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCPrivateKeyId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCProjectId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCProjectId_ID, false);
-                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCType_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCType_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_Description_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Description_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostType_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostType_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_Name_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Name_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_EndPointSuffix_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_EndPointSuffix_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_DefaultEndPointsProtocol_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_Host_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Host_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_Username_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Username_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_CheckPassed_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_CheckPassed_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_FTPSettingsKey_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_FTPSettingsKey_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_ASAccessKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASAccessKeyId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASRegionEndPointEnum_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_BBKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BBKeyId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_BXClientId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXClientId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_BXEnterpriseId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXEnterpriseId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_BXPublicKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXPublicKeyId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_GDServiceAccountEmail_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDServiceAccountEmail_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_GDUserEmail_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDUserEmail_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_ODAuthority_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODAuthority_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_ODClientId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODClientId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_ODUserId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODUserId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_WDUrl_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUrl_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_WDUserName_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUserName_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_GCClientEmail_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCClientEmail_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_GCPrivateKeyId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCPrivateKeyId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_GCProjectId_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCProjectId_ID, false);
+                    this.mapDataSourceFieldToEntityField(_aODXRemoteHosts, AODXRemoteHosts.__k_GCType_ID, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCType_ID, false);
 
                     this.mapFromDataSourceExtensions(_dataSourceCtx, _aODXRemoteHosts, _aODXRemoteHostsEntity);
 
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     int id = _dataSourceCtx.id();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(id, 1))
                     {
-                        this.mapFromDataSource_DS1(_dataSourceCtx, castRecord<Dynamics.AX.Application.AODXRemoteHosts>(_dataSourceCtx.getBuffer()), castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()));
+                        this.mapFromDataSource_DS1(_dataSourceCtx, castRecord<AODXRemoteHosts>(_dataSourceCtx.getBuffer()), castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()));
                     }
                     else
                     {
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                     int id = _dataSourceCtx.id();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(id, 1))
                     {
-                        foundRecord = this.LookForUniqueKeyMatch_DS1(castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()), castRecord<Dynamics.AX.Application.AODXRemoteHosts>(_dataSourceCtx.getBuffer()));
+                        foundRecord = this.LookForUniqueKeyMatch_DS1(castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()), castRecord<AODXRemoteHosts>(_dataSourceCtx.getBuffer()));
                     }
                     else
                     {
@@ -517,40 +517,40 @@ namespace Dynamics.AX.Application
             private bool validateDataSource_DS1(DataEntityRuntimeContext _entityCtx, 
                 Dynamics.AX.Application.AODXRemoteHostsEntity _aODXRemoteHostsEntity,
                 DataEntityDataSourceRuntimeContext _dataSourceCtx,
-                Dynamics.AX.Application.AODXRemoteHosts _aODXRemoteHosts)
+                AODXRemoteHosts _aODXRemoteHosts)
             {
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ATLODEX/bin/GeneratedXppSource/DataEntityView_AODXRemoteHostsEntity+__Persister__.xpp", @"Dynamics.AX.Application.AODXRemoteHostsEntity+__Persister__::validateDataSource_DS1", (uint)334);
                     bool isValid = true;
 
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostId_ID, @"AODXRemoteHostsEntity.RemoteHostId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID, false, true, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Description_ID, @"AODXRemoteHostsEntity.Description", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Description_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostType_ID, @"AODXRemoteHostsEntity.RemoteHostType", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostType_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Name_ID, @"AODXRemoteHostsEntity.Name", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Name_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_EndPointSuffix_ID, @"AODXRemoteHostsEntity.EndPointSuffix", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_EndPointSuffix_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_DefaultEndPointsProtocol_ID, @"AODXRemoteHostsEntity.DefaultEndPointsProtocol", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Host_ID, @"AODXRemoteHostsEntity.Host", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Host_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Username_ID, @"AODXRemoteHostsEntity.Username", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Username_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_CheckPassed_ID, @"AODXRemoteHostsEntity.CheckPassed", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_CheckPassed_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_FTPSettingsKey_ID, @"AODXRemoteHostsEntity.FTPSettingsKey", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_FTPSettingsKey_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASAccessKeyId_ID, @"AODXRemoteHostsEntity.ASAccessKeyId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASAccessKeyId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASRegionEndPointEnum_ID, @"AODXRemoteHostsEntity.ASRegionEndPointEnum", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BBKeyId_ID, @"AODXRemoteHostsEntity.BBKeyId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BBKeyId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXClientId_ID, @"AODXRemoteHostsEntity.BXClientId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXClientId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXEnterpriseId_ID, @"AODXRemoteHostsEntity.BXEnterpriseId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXEnterpriseId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXPublicKeyId_ID, @"AODXRemoteHostsEntity.BXPublicKeyId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXPublicKeyId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDServiceAccountEmail_ID, @"AODXRemoteHostsEntity.GDServiceAccountEmail", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDServiceAccountEmail_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDUserEmail_ID, @"AODXRemoteHostsEntity.GDUserEmail", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDUserEmail_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODAuthority_ID, @"AODXRemoteHostsEntity.ODAuthority", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODAuthority_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODClientId_ID, @"AODXRemoteHostsEntity.ODClientId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODClientId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODUserId_ID, @"AODXRemoteHostsEntity.ODUserId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODUserId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUrl_ID, @"AODXRemoteHostsEntity.WDUrl", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUrl_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUserName_ID, @"AODXRemoteHostsEntity.WDUserName", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUserName_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCClientEmail_ID, @"AODXRemoteHostsEntity.GCClientEmail", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCClientEmail_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCPrivateKeyId_ID, @"AODXRemoteHostsEntity.GCPrivateKeyId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCPrivateKeyId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCProjectId_ID, @"AODXRemoteHostsEntity.GCProjectId", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCProjectId_ID, false, false, true, 1) ? false : isValid;
-                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCType_ID, @"AODXRemoteHostsEntity.GCType", _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCType_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostId_ID, @"AODXRemoteHostsEntity.RemoteHostId", _aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostId_ID, false, true, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Description_ID, @"AODXRemoteHostsEntity.Description", _aODXRemoteHosts, AODXRemoteHosts.__k_Description_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_RemoteHostType_ID, @"AODXRemoteHostsEntity.RemoteHostType", _aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostType_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Name_ID, @"AODXRemoteHostsEntity.Name", _aODXRemoteHosts, AODXRemoteHosts.__k_Name_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_EndPointSuffix_ID, @"AODXRemoteHostsEntity.EndPointSuffix", _aODXRemoteHosts, AODXRemoteHosts.__k_EndPointSuffix_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_DefaultEndPointsProtocol_ID, @"AODXRemoteHostsEntity.DefaultEndPointsProtocol", _aODXRemoteHosts, AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Host_ID, @"AODXRemoteHostsEntity.Host", _aODXRemoteHosts, AODXRemoteHosts.__k_Host_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_Username_ID, @"AODXRemoteHostsEntity.Username", _aODXRemoteHosts, AODXRemoteHosts.__k_Username_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_CheckPassed_ID, @"AODXRemoteHostsEntity.CheckPassed", _aODXRemoteHosts, AODXRemoteHosts.__k_CheckPassed_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_FTPSettingsKey_ID, @"AODXRemoteHostsEntity.FTPSettingsKey", _aODXRemoteHosts, AODXRemoteHosts.__k_FTPSettingsKey_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASAccessKeyId_ID, @"AODXRemoteHostsEntity.ASAccessKeyId", _aODXRemoteHosts, AODXRemoteHosts.__k_ASAccessKeyId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ASRegionEndPointEnum_ID, @"AODXRemoteHostsEntity.ASRegionEndPointEnum", _aODXRemoteHosts, AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BBKeyId_ID, @"AODXRemoteHostsEntity.BBKeyId", _aODXRemoteHosts, AODXRemoteHosts.__k_BBKeyId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXClientId_ID, @"AODXRemoteHostsEntity.BXClientId", _aODXRemoteHosts, AODXRemoteHosts.__k_BXClientId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXEnterpriseId_ID, @"AODXRemoteHostsEntity.BXEnterpriseId", _aODXRemoteHosts, AODXRemoteHosts.__k_BXEnterpriseId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_BXPublicKeyId_ID, @"AODXRemoteHostsEntity.BXPublicKeyId", _aODXRemoteHosts, AODXRemoteHosts.__k_BXPublicKeyId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDServiceAccountEmail_ID, @"AODXRemoteHostsEntity.GDServiceAccountEmail", _aODXRemoteHosts, AODXRemoteHosts.__k_GDServiceAccountEmail_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GDUserEmail_ID, @"AODXRemoteHostsEntity.GDUserEmail", _aODXRemoteHosts, AODXRemoteHosts.__k_GDUserEmail_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODAuthority_ID, @"AODXRemoteHostsEntity.ODAuthority", _aODXRemoteHosts, AODXRemoteHosts.__k_ODAuthority_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODClientId_ID, @"AODXRemoteHostsEntity.ODClientId", _aODXRemoteHosts, AODXRemoteHosts.__k_ODClientId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_ODUserId_ID, @"AODXRemoteHostsEntity.ODUserId", _aODXRemoteHosts, AODXRemoteHosts.__k_ODUserId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUrl_ID, @"AODXRemoteHostsEntity.WDUrl", _aODXRemoteHosts, AODXRemoteHosts.__k_WDUrl_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_WDUserName_ID, @"AODXRemoteHostsEntity.WDUserName", _aODXRemoteHosts, AODXRemoteHosts.__k_WDUserName_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCClientEmail_ID, @"AODXRemoteHostsEntity.GCClientEmail", _aODXRemoteHosts, AODXRemoteHosts.__k_GCClientEmail_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCPrivateKeyId_ID, @"AODXRemoteHostsEntity.GCPrivateKeyId", _aODXRemoteHosts, AODXRemoteHosts.__k_GCPrivateKeyId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCProjectId_ID, @"AODXRemoteHostsEntity.GCProjectId", _aODXRemoteHosts, AODXRemoteHosts.__k_GCProjectId_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _aODXRemoteHostsEntity, Dynamics.AX.Application.AODXRemoteHostsEntity.__k_GCType_ID, @"AODXRemoteHostsEntity.GCType", _aODXRemoteHosts, AODXRemoteHosts.__k_GCType_ID, false, false, true, 1) ? false : isValid;
 
                     isValid = !this.validateDataSourceExtensions(_entityCtx, _aODXRemoteHostsEntity, _dataSourceCtx, _aODXRemoteHosts) ? false : isValid;
 
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
                     int id = _dataSourceCtx.id();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(id, 1))
                     {
-                        isValid = this.validateDataSource_DS1(_entityCtx, castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, castRecord<Dynamics.AX.Application.AODXRemoteHosts>(_dataSourceCtx.getBuffer()));
+                        isValid = this.validateDataSource_DS1(_entityCtx, castRecord<Dynamics.AX.Application.AODXRemoteHostsEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, castRecord<AODXRemoteHosts>(_dataSourceCtx.getBuffer()));
                     }
                     else
                     {
@@ -597,39 +597,39 @@ namespace Dynamics.AX.Application
 
 
             private void mapToMatchingRecord_DS1(DataEntityDataSourceRuntimeContext _dataSourceCtx, 
-                Dynamics.AX.Application.AODXRemoteHosts _aODXRemoteHosts, 
-                Dynamics.AX.Application.AODXRemoteHosts _matchingRecord)
+                AODXRemoteHosts _aODXRemoteHosts, 
+                AODXRemoteHosts _matchingRecord)
             {
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ATLODEX/bin/GeneratedXppSource/DataEntityView_AODXRemoteHostsEntity+__Persister__.xpp", @"Dynamics.AX.Application.AODXRemoteHostsEntity+__Persister__::mapToMatchingRecord_DS1", (uint)380);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Description_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_Description_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostType_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostType_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Name_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_Name_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_EndPointSuffix_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_EndPointSuffix_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Host_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_Host_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_Username_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_Username_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_CheckPassed_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_CheckPassed_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_FTPSettingsKey_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_FTPSettingsKey_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASAccessKeyId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_ASAccessKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BBKeyId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_BBKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXClientId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_BXClientId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXEnterpriseId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_BXEnterpriseId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_BXPublicKeyId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_BXPublicKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDServiceAccountEmail_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_GDServiceAccountEmail_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GDUserEmail_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_GDUserEmail_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODAuthority_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_ODAuthority_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODClientId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_ODClientId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_ODUserId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_ODUserId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUrl_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUrl_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUserName_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_WDUserName_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCClientEmail_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_GCClientEmail_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCPrivateKeyId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_GCPrivateKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCProjectId_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_GCProjectId_ID, (int)DataEntityDatabaseOperation.Insert);
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_GCType_ID, _matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_GCType_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostId_ID, _matchingRecord, AODXRemoteHosts.__k_RemoteHostId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_Description_ID, _matchingRecord, AODXRemoteHosts.__k_Description_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_RemoteHostType_ID, _matchingRecord, AODXRemoteHosts.__k_RemoteHostType_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_Name_ID, _matchingRecord, AODXRemoteHosts.__k_Name_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_EndPointSuffix_ID, _matchingRecord, AODXRemoteHosts.__k_EndPointSuffix_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, _matchingRecord, AODXRemoteHosts.__k_DefaultEndPointsProtocol_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_Host_ID, _matchingRecord, AODXRemoteHosts.__k_Host_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_Username_ID, _matchingRecord, AODXRemoteHosts.__k_Username_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_CheckPassed_ID, _matchingRecord, AODXRemoteHosts.__k_CheckPassed_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_FTPSettingsKey_ID, _matchingRecord, AODXRemoteHosts.__k_FTPSettingsKey_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_ASAccessKeyId_ID, _matchingRecord, AODXRemoteHosts.__k_ASAccessKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, _matchingRecord, AODXRemoteHosts.__k_ASRegionEndPointEnum_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_BBKeyId_ID, _matchingRecord, AODXRemoteHosts.__k_BBKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_BXClientId_ID, _matchingRecord, AODXRemoteHosts.__k_BXClientId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_BXEnterpriseId_ID, _matchingRecord, AODXRemoteHosts.__k_BXEnterpriseId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_BXPublicKeyId_ID, _matchingRecord, AODXRemoteHosts.__k_BXPublicKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_GDServiceAccountEmail_ID, _matchingRecord, AODXRemoteHosts.__k_GDServiceAccountEmail_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_GDUserEmail_ID, _matchingRecord, AODXRemoteHosts.__k_GDUserEmail_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_ODAuthority_ID, _matchingRecord, AODXRemoteHosts.__k_ODAuthority_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_ODClientId_ID, _matchingRecord, AODXRemoteHosts.__k_ODClientId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_ODUserId_ID, _matchingRecord, AODXRemoteHosts.__k_ODUserId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_WDUrl_ID, _matchingRecord, AODXRemoteHosts.__k_WDUrl_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_WDUserName_ID, _matchingRecord, AODXRemoteHosts.__k_WDUserName_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_GCClientEmail_ID, _matchingRecord, AODXRemoteHosts.__k_GCClientEmail_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_GCPrivateKeyId_ID, _matchingRecord, AODXRemoteHosts.__k_GCPrivateKeyId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_GCProjectId_ID, _matchingRecord, AODXRemoteHosts.__k_GCProjectId_ID, (int)DataEntityDatabaseOperation.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _aODXRemoteHosts, AODXRemoteHosts.__k_GCType_ID, _matchingRecord, AODXRemoteHosts.__k_GCType_ID, (int)DataEntityDatabaseOperation.Insert);
 
                     this.mapToMatchingRecordExtensions(_dataSourceCtx, @"AODXRemoteHostsEntity", _aODXRemoteHosts, _matchingRecord);
                 }
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                     int id = _dataSourceCtx.id();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(id, 1))
                     {
-                        this.mapToMatchingRecord_DS1(_dataSourceCtx, castRecord<Dynamics.AX.Application.AODXRemoteHosts>(_dataSourceCtx.getBuffer()), castRecord<Dynamics.AX.Application.AODXRemoteHosts>(_matchingRecord));
+                        this.mapToMatchingRecord_DS1(_dataSourceCtx, castRecord<AODXRemoteHosts>(_dataSourceCtx.getBuffer()), castRecord<AODXRemoteHosts>(_matchingRecord));
                     }
                     else
                     {
@@ -708,13 +708,13 @@ namespace Dynamics.AX.Application
             }
 
 
-            private Dynamics.AX.Application.AODXRemoteHosts LookForUniqueKeyMatch_DS1(Dynamics.AX.Application.AODXRemoteHostsEntity _aODXRemoteHostsEntity, 
-                Dynamics.AX.Application.AODXRemoteHosts _aODXRemoteHosts)
+            private AODXRemoteHosts LookForUniqueKeyMatch_DS1(Dynamics.AX.Application.AODXRemoteHostsEntity _aODXRemoteHostsEntity, 
+                AODXRemoteHosts _aODXRemoteHosts)
             {
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ATLODEX/bin/GeneratedXppSource/DataEntityView_AODXRemoteHostsEntity+__Persister__.xpp", @"Dynamics.AX.Application.AODXRemoteHostsEntity+__Persister__::LookForUniqueKeyMatch_DS1", (uint)419);
-                    Dynamics.AX.Application.AODXRemoteHosts _matchingRecord = new Dynamics.AX.Application.AODXRemoteHosts();
+                    AODXRemoteHosts _matchingRecord = new AODXRemoteHosts();
                     _matchingRecord.SetNullCursor();
 
                     _matchingRecord.Find(_matchingRecord.__tablehandle());
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
                     _matchingRecord.FirstOnly();
                     global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                         global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                            global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_matchingRecord, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID),
+                            global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_matchingRecord, AODXRemoteHosts.__k_RemoteHostId_ID),
                             new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXRemoteHosts.RemoteHostId),
                             18),
                         _matchingRecord);

@@ -780,7 +780,7 @@ namespace Dynamics.AX.Application
                     if (!EqualHelper.Equal(num, (object)1))
                         flag = isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                     else
-                        flag = isAnyMappedDataSourceFieldSet_DS1(AODXCSVInboundInstructionsEntity.fromCommon(_entityCtx.getEntityRecord()));
+                        flag = isAnyMappedDataSourceFieldSet_DS1(AODXCSVInboundInstructionsEntity.fromCommon(_entityCtx.getEntityRecord()), null, true);
                     return flag;
                 }
                 finally

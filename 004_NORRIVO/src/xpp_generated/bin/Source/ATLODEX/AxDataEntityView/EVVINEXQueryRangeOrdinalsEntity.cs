@@ -95,11 +95,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public Dynamics.AX.Application.EVVINEXRangeOrdinalType OrdinalType
+        public EVVINEXRangeOrdinalType OrdinalType
         {
             get
             {
-                return (Dynamics.AX.Application.EVVINEXRangeOrdinalType)this.Field(EVVINEXQueryRangeOrdinalsEntity.__k_OrdinalType_ID);
+                return (EVVINEXRangeOrdinalType)this.Field(EVVINEXQueryRangeOrdinalsEntity.__k_OrdinalType_ID);
             }
             set
             {
@@ -167,11 +167,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public Dynamics.AX.Application.EVVINEXRangeValueConversion RangeValueConversion
+        public EVVINEXRangeValueConversion RangeValueConversion
         {
             get
             {
-                return (Dynamics.AX.Application.EVVINEXRangeValueConversion)this.Field(EVVINEXQueryRangeOrdinalsEntity.__k_RangeValueConversion_ID);
+                return (EVVINEXRangeValueConversion)this.Field(EVVINEXQueryRangeOrdinalsEntity.__k_RangeValueConversion_ID);
             }
             set
             {
@@ -790,12 +790,12 @@ namespace Dynamics.AX.Application
                     debuggedObject.SetNullableFieldValue("Ordinal", value);
                 }
             }
-            public System.Nullable<Dynamics.AX.Application.EVVINEXRangeOrdinalType> OrdinalType
+            public System.Nullable<EVVINEXRangeOrdinalType> OrdinalType
             {
                 get
                 {
                     object tmpV0;
-                    return (tmpV0 = debuggedObject.GetDebuggerDisplay("OrdinalType")) != null ? (Dynamics.AX.Application.EVVINEXRangeOrdinalType?)(Dynamics.AX.Application.EVVINEXRangeOrdinalType)(int)tmpV0 : (Dynamics.AX.Application.EVVINEXRangeOrdinalType?)null;
+                    return (tmpV0 = debuggedObject.GetDebuggerDisplay("OrdinalType")) != null ? (EVVINEXRangeOrdinalType?)(EVVINEXRangeOrdinalType)(int)tmpV0 : (EVVINEXRangeOrdinalType?)null;
                 }
                 set
                 {
@@ -857,12 +857,12 @@ namespace Dynamics.AX.Application
                     debuggedObject.SetNullableFieldValue("QueryValue", value);
                 }
             }
-            public System.Nullable<Dynamics.AX.Application.EVVINEXRangeValueConversion> RangeValueConversion
+            public System.Nullable<EVVINEXRangeValueConversion> RangeValueConversion
             {
                 get
                 {
                     object tmpV0;
-                    return (tmpV0 = debuggedObject.GetDebuggerDisplay("RangeValueConversion")) != null ? (Dynamics.AX.Application.EVVINEXRangeValueConversion?)(Dynamics.AX.Application.EVVINEXRangeValueConversion)(int)tmpV0 : (Dynamics.AX.Application.EVVINEXRangeValueConversion?)null;
+                    return (tmpV0 = debuggedObject.GetDebuggerDisplay("RangeValueConversion")) != null ? (EVVINEXRangeValueConversion?)(EVVINEXRangeValueConversion)(int)tmpV0 : (EVVINEXRangeValueConversion?)null;
                 }
                 set
                 {
