@@ -8,5 +8,8 @@ namespace Dynamics.AX.Application
         https,
 
         http,
+
+        // the name the code uses for this value
+        HTTP = http,
     }
 }

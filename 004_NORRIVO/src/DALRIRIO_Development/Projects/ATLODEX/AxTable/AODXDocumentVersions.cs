@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                         DeletePre(eventArguments);
                 }
                 base.Delete();
-                Dynamics.AX.Application.AODXUtility.deleteConfigurationAndInstructionTableData(this.DocumentKey, this.DocumentVersion);
+                Dynamics.AX.Application.EVVINEXUtility.deleteConfigurationAndInstructionTableData(this.DocumentKey, this.DocumentVersion);
                 if (DeletePost != null)
                 {
                     eventArguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
