@@ -687,6 +687,10 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
+        // the forms the callers use: run(writer) for every record, run(writer, n) for the first n
+        public long run(XmlWriter _writer) => this.run(_writer, 0, true);
+        public long run(XmlWriter _writer, int maxIterations) => this.run(_writer, maxIterations, false);
+
         public virtual long run([In] XmlWriter _writer, [In] int maxIterations, [In, DefaultParameterValue(true)] bool maxIterationsIsDefault)
         {
             if (maxIterationsIsDefault)

@@ -39,7 +39,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
 namespace Dynamics.AX.Application
 {
-    public class Args : xArgs
+    public partial class Args : xArgs
     {
         public Args() { }
         public Args(string name) { this.name(name); }

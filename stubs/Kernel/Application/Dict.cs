@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A class of the model by id (Id 0: no such class).</summary>
-    public class DictClass : XppObjectBase
+    public partial class DictClass : XppObjectBase
     {
         public int Id { get; }
         public Type Type { get; }
@@ -26,5 +26,29 @@ namespace Dynamics.AX.Application
         }
         /// <summary>The id of the class it extends.</summary>
         public int Extend() => Type?.BaseType == null ? 0 : PredefinedFunctions.ClassName2Id(Type.BaseType.Name);
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    public enum UtilElementType { ClassInstanceMethod = 12, ClassStaticMethod = 13 }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>A method of a class of the model: its parameter count and types.</summary>
+    public class DictMethod : XppObjectBase
+    {
+        private readonly System.Reflection.ParameterInfo[] parms;
+        public DictMethod(int type, int classId, string name) : this((global::Dynamics.AX.Application.UtilElementType)type, classId, name) { }
+        public DictMethod(global::Dynamics.AX.Application.UtilElementType type, int classId, string name)
+        {
+            Type t = new global::Dynamics.AX.Application.DictClass(classId).Type;
+            parms = t?.GetMethods().Where(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase) && m.IsStatic == (type == global::Dynamics.AX.Application.UtilElementType.ClassStaticMethod))
+                .OrderByDescending(m => m.GetParameters().Length).FirstOrDefault()?.GetParameters() ?? new System.Reflection.ParameterInfo[0];
+        }
+        public int Noparms() => parms.Length;
+        /// <summary>The X++ type of the 1-based parameter.</summary>
+        public Types Parametertype(int n) => Values.TypeOf(parms[n - 1].ParameterType);
     }
 }

@@ -24,7 +24,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int Enumcnt2id(int n) => global::Dynamics.AX.Application.Global.enumName2Id(Enums[n - 1].Name);
     }
 
-    public class DictTable : XppObjectBase
+    public partial class DictTable : XppObjectBase
     {
         private readonly TableInfo table;
         public DictTable(int tableId) { table = Database.Table(tableId); }
@@ -44,7 +44,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public SysDictTable(int tableId) : base(tableId) { }
     }
 
-    public class DictField : XppObjectBase
+    public partial class DictField : XppObjectBase
     {
         private readonly TableFieldInfo field;
         public DictField(int tableId, int fieldId) { field = Database.Table(tableId).Field(fieldId); }

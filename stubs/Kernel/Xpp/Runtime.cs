@@ -57,7 +57,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass, Object = Class }
+    public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, UtcDateTime, Guid, Int64, AnyType, VarString, RString, Time, BLOB, AnyBoundClass, Object = Class, GUID = Guid }
 
     public enum XppEventHandlerCalledWhen { Pre, Post, XppPostEventHandler = Post, XppPrePostCalledWhen_Post = Post }
 
@@ -104,7 +104,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void LeavePublisherScope(string GUID, string publisherKey, int isPrivate) { }
     }
 
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         public static void InitializeXppType(string name) { }
         public static void TrackFormInitializationMethodStarted(string method, object formRun) { }
@@ -165,7 +165,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class CastHelper
+    public static partial class CastHelper
     {
         public static int ObjectToInt(object o) => o == null ? 0 : o is Enum ? Convert.ToInt32(o) : Convert.ToInt32(o, CultureInfo.InvariantCulture);
         public static string ObjectToString(object o) => o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
@@ -207,6 +207,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class PlusHelper
     {
         public static string Plus(string a, string b) => (a ?? "") + (b ?? "");
+        public static long Plus(long a, long b) => a + b;
     }
 
     /// <summary>Extended data types: string lengths. Without metadata no EDT truncates.</summary>
@@ -216,7 +217,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Comparison of X++ values: strings case-insensitively, enums as numbers.</summary>
-    public static class Values
+    public static partial class Values
     {
         public static object Normalize(object v)
         {

@@ -1043,7 +1043,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXCommaStreamIo.xpp", "Dynamics.AX.Application.AODXCommaStreamIo::markEmptyFields", 327U);
                 string lv_markedStr = "";
                 lv_markedStr = _buffer.Replace(AODXCommaStreamIo.markerForSpacer, "");
-                lv_markedStr = _buffer.Replace(AODXCommaStreamIo.markerForDelimiter, "");
+                lv_markedStr = lv_markedStr.Replace(AODXCommaStreamIo.markerForDelimiter, "");
                 if (lv_markedStr == "\"\"" || TrueFalseHelper.TrueFalse(lv_markedStr.StartsWith("\"\"" + inFieldDelimiter)))
                 {
                     lv_markedStr = lv_markedStr.Insert(1, AODXCommaStreamIo.markerForSpacer);

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using System;
+    using Microsoft.Dynamics.Ax.Xpp;
 
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [Dynamics.AX.Application.Attributes.SuppressBPWarningAttribute("BPErrorClassNewNotProtected", "By design")]

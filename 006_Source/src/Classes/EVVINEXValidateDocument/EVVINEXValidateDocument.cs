@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                 fieldList.Add(id, 121);
                 aODXCSVInboundConfiguration.AggregationList(fieldList);
                 AODXCSVInboundConfiguration aODXCSVInboundConfiguration2 = aODXCSVInboundConfiguration;
-                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(aODXCSVInboundConfiguration2, AODXCSVInboundConfiguration.__k_UniqueId_ID), new valueNode(PredefinedFunctions.str2guid("{C2833996-63ED-4EF3-8D6F-2E98A4522217}")), 18), aODXCSVInboundConfiguration);
+                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(aODXCSVInboundConfiguration2, AODXCSVInboundConfiguration.__k_UniqueId_ID), new valueNode(PredefinedFunctions.str2guid("{B3777518-0735-41ED-8ABD-5BD2CAD2D68B}")), 18), aODXCSVInboundConfiguration);
                 aODXCSVInboundConfiguration.EndFind();
                 if (EqualHelper.Equal(aODXCSVInboundConfiguration.RecId, 0))
                 {

@@ -196,6 +196,14 @@ namespace Dynamics.AX.Application
 
         public delegate OperationContext EVVINEXSendFileInfoParmOperationContextHandler(EVVINEXSendFileInfo _instance, OperationContext _newValue);
 
+        // the forms the callers use: parm() reads, parm(value) sets
+        public CloudBlobContainer parmCloudBlobContainer() => this.parmCloudBlobContainer(null, true);
+        public CloudBlobContainer parmCloudBlobContainer(CloudBlobContainer _newValue) => this.parmCloudBlobContainer(_newValue, false);
+        public CloudBlockBlob parmCloudBlockBlob() => this.parmCloudBlockBlob(null, true);
+        public CloudBlockBlob parmCloudBlockBlob(CloudBlockBlob _newValue) => this.parmCloudBlockBlob(_newValue, false);
+        public OperationContext parmOperationContext() => this.parmOperationContext(null, true);
+        public OperationContext parmOperationContext(OperationContext _newValue) => this.parmOperationContext(_newValue, false);
+
         public static XppPrePostDelegate parmCloudBlobContainerPreEventHandler;
         public static XppPrePostDelegate parmCloudBlobContainerPostEventHandler;
         public static XppPrePostDelegate parmCloudBlockBlobPreEventHandler;

@@ -462,10 +462,10 @@ namespace Dynamics.AX.Application
                 CloudStorageAccount cloudStorageAccount = CloudStorageAccount.Parse(EVVINEXDocConfUtility.getAzureStorageConnectionString(_EVVINEXRemoteHosts));
                 CloudBlobClient cloudBlobClient = cloudStorageAccount.CreateCloudBlobClient();
                 sendFileInfo.parmCloudBlobContainer(cloudBlobClient.GetContainerReference(sendFileInfo.sysStorageContainer));
-                sendFileInfo.parmCloudBlobContainer().CreateIfNotExists();
+                sendFileInfo.parmCloudBlobContainer().CreateIfNotExistsAsync().GetAwaiter().GetResult();
                 sendFileInfo.parmCloudBlockBlob(sendFileInfo.parmCloudBlobContainer().GetBlockBlobReference(sendFileInfo.fileName)); 
                 sendFileInfo.parmOperationContext(new OperationContext());               
-                sendFileInfo.parmCloudBlockBlob().DeleteIfExists();
+                sendFileInfo.parmCloudBlockBlob().DeleteIfExistsAsync().GetAwaiter().GetResult();
                 __retVal = sendFileInfo;
                 if (EVVINEXFileSysOutboundDoc.postGetSendFileInfo != null)
                 {
@@ -555,13 +555,13 @@ namespace Dynamics.AX.Application
                 XmlWriterSettings _xmlWriterSettings = new XmlWriterSettings();
                 _xmlWriterSettings.CheckCharacters = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.CheckCharacters);
                 _xmlWriterSettings.CloseOutput = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.CloseOutput);
-                _xmlWriterSettings.ConformanceLevel = _AODXXMLOutboundConfiguration.ConformanceLevel;
+                _xmlWriterSettings.ConformanceLevel = (System.Xml.ConformanceLevel)_AODXXMLOutboundConfiguration.ConformanceLevel;
                 _xmlWriterSettings.DoNotEscapeUriAttributes = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.DoNotEscapeUriAttributes);
                 _xmlWriterSettings.Indent = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.Indent);
                 _xmlWriterSettings.IndentChars = _AODXXMLOutboundConfiguration.IndentChars;
-                _xmlWriterSettings.NamespaceHandling = _AODXXMLOutboundConfiguration.NamespaceHandling;
+                _xmlWriterSettings.NamespaceHandling = (System.Xml.NamespaceHandling)_AODXXMLOutboundConfiguration.NamespaceHandling;
                 _xmlWriterSettings.NewLineChars = _AODXXMLOutboundConfiguration.NewLineChars;
-                _xmlWriterSettings.NewLineHandling = _AODXXMLOutboundConfiguration.NewLineHandling;
+                _xmlWriterSettings.NewLineHandling = (System.Xml.NewLineHandling)_AODXXMLOutboundConfiguration.NewLineHandling;
                 _xmlWriterSettings.NewLineOnAttributes = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.NewLineOnAttributes);
                 _xmlWriterSettings.OmitXmlDeclaration = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.OmitXmlDeclaration);
                 _xmlWriterSettings.WriteEndDocumentOnClose = EVVINEXUtility.noYes2SysBoolean(_AODXXMLOutboundConfiguration.WriteEndDocumentOnClose);
@@ -758,16 +758,16 @@ namespace Dynamics.AX.Application
                 if (_EVVINEXDocumentIOConfiguration.ZipFile == NoYes.Yes)
                 {
                     blob = _evvinexSendFileInfo.parmCloudBlobContainer().GetBlockBlobReference(fileNameToSend + ".zip");
-                    blob.DeleteIfExists();
+                    blob.DeleteIfExistsAsync().GetAwaiter().GetResult();
 
-                    using (_cloudStream = blob.OpenWrite())
+                    using (_cloudStream = blob.OpenWriteAsync().GetAwaiter().GetResult())
                     {
                         using (archive = new ZipArchive(_cloudStream, ZipArchiveMode.Create))
                         {
                             ZipArchiveEntry zipArchiveEnrty = archive.CreateEntry(fileNameToSend, CompressionLevel.Optimal);
                             using (entryStream = zipArchiveEnrty.Open())
                             {
-                                _evvinexSendFileInfo.parmCloudBlockBlob().DownloadToStream(entryStream);
+                                _evvinexSendFileInfo.parmCloudBlockBlob().DownloadToStreamAsync(entryStream).GetAwaiter().GetResult();
                             }
                         }
                     }
@@ -777,12 +777,12 @@ namespace Dynamics.AX.Application
                 {
                     if (_EVVINEXDocumentIOConfiguration.ZipFile == NoYes.Yes)
                     {
-                        blob.DownloadToStream(ms);
+                        blob.DownloadToStreamAsync(ms).GetAwaiter().GetResult();
                         fileNameToSend = fileNameToSend + ".zip";
                     }
                     else
                     {
-                        _evvinexSendFileInfo.parmCloudBlockBlob().DownloadToStream(ms);
+                        _evvinexSendFileInfo.parmCloudBlockBlob().DownloadToStreamAsync(ms).GetAwaiter().GetResult();
                     }
                     ms.Position = 0;
                     using (fileServer = EVVINEXUtility.initFileServerEx(_EVVINEXRemoteHosts, _EVVINEXDocumentIOConfiguration))

@@ -233,6 +233,8 @@ namespace Dynamics.AX.Application
                 inputPattern = _AODXXMLInboundInstructions.InputPattern;
                 storedValueKey = _AODXXMLInboundInstructions.StoredValueKey;
                 expression = _AODXXMLInboundInstructions.Expression;
+                optional = _AODXXMLInboundInstructions.Optional;
+                defaultValue = _AODXXMLInboundInstructions.DefaultValue;
                 calc();
                 parent = _parent;
 
@@ -463,11 +465,11 @@ namespace Dynamics.AX.Application
                             t = getTable(tableName);
                             if (objectType == Dynamics.AX.Application.ExtensibleEnumValues.AODXXMLObjectType_Values.Element)
                             {
-                                str = getChildNodeInnerText(getParentNode(), objectName, optional, defaultValue);
+                                str = getChildNodeInnerText(getParentNode(), objectName, optional, defaultValue, false, false);
                             }
                             else
                             {
-                                str = getNodeAttrInnerText(getParentNode(), objectName, optional, defaultValue);
+                                str = getNodeAttrInnerText(getParentNode(), objectName, optional, defaultValue, false, false);
                             }
                             setValueOnTable(t, fieldId, valueType, str, inputPattern);
                         }
@@ -475,7 +477,7 @@ namespace Dynamics.AX.Application
                     case AODXXMLInboundInstructionType.Method:
                         {
                             t = getTable(tableName);
-                            Dynamics.AX.Application.AODXExpressionParms exprParms = Dynamics.AX.Application.AODXExpressionUtility.parseExpression(expression);
+                            Dynamics.AX.Application.EVVINEXExpressionParms exprParms = Dynamics.AX.Application.EVVINEXExpressionUtility.parseExpression(expression);
                             System.Object[] paramArray = exprParms.objectArr;
                             Microsoft.Dynamics.Ax.Xpp.DictMethod dictMethod = (Microsoft.Dynamics.Ax.Xpp.DictMethod)new Microsoft.Dynamics.Ax.Xpp.DictMethod(ClassStaticMethodType, Global.className2Id(exprParms.className), exprParms.methodName).VerifyKernelClass();
                             //Loop through the params, look for [%&.%&] and replace the value with correct type.
@@ -485,11 +487,11 @@ namespace Dynamics.AX.Application
                                 if (param.StartsWith("[") && param.EndsWith("]"))
                                 {
                                     str = getObjectValue(param);
-                                    Dynamics.AX.Application.AODXExpressionUtility.setCorrectTypeParam(str, i, paramArray, dictMethod);
+                                    Dynamics.AX.Application.EVVINEXExpressionUtility.setCorrectTypeParam(str, i, paramArray, dictMethod);
                                 }
                                 else
                                 {
-                                    Dynamics.AX.Application.AODXExpressionUtility.setCorrectTypeParam(param, i, paramArray, dictMethod);
+                                    Dynamics.AX.Application.EVVINEXExpressionUtility.setCorrectTypeParam(param, i, paramArray, dictMethod);
                                 }
 
                             }
@@ -508,11 +510,11 @@ namespace Dynamics.AX.Application
                         {
                             if (objectType == Dynamics.AX.Application.ExtensibleEnumValues.AODXXMLObjectType_Values.Element)
                             {
-                                str = getChildNodeInnerText(getParentNode(), objectName, optional, defaultValue);
+                                str = getChildNodeInnerText(getParentNode(), objectName, optional, defaultValue, false, false);
                             }
                             else
                             {
-                                str = getNodeAttrInnerText(getParentNode(), objectName, optional, defaultValue);
+                                str = getNodeAttrInnerText(getParentNode(), objectName, optional, defaultValue, false, false);
                             }
                             iIM = getRootInstruction();
                             m = iIM.storedValues;
@@ -598,11 +600,11 @@ namespace Dynamics.AX.Application
 
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(param, "element"))
                 {
-                    val = getChildNodeInnerText(getParentNode(), objectName, optional, defaultValue);
+                    val = getChildNodeInnerText(getParentNode(), objectName, optional, defaultValue, false, false);
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(param, "attribute"))
                 {
-                    val = getNodeAttrInnerText(getParentNode(), objectName, optional, defaultValue);
+                    val = getNodeAttrInnerText(getParentNode(), objectName, optional, defaultValue, false, false);
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(param, "value"))
                 {
