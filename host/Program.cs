@@ -11,9 +11,19 @@ static class Program
     {
         Info.Added += (level, text) => Console.WriteLine($"[{level.ToString().ToLowerInvariant()}] {text}");
         Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass.InitMethod();
-        TextReader input = args.Length > 0 ? new StreamReader(args[0]) : Console.In;
+        input = args.Length > 0 ? new StreamReader(args[0]) : Console.In;
+        // a form opened modally (wait) takes the next commands until it closes
+        Client.Modal = f => Loop(() => !Client.IsOpen(f));
+        Loop(() => false);
+        return 0;
+    }
+
+    static TextReader input;
+
+    static void Loop(Func<bool> done)
+    {
         string line;
-        while ((line = input.ReadLine()) != null)
+        while (!done() && (line = input.ReadLine()) != null)
         {
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) continue;
@@ -37,7 +47,13 @@ static class Program
                         string[] e = arg(2).Split(' ', 2);
                         if (arg(1) == "export") DMF.Export(e[0], e[1]); else if (arg(1) == "import") DMF.Import(e[0], e[1]); else goto default;
                         break;
-                    case "quit": return 0;
+                    case "new": Client.New(arg(1)); break;
+                    case "delete": Client.Delete(arg(1)); break;
+                    case "lookup": Console.WriteLine(Client.Lookup(arg(1))); break;
+                    case "tree": Console.WriteLine(Client.Tree(arg(1))); break;
+                    case "select": Client.Select(arg(1), arg(2)); break;
+                    case "answer": string a = arg(1); Box.Answer = (text, d) => { Box.Answer = null; Console.WriteLine("[prompt] " + text + " -> " + a); return Enum.Parse<DialogButton>(a, true); }; break;
+                    case "quit": Environment.Exit(0); break;
                     default: Console.WriteLine("unknown command: " + w[0]); break;
                 }
             }
@@ -46,6 +62,5 @@ static class Program
                 Console.WriteLine("[error] " + e.Message);
             }
         }
-        return 0;
     }
 }

@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class EVVINEXQueryOrdinal : FormRun
     {
+        private QueryRangeOrdinalsDataSource EVVINEXQueryRangeOrdinals_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -303,7 +304,7 @@ namespace Dynamics.AX.Application.Forms
         #region Form updateDesign
 
         [DebuggerHidden]
-        public override void updateDesign()
+        public virtual void updateDesign()
         {
             if (EVVINEXQueryOrdinalCoCHelper.updateDesignList.Count > 0)
             {
@@ -394,7 +395,7 @@ namespace Dynamics.AX.Application.Forms
         #region Form getNewOrdinal
 
         [DebuggerHidden]
-        public override int getNewOrdinal()
+        public virtual int getNewOrdinal()
         {
             if (EVVINEXQueryOrdinalCoCHelper.getNewOrdinalList.Count > 0)
             {

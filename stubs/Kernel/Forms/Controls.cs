@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
     /// (the last lookup is kept for the host's 'lookup' command), the user then types one of the offered values.</summary>
     public class SysTableLookup : XppObjectBase
     {
-        public static SysTableLookup Last { get; private set; }
+        public static SysTableLookup Last { get; internal set; }
         protected int tableId;
         protected FormControl control;
         private Query query;
@@ -211,4 +211,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string ObjectToString(object o) => CastHelper.ObjectToString(o);
         public static string Enum2Str(object value) => value is Enum e ? global::Dynamics.AX.Application.Global.enum2Symbol(e.GetType(), Convert.ToInt32(e)) : CastHelper.ObjectToString(value);
     }
+}
+
+namespace Dynamics.AX.Application
+{
+    // the design-time controls a form's code adds (addControlEx finds them by type name + "Build")
+    public class FormBuildStringControl : FormBuildControl { }
+    public class FormBuildIntControl : FormBuildControl { }
+    public class FormBuildGroupControl : FormBuildControl { }
+    public class FormBuildGridControl : FormBuildControl { }
+    public class FormBuildButtonControl : FormBuildControl { }
+    public class FormBuildCommandButtonControl : FormBuildControl { }
+    public class FormBuildButtonGroupControl : FormBuildControl { }
+    public class FormBuildActionPaneControl : FormBuildControl { }
+    public class FormBuildTabControl : FormBuildControl { }
+    public class FormBuildTabPageControl : FormBuildControl { }
+    public class HtmlViewerControlBuild : FormBuildControl { }
 }

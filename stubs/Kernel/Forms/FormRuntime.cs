@@ -18,6 +18,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private xArgs _args;
         private global::Dynamics.AX.Application.Form _form;
         public virtual int kernelhandle() => 0;
+        /// <summary>A form opened from code runs modally: it becomes the client's current form, and the client plays the user's part until it closes.</summary>
+        public void wait() { var f = (global::Dynamics.AX.Application.FormRun)this; global::Dynamics.AX.Application.Client.Opened(f); global::Dynamics.AX.Application.Client.Modal?.Invoke(f); }
+        public void detach() { }
         public void @new(xArgs args) { _args = args; _form = new global::Dynamics.AX.Application.Form(args.name()); }
         public global::Dynamics.AX.Application.Form form() => _form;
         public xArgs args() => _args;
@@ -64,6 +67,19 @@ namespace Dynamics.AX.Application
         internal readonly List<FormBuildControl> Controls = new List<FormBuildControl>();
         public string name(string value) => _name = value;
         public string name() => _name;
+        private readonly Dictionary<string, object> props = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private T Prop<T>(string key, T value) { props[key] = value; return value; }
+        public string caption(string value) => Prop("caption", value);
+        public string text(string value) => Prop("text", value);
+        public string label(string value) => Prop("label", value);
+        public int width(int value) => Prop("width", value);
+        public int width(int value, int mode) => Prop("width", value);
+        public int height(int value) => Prop("height", value);
+        public bool visible(bool value) => Prop("visible", value);
+        public bool enabled(bool value) => Prop("enabled", value);
+        public object dataSource(object value) => Prop("dataSource", value);
+        public string dataField(string value) => Prop("dataField", value);
+        public string dataMethod(string value) => Prop("dataMethod", value);
 
         /// <summary>Adds a control of a type (by its name) to this group.</summary>
         public object addControlEx(string typeName, string name, object unused, bool autoDeclare)
@@ -229,8 +245,24 @@ namespace Dynamics.AX.Application
             initValue();
             records.Add(c.makeRecord());
             Position = records.Count - 1;
-            Dirty = true;
             active();
+        }
+
+        /// <summary>Deletes the current record (validateDelete, then the table's delete) and moves to the next one.</summary>
+        public virtual void delete()
+        {
+            Common c = cursor();
+            if (c.RecId != 0)
+            {
+                if (!c.validateDelete()) return;
+                PredefinedFunctions.ttsbegin();
+                c.delete();
+                PredefinedFunctions.ttscommit();
+            }
+            Dirty = false;
+            records.RemoveAt(Position);
+            if (records.Count == 0) { Position = -1; c.SetNullCursor(); active(); }
+            else positionTo(Math.Min(Position, records.Count - 1));
         }
 
         /// <summary>Runs the query again, staying on the current record where it still is.</summary>
@@ -346,31 +378,29 @@ namespace Dynamics.AX.Application
             string name = controlNames[id - 1];
             if (controls.TryGetValue(name, out var c)) return c;
             Type nested = GetType().GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
-            if (nested != null && typeof(FormControl).IsAssignableFrom(nested))
-            {
-                c = (FormControl)Nested(nested);
-                c.Name = name;
-                return controls[name] = c;
-            }
             Type fieldType = GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
                 .FirstOrDefault(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && typeof(FormControl).IsAssignableFrom(f.FieldType))?.FieldType;
+            if (nested != null && typeof(FormControl).IsAssignableFrom(nested)) c = (FormControl)Nested(nested);
+            (FormDataSource ds, string field) = Binding(name);
+            if (c == null && ds == null && fieldType == null) throw new InvalidOperationException("No control " + name + " on form " + Name);
+            c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
+            c.Name = name;
+            if (ds != null && (c is FormStringControl || c.GetType() == typeof(FormControl))) { c.DataSource = ds; c.FieldInfo = ds.Table.Field(field); }
+            return controls[name] = c;
+        }
+
+        /// <summary>The field a control named DataSource_Field (or Group_Field, a field of one of the form's data sources) shows.</summary>
+        private (FormDataSource, string) Binding(string name)
+        {
+            bool has(FormDataSource d, string f) => d.Table.FieldsByName.ContainsKey(f) || d.Table.Type?.GetProperty(f, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null;
             foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
-                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase))
-                {
-                    var ds = dataSources[dsName];
-                    string field = name.Substring(dsName.Length + 1);
-                    if (!ds.Table.FieldsByName.ContainsKey(field) && ds.Table.Type?.GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) == null) break;
-                    c = (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
-                    c.Name = name; c.DataSource = ds; c.FieldInfo = ds.Table.Field(field);
-                    return controls[name] = c;
-                }
-            if (fieldType != null)
-            {
-                c = (FormControl)Activator.CreateInstance(fieldType);
-                c.Name = name;
-                return controls[name] = c;
-            }
-            throw new InvalidOperationException("No control " + name + " on form " + Name);
+                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase) && has(dataSources[dsName], name.Substring(dsName.Length + 1)))
+                    return (dataSources[dsName], name.Substring(dsName.Length + 1));
+            int u = name.LastIndexOf('_');
+            if (u < 0) return (null, null);
+            string field = name.Substring(u + 1);
+            var d = dataSources.Values.FirstOrDefault(x => has(x, field));
+            return d == null ? (null, null) : (d, field);
         }
 
         public virtual void init()
@@ -392,10 +422,12 @@ namespace Dynamics.AX.Application
 
     public enum MenuItemType { Display, Output, Action }
 
-    public static class ClassFactory
+    public class ClassFactory : XppObjectBase
     {
+        public static readonly ClassFactory Instance = new ClassFactory();
+
         /// <summary>The form of the arguments' name (AODX/EVVINEX spellings resolve to the form that exists).</summary>
-        public static FormRun formRunClass(xArgs args)
+        public FormRun formRunClass(xArgs args)
         {
             Type t = TypeFinder.FindApplicationType(args.name(), x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms")
                 ?? throw new InvalidOperationException("No form " + args.name());
@@ -416,7 +448,7 @@ namespace Dynamics.AX.Application
             args.name(name);
             if (type == MenuItemType.Display)
             {
-                FormRun f = ClassFactory.formRunClass(args);
+                FormRun f = ClassFactory.Instance.formRunClass(args);
                 f.init();
                 f.run();
                 Client.Opened(f);
@@ -434,6 +466,9 @@ namespace Dynamics.AX.Application
     {
         private static readonly Stack<FormRun> forms = new Stack<FormRun>();
         public static FormRun Current => forms.Count > 0 ? forms.Peek() : null;
+        /// <summary>Plays the user on a modal form until it closes (the host reads its next commands); none: the form stays current and the code goes on.</summary>
+        public static Action<FormRun> Modal;
+        public static bool IsOpen(FormRun f) => forms.Contains(f);
         internal static void Opened(FormRun f) => forms.Push(f);
 
         /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
@@ -447,7 +482,26 @@ namespace Dynamics.AX.Application
 
         public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Enter(value));
 
+        /// <summary>Runs a control's lookup and shows what it offers.</summary>
+        public static string Lookup(string control)
+        {
+            SysTableLookup.Last = null;
+            Call(() => Form().control(Form().controlId(control)).lookup());
+            return string.Join("\n", (SysTableLookup.Last?.Lines() ?? Enumerable.Empty<string>()).Select(l => "  " + l));
+        }
+
+        public static string Tree(string control) => Form().control(Form().controlId(control)) is FormTreeControl t ? t.Show().TrimEnd() : "no tree " + control;
+
+        /// <summary>Selects a tree item by its path of texts (selectionChanged runs).</summary>
+        public static void Select(string control, string path) => Call(() => { var t = (FormTreeControl)Form().control(Form().controlId(control)); t.select(t.Find(path)); });
+
         public static void Click(string control) => Call(() => Form().control(Form().controlId(control)).clicked());
+
+        /// <summary>The user's New on a data source: a new record with its initial values.</summary>
+        public static void New(string dataSource) => Call(() => DataSource(dataSource).create());
+
+        /// <summary>The user's Delete on a data source: the current record (through the table's delete).</summary>
+        public static void Delete(string dataSource) => Call(() => DataSource(dataSource).delete());
 
         public static void Pick(string dataSource, int n) => Call(() => DataSource(dataSource).positionTo(n - 1));
 
@@ -509,6 +563,7 @@ namespace Dynamics.AX.Application
             {
                 while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
                 Database.TtsAbort();
+                if (Environment.GetEnvironmentVariable("AX_TRACE") == "1") Console.Error.WriteLine(e);
                 Global.error(e.Message);
                 return false;
             }

@@ -6,16 +6,23 @@ using System.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class ListEnumerator
+    /// <summary>An X++ enumerator over a collection.</summary>
+    public abstract class Enumerator
+    {
+        public abstract bool moveNext();
+        public abstract object current();
+        public bool Movenext() => moveNext();
+        public object Current() => current();
+    }
+
+    public class ListEnumerator : Enumerator
     {
         private readonly IList<object> items;
         private int index = -1;
         public ListEnumerator(IList<object> items) { this.items = items; }
-        public bool moveNext() => ++index < items.Count;
+        public override bool moveNext() => ++index < items.Count;
         public bool MoveNext() => moveNext();
-        public bool Movenext() => moveNext();
-        public object current() => items[index];
-        public object Current() => current();
+        public override object current() => items[index];
         public void reset() => index = -1;
     }
 

@@ -89,6 +89,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual bool __shouldCallNew(Type classType) => true;
         public XppObjectBase VerifyKernelClass() => this;
         public static object GetInfologVar() => global::Dynamics.AX.Application.Info.Current;
+        public static object GetClassFactoryVar() => global::Dynamics.AX.Application.ClassFactory.Instance;
     }
 
     public static class ExtensionClassDebugSupport
@@ -321,6 +322,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static int Strlen(string s) => s?.Length ?? 0;
+        /// <summary>The id of an extended data type (by name; there is no type metadata here).</summary>
+        public static int Typename2id(string name) => ClassName2Id("type:" + name);
         public static string Strlwr(string s) => (s ?? "").ToLowerInvariant();
         /// <summary>A value put into a container literal: a value stays itself (a container is an object[] already).</summary>
         public static object ContainerPack(object value) => value;

@@ -34,9 +34,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal List<Dictionary<int, object>> Ordered(IEnumerable<Dictionary<int, object>> rows)
         {
             var order = OrderBy ?? GroupBy;
-            if (order != null) rows = Database.Sort(rows, Info, order.Select(f => (f, SortOrder.Ascending)));
-            if (GroupBy != null) rows = rows.GroupBy(r => string.Join("\u0001", GroupBy.Select(f => CastHelper.ObjectToString(Info.Value(r, f)).ToLowerInvariant()))).Select(g => g.First());
+            var group = GroupBy;
             OrderBy = GroupBy = null;
+            if (order != null) rows = Database.Sort(rows, Info, order.Select(f => (f, SortOrder.Ascending)));
+            if (group != null) rows = rows.GroupBy(r => string.Join("\u0001", group.Select(f => CastHelper.ObjectToString(Info.Value(r, f)).ToLowerInvariant()))).Select(g => g.First());
             return rows.ToList();
         }
     }

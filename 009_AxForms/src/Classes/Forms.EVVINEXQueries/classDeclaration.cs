@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> methodCallStacks;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.EVVINEXQueries _EVVINEXQueries;
+        private Dynamics.AX.Application.AODXQueries _EVVINEXQueries;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _EVVINEXQueries_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class AODXQueryTree : FormRun
     {
+        private NavigationTree hq;
+        private QueryTreeDataSource AODXQueryTree_ds;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int classId;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPre;
@@ -32,11 +34,11 @@ namespace Dynamics.AX.Application.Forms
         public List tableList;
         public int activeSelectedIndex;
         public string queryKey;
-        public Dynamics.AX.Application.AODXQueryTree parentQueryTreeRecord;
+        public Dynamics.AX.Application.EVVINEXQueryTree parentQueryTreeRecord;
         public Map autoNumMap;
         public Map idxMap;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.AODXQueryTree _AODXQueryTree;
+        private Dynamics.AX.Application.EVVINEXQueryTree _AODXQueryTree;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Query _AODXQueryTree_q;
@@ -70,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
             AODXSystemFieldsBuff = new AODXSystemFields();
             AODXSystemFieldsBuff2 = new AODXSystemFields();
             queryKey = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
-            parentQueryTreeRecord = new Dynamics.AX.Application.AODXQueryTree();
+            parentQueryTreeRecord = new Dynamics.AX.Application.EVVINEXQueryTree();
         }
 
         public override int handle()
@@ -194,7 +196,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void updateDesign()
+        public virtual void updateDesign()
         {
             if (Dynamics.AX.Application.Forms.AODXQueryTree.AODXQueryTreeCoCHelper.updateDesignList.Count <= 0)
             {
@@ -223,7 +225,7 @@ namespace Dynamics.AX.Application.Forms
         {
             bool publisherSessionEntered = false;
             XppPrePostArgs xpp_pp_args = null;
-            Dynamics.AX.Application.AODXQueryTree queryTree = null;
+            Dynamics.AX.Application.EVVINEXQueryTree queryTree = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXQueryTree.xpp", "Dynamics.AX.Application.Forms.AODXQueryTree::updateDesign", 151U);
@@ -249,24 +251,24 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else
                 {
-                    queryTree = new Dynamics.AX.Application.AODXQueryTree();
+                    queryTree = new Dynamics.AX.Application.EVVINEXQueryTree();
                     tableList = new List(Microsoft.Dynamics.Ax.Xpp.Types.String);
                     ((Common)parentQueryTreeRecord).Find(parentQueryTreeRecord.__tablehandle());
                     ((Common)parentQueryTreeRecord).FirstOnly();
-                    Dynamics.AX.Application.AODXQueryTree __tmpv1 = parentQueryTreeRecord;
-                    binNode parentKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv1, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18);
-                    Dynamics.AX.Application.AODXQueryTree __tmpv2 = parentQueryTreeRecord;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)parentKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv2, Dynamics.AX.Application.AODXQueryTree.__k_AutoNum_ID)), (exprNode)(new valueNode(queryTreeCursor.ObjectParent)), 18)), 13), parentQueryTreeRecord);
+                    Dynamics.AX.Application.EVVINEXQueryTree __tmpv1 = parentQueryTreeRecord;
+                    binNode parentKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv1, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18);
+                    Dynamics.AX.Application.EVVINEXQueryTree __tmpv2 = parentQueryTreeRecord;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)parentKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv2, Dynamics.AX.Application.EVVINEXQueryTree.__k_AutoNum_ID)), (exprNode)(new valueNode(queryTreeCursor.ObjectParent)), 18)), 13), parentQueryTreeRecord);
                     ((Common)parentQueryTreeRecord).EndFind();
                     ((Common)queryTree).Search(queryTree.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList __tmpfieldList4 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    int __tmpfieldAdd4 = (int)Dynamics.AX.Application.AODXQueryTree.__k_TableName_ID;
+                    int __tmpfieldAdd4 = (int)Dynamics.AX.Application.EVVINEXQueryTree.__k_TableName_ID;
                     __tmpfieldList4.Add((int)__tmpfieldAdd4, (int)0);
                     queryTree.AggregationList(__tmpfieldList4);
-                    Dynamics.AX.Application.AODXQueryTree __tmpv3 = queryTree;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv3, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryTreeCursor.QueryKey)), 18), queryTree);
+                    Dynamics.AX.Application.EVVINEXQueryTree __tmpv3 = queryTree;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv3, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryTreeCursor.QueryKey)), 18), queryTree);
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQ4 = (System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList>)PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ((System.Collections.Generic.Dictionary<Common, FieldList>)fieldQ4, queryTree, queryTree.__tablehandle(), Dynamics.AX.Application.AODXQueryTree.__k_TableName_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ((System.Collections.Generic.Dictionary<Common, FieldList>)fieldQ4, queryTree, queryTree.__tablehandle(), Dynamics.AX.Application.EVVINEXQueryTree.__k_TableName_ID, 1, 0);
                     PredefinedFunctions.GroupQ((System.Collections.Generic.Dictionary<Common, FieldList>)fieldQ4);
                     while (((Common)queryTree).NextRec())
                     {
@@ -419,7 +421,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void delDSChildren(long _recId, List _recIdList)
+        public virtual void delDSChildren(long _recId, List _recIdList)
         {
             if (Dynamics.AX.Application.Forms.AODXQueryTree.AODXQueryTreeCoCHelper.delDSChildrenList.Count <= 0)
             {
@@ -448,7 +450,7 @@ namespace Dynamics.AX.Application.Forms
         {
             bool publisherSessionEntered = false;
             XppPrePostArgs xpp_pp_args = null;
-            Dynamics.AX.Application.AODXQueryTree queryTree = null;
+            Dynamics.AX.Application.EVVINEXQueryTree queryTree = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXQueryTree.xpp", "Dynamics.AX.Application.Forms.AODXQueryTree::delDSChildren", 170U);
@@ -466,16 +468,16 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                queryTree = new Dynamics.AX.Application.AODXQueryTree();
+                queryTree = new Dynamics.AX.Application.EVVINEXQueryTree();
                 ((Common)queryTree).Search(queryTree.__tablehandle());
                 Microsoft.Dynamics.Ax.Xpp.FieldList __tmpfieldList1 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
                 int __tmpfieldAdd1 = (int)(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(queryTree.__tablehandle(), (string)("RecId")));
                 __tmpfieldList1.Add((int)__tmpfieldAdd1, (int)0);
-                __tmpfieldAdd1 = (int)Dynamics.AX.Application.AODXQueryTree.__k_QueryObjectType_ID;
+                __tmpfieldAdd1 = (int)Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryObjectType_ID;
                 __tmpfieldList1.Add((int)__tmpfieldAdd1, (int)0);
                 queryTree.AggregationList(__tmpfieldList1);
-                Dynamics.AX.Application.AODXQueryTree __tmpv4 = queryTree;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv4, Dynamics.AX.Application.AODXQueryTree.__k_ObjectParent_ID)), (exprNode)(new valueNode(_recId)), 18), queryTree);
+                Dynamics.AX.Application.EVVINEXQueryTree __tmpv4 = queryTree;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv4, Dynamics.AX.Application.EVVINEXQueryTree.__k_ObjectParent_ID)), (exprNode)(new valueNode(_recId)), 18), queryTree);
                 while (((Common)queryTree).NextRec())
                 {
                     _recIdList.addEnd((object)(queryTree.RecId));
@@ -506,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void createNode(AODXQueryObjectType _queryObjectType, int _treeIndexParent)
+        public virtual void createNode(AODXQueryObjectType _queryObjectType, int _treeIndexParent)
         {
             if (Dynamics.AX.Application.Forms.AODXQueryTree.AODXQueryTreeCoCHelper.createNodeList.Count <= 0)
             {
@@ -535,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
         {
             bool publisherSessionEntered = false;
             XppPrePostArgs xpp_pp_args = null;
-            Dynamics.AX.Application.AODXQueryTree queryTree = null;
+            Dynamics.AX.Application.EVVINEXQueryTree queryTree = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXQueryTree.xpp", "Dynamics.AX.Application.Forms.AODXQueryTree::createNode", 213U);
@@ -553,18 +555,18 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                queryTree = new Dynamics.AX.Application.AODXQueryTree();
+                queryTree = new Dynamics.AX.Application.EVVINEXQueryTree();
                 int insertedItem = 0;
                 int ObjectParentAutoNum = CastHelper.ObjectToInt((object)(idxMap.lookup((object)_treeIndexParent)));
                 AODXQueryTree_ds.create();
                 ((Common)queryTreeCursor).Clear();
                 ((Common)queryTree).Find(queryTree.__tablehandle());
                 Microsoft.Dynamics.Ax.Xpp.FieldList __tmpfieldList2 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                int __tmpfieldAdd2 = (int)Dynamics.AX.Application.AODXQueryTree.__k_AutoNum_ID;
+                int __tmpfieldAdd2 = (int)Dynamics.AX.Application.EVVINEXQueryTree.__k_AutoNum_ID;
                 __tmpfieldList2.Add((int)__tmpfieldAdd2, (int)123);
                 queryTree.AggregationList(__tmpfieldList2);
-                Dynamics.AX.Application.AODXQueryTree __tmpv5 = queryTree;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv5, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18), queryTree);
+                Dynamics.AX.Application.EVVINEXQueryTree __tmpv5 = queryTree;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv5, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18), queryTree);
                 ((Common)queryTree).EndFind();
                 queryTreeCursor.AutoNum = (queryTree.AutoNum + 1);
                 queryTreeCursor.QueryKey = EdtHelper.GetEdtStringTruncated(queryKey, "AODXQueryKey");
@@ -574,10 +576,10 @@ namespace Dynamics.AX.Application.Forms
                 int __tmpfieldAdd3 = (int)(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(queryTree.__tablehandle(), (string)("RecId")));
                 __tmpfieldList3.Add((int)__tmpfieldAdd3, (int)121);
                 queryTree.AggregationList(__tmpfieldList3);
-                Dynamics.AX.Application.AODXQueryTree __tmpv6 = queryTree;
-                binNode queryKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv6, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18);
-                Dynamics.AX.Application.AODXQueryTree __tmpv7 = queryTree;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)queryKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv7, Dynamics.AX.Application.AODXQueryTree.__k_ObjectParent_ID)), (exprNode)(new valueNode(ObjectParentAutoNum)), 18)), 13), queryTree);
+                Dynamics.AX.Application.EVVINEXQueryTree __tmpv6 = queryTree;
+                binNode queryKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv6, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18);
+                Dynamics.AX.Application.EVVINEXQueryTree __tmpv7 = queryTree;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)queryKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv7, Dynamics.AX.Application.EVVINEXQueryTree.__k_ObjectParent_ID)), (exprNode)(new valueNode(ObjectParentAutoNum)), 18)), 13), queryTree);
                 ((Common)queryTree).EndFind();
                 queryTreeCursor.ListOrder = (Global.int642int(queryTree.RecId) + 1);
                 queryTreeCursor.ObjectParent = ((long)ObjectParentAutoNum);
@@ -613,7 +615,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void reCreateTree()
+        public virtual void reCreateTree()
         {
             if (Dynamics.AX.Application.Forms.AODXQueryTree.AODXQueryTreeCoCHelper.reCreateTreeList.Count <= 0)
             {
@@ -675,7 +677,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void buildTree(int _parentAutoNum, int _treeIndexParent)
+        public virtual void buildTree(int _parentAutoNum, int _treeIndexParent)
         {
             if (Dynamics.AX.Application.Forms.AODXQueryTree.AODXQueryTreeCoCHelper.buildTreeList.Count <= 0)
             {
@@ -723,12 +725,12 @@ namespace Dynamics.AX.Application.Forms
 
                 FormTreeItem item = null;
                 int insertedItem = 0;
-                Dynamics.AX.Application.AODXQueryTree queryTreeItem = new Dynamics.AX.Application.AODXQueryTree();
+                Dynamics.AX.Application.EVVINEXQueryTree queryTreeItem = new Dynamics.AX.Application.EVVINEXQueryTree();
                 ((Common)queryTreeItem).Search(queryTreeItem.__tablehandle());
-                Dynamics.AX.Application.AODXQueryTree __tmpv8 = queryTreeItem;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv8, Dynamics.AX.Application.AODXQueryTree.__k_ObjectParent_ID)), (exprNode)(new valueNode(_parentAutoNum)), 18)), (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv8, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18)), 13), queryTreeItem);
+                Dynamics.AX.Application.EVVINEXQueryTree __tmpv8 = queryTreeItem;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv8, Dynamics.AX.Application.EVVINEXQueryTree.__k_ObjectParent_ID)), (exprNode)(new valueNode(_parentAutoNum)), 18)), (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv8, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(queryKey)), 18)), 13), queryTreeItem);
                 System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQ5 = (System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList>)PredefinedFunctions.GetFieldQCollection();
-                PredefinedFunctions.AddFieldQ((System.Collections.Generic.Dictionary<Common, FieldList>)fieldQ5, queryTreeItem, queryTreeItem.__tablehandle(), Dynamics.AX.Application.AODXQueryTree.__k_ListOrder_ID, 1, 0);
+                PredefinedFunctions.AddFieldQ((System.Collections.Generic.Dictionary<Common, FieldList>)fieldQ5, queryTreeItem, queryTreeItem.__tablehandle(), Dynamics.AX.Application.EVVINEXQueryTree.__k_ListOrder_ID, 1, 0);
                 PredefinedFunctions.OrderQ((System.Collections.Generic.Dictionary<Common, FieldList>)fieldQ5);
                 while (((Common)queryTreeItem).NextRec())
                 {
@@ -864,7 +866,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]
         internal new Object __Extensions => Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(AODXQueryTree), (object)this);
 
-        private Dynamics.AX.Application.AODXQueryTree queryTreeCursor
+        private Dynamics.AX.Application.EVVINEXQueryTree queryTreeCursor
         {
             get
             {
@@ -873,10 +875,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet ds = (FormObjectSet)(dataSource("AODXQueryTree"));
                     if (ds == null)
                     {
-                        return new Dynamics.AX.Application.AODXQueryTree();
+                        return new Dynamics.AX.Application.EVVINEXQueryTree();
                     }
 
-                    _AODXQueryTree = ds.cursor() as Dynamics.AX.Application.AODXQueryTree;
+                    _AODXQueryTree = ds.cursor() as Dynamics.AX.Application.EVVINEXQueryTree;
                 }
 
                 return _AODXQueryTree;
@@ -1041,7 +1043,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXQueryTree.xpp", "Dynamics.AX.Application.Forms.AODXQueryTree+AODXQueryTree::executeQuery", 269U);
                     publisherSessionEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope((string)("form:AODXQueryTree.executeQuery"), 1, (string)("DrameTo LLC"));
-                    query().dataSourceName(("AODXQueryTree")).addRange(Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID).value(form.queryKey);
+                    query().dataSourceName(("AODXQueryTree")).addRange(Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID).value(form.queryKey);
                     base.executeQuery();
                 }
                 finally
@@ -1675,15 +1677,15 @@ namespace Dynamics.AX.Application.Forms
                     int currAutoNum = form.queryTreeCursor.AutoNum;
                     if (prevSibling != 0)
                     {
-                        Dynamics.AX.Application.AODXQueryTree prevQueryTree = new Dynamics.AX.Application.AODXQueryTree();
+                        Dynamics.AX.Application.EVVINEXQueryTree prevQueryTree = new Dynamics.AX.Application.EVVINEXQueryTree();
                         prevSiblingAutoNum = CastHelper.ObjectToInt((object)(form.idxMap.lookup((object)prevSibling)));
                         ((Common)prevQueryTree).Find(prevQueryTree.__tablehandle());
                         ((Common)prevQueryTree).ForUpdate();
                         ((Common)prevQueryTree).FirstOnly();
-                        Dynamics.AX.Application.AODXQueryTree __tmpv9 = prevQueryTree;
-                        binNode prevKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv9, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(form.queryKey)), 18);
-                        Dynamics.AX.Application.AODXQueryTree __tmpv10 = prevQueryTree;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)prevKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv10, Dynamics.AX.Application.AODXQueryTree.__k_AutoNum_ID)), (exprNode)(new valueNode(prevSiblingAutoNum)), 18)), 13), prevQueryTree);
+                        Dynamics.AX.Application.EVVINEXQueryTree __tmpv9 = prevQueryTree;
+                        binNode prevKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv9, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(form.queryKey)), 18);
+                        Dynamics.AX.Application.EVVINEXQueryTree __tmpv10 = prevQueryTree;
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)prevKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv10, Dynamics.AX.Application.EVVINEXQueryTree.__k_AutoNum_ID)), (exprNode)(new valueNode(prevSiblingAutoNum)), 18)), 13), prevQueryTree);
                         ((Common)prevQueryTree).EndFind();
                         PredefinedFunctions.ttsbegin();
                         prevQueryTree.ListOrder = (prevQueryTree.ListOrder + 1);
@@ -1768,15 +1770,15 @@ namespace Dynamics.AX.Application.Forms
                     int currAutoNum = form.queryTreeCursor.AutoNum;
                     if (nextSibling != 0)
                     {
-                        Dynamics.AX.Application.AODXQueryTree nextQueryTree = new Dynamics.AX.Application.AODXQueryTree();
+                        Dynamics.AX.Application.EVVINEXQueryTree nextQueryTree = new Dynamics.AX.Application.EVVINEXQueryTree();
                         prevSiblingAutoNum = CastHelper.ObjectToInt((object)(form.idxMap.lookup((object)nextSibling)));
                         ((Common)nextQueryTree).Find(nextQueryTree.__tablehandle());
                         ((Common)nextQueryTree).ForUpdate();
                         ((Common)nextQueryTree).FirstOnly();
-                        Dynamics.AX.Application.AODXQueryTree __tmpv11 = nextQueryTree;
-                        binNode nextKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv11, Dynamics.AX.Application.AODXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(form.queryKey)), 18);
-                        Dynamics.AX.Application.AODXQueryTree __tmpv12 = nextQueryTree;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)nextKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv12, Dynamics.AX.Application.AODXQueryTree.__k_AutoNum_ID)), (exprNode)(new valueNode(prevSiblingAutoNum)), 18)), 13), nextQueryTree);
+                        Dynamics.AX.Application.EVVINEXQueryTree __tmpv11 = nextQueryTree;
+                        binNode nextKeyNode = PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv11, Dynamics.AX.Application.EVVINEXQueryTree.__k_QueryKey_ID)), (exprNode)(new valueNode(form.queryKey)), 18);
+                        Dynamics.AX.Application.EVVINEXQueryTree __tmpv12 = nextQueryTree;
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)nextKeyNode, (exprNode)(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(__tmpv12, Dynamics.AX.Application.EVVINEXQueryTree.__k_AutoNum_ID)), (exprNode)(new valueNode(prevSiblingAutoNum)), 18)), 13), nextQueryTree);
                         ((Common)nextQueryTree).EndFind();
                         PredefinedFunctions.ttsbegin();
                         nextQueryTree.ListOrder = (nextQueryTree.ListOrder - 1);
@@ -1850,7 +1852,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void clicked()
             {
-                Dynamics.AX.Application.AODXQueryTree queryTreeChild = default;
+                Dynamics.AX.Application.EVVINEXQueryTree queryTreeChild = default;
                 bool publisherSessionEntered = false;
                 try
                 {
@@ -1867,7 +1869,7 @@ namespace Dynamics.AX.Application.Forms
                         long delRecId = form.queryTreeCursor.RecId;
                         List recIdList;
                         Enumerator recIdEnum;
-                        Dynamics.AX.Application.AODXQueryTree queryTreeDelete;
+                        Dynamics.AX.Application.EVVINEXQueryTree queryTreeDelete;
                         if (form.queryTreeCursor.QueryObjectType == AODXQueryObjectType.DataSource)
                         {
                             recIdList = new List(Microsoft.Dynamics.Ax.Xpp.Types.Int64);
@@ -1875,7 +1877,7 @@ namespace Dynamics.AX.Application.Forms
                             recIdEnum = recIdList.getEnumerator();
                             while (recIdEnum.Movenext())
                             {
-                                queryTreeChild = new Dynamics.AX.Application.AODXQueryTree();
+                                queryTreeChild = new Dynamics.AX.Application.EVVINEXQueryTree();
                                 ((Common)queryTreeChild).Find(queryTreeChild.__tablehandle());
                                 queryTreeDelete = queryTreeChild;
                                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)(PredefinedFunctions.newFieldExpr(queryTreeDelete, PredefinedFunctions.Fieldname2id(queryTreeDelete.__tablehandle(), (string)("RecId")))), (exprNode)(new valueNode(CastHelper.ObjectToInt64((object)recIdEnum.Current()))), 18), queryTreeChild);

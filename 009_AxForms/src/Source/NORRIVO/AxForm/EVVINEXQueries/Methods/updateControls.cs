@@ -12,8 +12,10 @@ namespace Dynamics.AX.Application.Forms
 {
 public partial class EVVINEXQueries
 {
+        private EVVINEXQueriesDataSource EVVINEXQueries_ds;
+        private QueryTreeButton QueryTreeButtonControl;
     [DebuggerHidden]
-    public override void updateControls()
+    public virtual void updateControls()
     {
         if (EVVINEXQueries.EVVINEXQueriesCoCHelper.updateControlsList.Count > 0)
         {

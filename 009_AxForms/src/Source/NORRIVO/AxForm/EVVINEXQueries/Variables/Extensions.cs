@@ -14,7 +14,7 @@ internal object __Extensions
     }
 }
 
-private Dynamics.AX.Application.EVVINEXQueries EVVINEXQueriesRecord
+private Dynamics.AX.Application.AODXQueries EVVINEXQueriesRecord
 {
     get
     {
@@ -23,9 +23,9 @@ private Dynamics.AX.Application.EVVINEXQueries EVVINEXQueriesRecord
             FormObjectSet FormDS0 = this.dataSource(@"EVVINEXQueries");
             if (FormDS0 == null)
             {
-                return new Dynamics.AX.Application.EVVINEXQueries();
+                return new Dynamics.AX.Application.AODXQueries();
             }
-            _EVVINEXQueries = (FormDS0.cursor() as Dynamics.AX.Application.EVVINEXQueries);
+            _EVVINEXQueries = (FormDS0.cursor() as Dynamics.AX.Application.AODXQueries);
         }
         return _EVVINEXQueries;
     }

@@ -1,5 +1,6 @@
 namespace Dynamics.AX.Application.Forms
 {
+using Microsoft.Dynamics.Ax.Xpp;
 public partial class EVVINEXQueries
 {
 private Query EVVINEXQueries_q
