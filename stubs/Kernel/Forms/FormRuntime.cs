@@ -416,8 +416,9 @@ namespace Dynamics.AX.Application
         }
 
         public bool closedOk() => _closedOk;
-        public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); }
-        public void closeCancel() { _closedOk = false; }
+        /// <summary>Closes the form (its changed records saved first); the client's current form is the one below.</summary>
+        public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); Client.Closed(this); }
+        public void closeCancel() { _closedOk = false; Client.Closed(this); }
     }
 
     public enum MenuItemType { Display, Output, Action }
@@ -464,12 +465,13 @@ namespace Dynamics.AX.Application
     /// <summary>The client: the forms the user has open (the last is current), and what the user does on them.</summary>
     public static class Client
     {
-        private static readonly Stack<FormRun> forms = new Stack<FormRun>();
-        public static FormRun Current => forms.Count > 0 ? forms.Peek() : null;
+        private static readonly List<FormRun> forms = new List<FormRun>();
+        public static FormRun Current => forms.Count > 0 ? forms[forms.Count - 1] : null;
         /// <summary>Plays the user on a modal form until it closes (the host reads its next commands); none: the form stays current and the code goes on.</summary>
         public static Action<FormRun> Modal;
         public static bool IsOpen(FormRun f) => forms.Contains(f);
-        internal static void Opened(FormRun f) => forms.Push(f);
+        internal static void Opened(FormRun f) { if (!forms.Contains(f)) forms.Add(f); }
+        internal static void Closed(FormRun f) => forms.Remove(f);
 
         /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
         public static void Open(string name)
@@ -495,7 +497,8 @@ namespace Dynamics.AX.Application
         /// <summary>Selects a tree item by its path of texts (selectionChanged runs).</summary>
         public static void Select(string control, string path) => Call(() => { var t = (FormTreeControl)Form().control(Form().controlId(control)); t.select(t.Find(path)); });
 
-        public static void Click(string control) => Call(() => Form().control(Form().controlId(control)).clicked());
+        /// <summary>Clicks a button: the current form's changed records are saved first (a button saves the record).</summary>
+        public static void Click(string control) => Call(() => { foreach (var ds in Form().DataSources.Where(d => d.Dirty).ToList()) ds.write(); Form().control(Form().controlId(control)).clicked(); });
 
         /// <summary>The user's New on a data source: a new record with its initial values.</summary>
         public static void New(string dataSource) => Call(() => DataSource(dataSource).create());
@@ -511,7 +514,7 @@ namespace Dynamics.AX.Application
         public static void Close(bool ok)
         {
             FormRun f = Form();
-            if (Call(() => { if (ok) f.closeOk(); else f.closeCancel(); })) forms.Pop();
+            Call(() => { if (ok) f.closeOk(); else f.closeCancel(); });
         }
 
         /// <summary>The current form: caption, data sources (records, current, marked) and controls with values.</summary>
