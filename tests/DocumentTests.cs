@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
@@ -51,5 +52,47 @@ public class DocumentTests : AxTest
         var counts = new List<string>();
         while (qr.next()) counts.Add(((AODXQueries)qr.get(AODXQueries.__k_AODXQueriesId)).QueryKey + "=" + qr.get(EVVINEXQueryRangeOrdinals.__k_EVVINEXQueryRangeOrdinalsId).Field(EVVINEXQueryRangeOrdinals.__k_Ordinal_ID));
         Assert.Equal(new[] { "P=2", "R=1" }, counts);
+    }
+
+    private static FormTreeControl Tree() => (FormTreeControl)Client.Current.control(Client.Current.controlId("NavigationTree"));
+
+    [Fact]
+    public void Instruction_tree_moves_nodes_and_keeps_the_root()
+    {
+        new Dynamics.AX.Application.AODXCSVOutboundInstructions { AutoNum = 1, DocumentKey = "D", DocumentVersion = "1", InstructionType = AODXCSVOutboundInstructionType.Query, ListOrder = 1 }.Insert();
+        var docArgs = new AODXArgs();
+        docArgs.paramDocumentKey("D");
+        docArgs.paramDocumentVersion("1");
+        var args = new Args();
+        args.parmObject(docArgs);
+        new MenuFunction("AODXCSVOutboundInstructions", MenuItemType.Display).run(args);
+        Client.Click("NewElementButton");
+        Client.Click("NewActionButton");
+        Client.Click("NewExpression");
+        List<string> Children() { var t = Tree(); var root = t.Children(0).Single(); return t.Children(root.idx()).Select(i => i.text()).ToList(); }
+
+        var created = Children();
+        Assert.Equal(3, created.Count);
+
+        Client.Click("MoveNodeUpButton");                         // the expression moves above the action
+        Assert.Equal(new[] { created[0], created[2], created[1] }, Children());
+        Client.Click("MoveNodeDownButton");                       // and back down
+        Assert.Equal(created, Children());
+
+        Box.Answer = (text, button) => DialogButton.Yes;
+        Client.Click("DeleteNodeButton");                         // the expression goes
+        Tree().select(Tree().Children(0).Single().idx());
+        Client.Click("DeleteNodeButton");                         // the root stays
+        Assert.Equal(created.Take(2), Children());
+        Assert.Equal(3, Rows<Dynamics.AX.Application.AODXCSVOutboundInstructions>().Count);
+    }
+
+    private static List<T> Rows<T>() where T : Common, new()
+    {
+        var rows = new List<T>();
+        var t = new T();
+        t.Find(t.__tablehandle());
+        for (t.EndFind(); t.RecId != 0; t.Next()) rows.Add((T)t.data());
+        return rows;
     }
 }

@@ -71,8 +71,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// <summary>X++ Map: keys of one type to values of another.</summary>
     public class Map : XppObjectBase
     {
-        private readonly Dictionary<object, object> pairs = new Dictionary<object, object>();
+        private readonly Dictionary<object, object> pairs = new Dictionary<object, object>(new KeyComparer());
         public Map(Types keyType, Types valueType) { }
+
+        /// <summary>Keys compare as X++ values: an int key and a long key of the same number are one key.</summary>
+        private sealed class KeyComparer : IEqualityComparer<object>
+        {
+            public new bool Equals(object a, object b) => Values.Compare(a, b) == 0;
+            public int GetHashCode(object o) => Values.Normalize(o) is string s ? s.ToLowerInvariant().GetHashCode() : Values.Normalize(o)?.GetHashCode() ?? 0;
+        }
         public bool insert(object key, object value) { bool had = pairs.ContainsKey(key); pairs[key] = value; return !had; }
         public object lookup(object key) => pairs.TryGetValue(key, out var v) ? v : throw new InvalidOperationException("The key is not in the map: " + key);
         public bool exists(object key) => pairs.ContainsKey(key);

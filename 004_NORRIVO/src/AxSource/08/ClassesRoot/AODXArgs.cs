@@ -60,6 +60,12 @@ namespace Dynamics.AX.Application
             return AODXArgs.__k_AODXArgsId;
         }
 
+        // the calls as X++ writes them: with a value it is set, without one it is read
+        public string paramDocumentKey(string _newValue) => this.paramDocumentKey(_newValue, false);
+        public string paramDocumentKey() => this.paramDocumentKey("", true);
+        public string paramDocumentVersion(string _newValue) => this.paramDocumentVersion(_newValue, false);
+        public string paramDocumentVersion() => this.paramDocumentVersion("", true);
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
