@@ -8,6 +8,9 @@ namespace Dynamics.AX.Application
 {
     public class FormStringControl : FormControl
     {
+        /// <summary>The value of an int, enum (combo box) or check box control.</summary>
+        public int value() => CastHelper.ObjectToInt(DataSource != null ? DataSource.cursor().Field(FieldInfo.Id) : (int.TryParse(text(), out int i) ? i : 0));
+        public int value(int v) { text(v.ToString()); return v; }
         public FormStringControl() { }
         public FormStringControl(IntPtr handle) { }
         public FormStringControl(IntPtr handle, object form) { }
@@ -58,8 +61,9 @@ namespace Dynamics.AX.Application
         public object data(object value) => _data = value;
         public object data() => _data;
         public int idx() => Idx;
-        public bool children(bool value) => _children = value;
-        public bool children() => _children;
+        public int children(int value) { _children = value != 0; return value; }
+        public int children(bool value) => children(value ? 1 : 0);
+        public int children() => _children ? 1 : 0;
         public bool stateExpanded(bool value) => expanded = value;
         public bool stateExpanded() => expanded;
         internal FormTreeItem Copy() => (FormTreeItem)MemberwiseClone();
@@ -85,7 +89,13 @@ namespace Dynamics.AX.Application
             return it.Idx;
         }
 
-        public FormTreeItem getItem(int idx) => items.FirstOrDefault(x => x.Idx == idx)?.Copy();
+        /// <summary>A copy of an item; its children flag tells whether the tree holds items under it.</summary>
+        public FormTreeItem getItem(int idx)
+        {
+            var it = items.FirstOrDefault(x => x.Idx == idx)?.Copy();
+            it?.children(Children(idx).Any());
+            return it;
+        }
         public void setItem(FormTreeItem item) { int i = items.FindIndex(x => x.Idx == item.Idx); if (i >= 0) { var it = item.Copy(); it.Parent = items[i].Parent; items[i] = it; } }
         public int getSelection() => selection;
         public int getParent(int idx) => items.FirstOrDefault(x => x.Idx == idx)?.Parent ?? 0;
@@ -227,4 +237,15 @@ namespace Dynamics.AX.Application
     public class FormBuildTabControl : FormBuildControl { }
     public class FormBuildTabPageControl : FormBuildControl { }
     public class HtmlViewerControlBuild : FormBuildControl { }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>Query range values.</summary>
+    public static class SysQuery
+    {
+        /// <summary>The range value that matches an empty string.</summary>
+        public static string valueEmptyString() => "\"\"";
+        public static string valueNot(object value) => "!" + Global.queryValue(value);
+    }
 }

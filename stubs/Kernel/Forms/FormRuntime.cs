@@ -348,7 +348,8 @@ namespace Dynamics.AX.Application
                 .Where(t => typeof(FormDataSource).IsAssignableFrom(t))
                 .Select(t => (t, stem: t.Name.EndsWith("DataSource") ? t.Name.Substring(0, t.Name.Length - "DataSource".Length) : t.Name.EndsWith("_DS") ? t.Name.Substring(0, t.Name.Length - 3) : null))
                 .Where(x => x.stem != null && name.EndsWith(x.stem, StringComparison.OrdinalIgnoreCase))
-                .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault();
+                .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault()
+                ?? DeclaredType(name + "_ds");
             ds = nested != null ? (FormDataSource)Nested(nested) : new FormDataSource();
             ds.Name = name;
             ds.FormRun = this;
@@ -356,6 +357,13 @@ namespace Dynamics.AX.Application
             dataSources[name] = ds;
             form().dataSource(name);
             return ds;
+        }
+
+        /// <summary>The nested data-source class of a form field (name_ds) that declares it.</summary>
+        private Type DeclaredType(string field)
+        {
+            Type f = GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase)?.FieldType;
+            return f != null && f.IsNested && typeof(FormDataSource).IsAssignableFrom(f) ? f : null;
         }
 
         /// <summary>An instance of a nested element class of the form, made as the kernel makes it: (handle, form).</summary>

@@ -96,14 +96,14 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 
                 Microsoft.Dynamics.Ax.Xpp.Common callerRecord = this.args().@record();
-                Dynamics.AX.Application.EVVINEXDocumentVersions callerDocumentVersions = null;
+                Dynamics.AX.Application.AODXDocumentVersions callerDocumentVersions = null;
                 if (callerRecord != null && callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    callerDocumentVersions = callerRecord.GetMapTable() as Dynamics.AX.Application.EVVINEXDocumentVersions;
+                    callerDocumentVersions = callerRecord.GetMapTable() as Dynamics.AX.Application.AODXDocumentVersions;
                 }
                 if (callerDocumentVersions == null)
                 {
-                    callerDocumentVersions = new Dynamics.AX.Application.EVVINEXDocumentVersions();
+                    callerDocumentVersions = new Dynamics.AX.Application.AODXDocumentVersions();
                     callerDocumentVersions.SetNullCursor();
                 }
                 this.evvinexDocumentVersions = callerDocumentVersions;
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions { get { return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXDocumentVersionDuplicate), this); } }
         
-        public Dynamics.AX.Application.EVVINEXDocumentVersions
+        public Dynamics.AX.Application.AODXDocumentVersions
                     evvinexDocumentVersions;
         
         
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
         #region __InitFields()
         private void __InitFields()
         {
-            this.evvinexDocumentVersions = new Dynamics.AX.Application.EVVINEXDocumentVersions();
+            this.evvinexDocumentVersions = new Dynamics.AX.Application.AODXDocumentVersions();
         }
         #endregion
         
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     managedScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:EVVINEXDocumentVersionDuplicate.clicked", 1, @"Harbor Pine Ltd");
                     var evvinexDocumentVersions = 
-                                               new Dynamics.AX.Application.EVVINEXDocumentVersions();
+                                               new Dynamics.AX.Application.AODXDocumentVersions();
                     evvinexDocuments = 
                                         new Dynamics.AX.Application.EVVINEXDocuments();
                     base.clicked();
@@ -391,8 +391,8 @@ namespace Dynamics.AX.Application.Forms
                     recIdFieldList.Add(PredefinedFunctions.Fieldname2id(evvinexDocumentVersions.__tablehandle(), @"RecId"), 121);
                     evvinexDocumentVersions.AggregationList(recIdFieldList);
                     whereBoth(
-                        fieldEquals(evvinexDocumentVersions, Dynamics.AX.Application.EVVINEXDocumentVersions.__k_DocumentVersion_ID, form.DocumentVersion.text()),
-                        fieldEquals(evvinexDocumentVersions, Dynamics.AX.Application.EVVINEXDocumentVersions.__k_DocumentKey_ID, form.evvinexDocumentVersions.DocumentKey),
+                        fieldEquals(evvinexDocumentVersions, Dynamics.AX.Application.AODXDocumentVersions.__k_DocumentVersion_ID, form.DocumentVersion.text()),
+                        fieldEquals(evvinexDocumentVersions, Dynamics.AX.Application.AODXDocumentVersions.__k_DocumentKey_ID, form.evvinexDocumentVersions.DocumentKey),
                         evvinexDocumentVersions);
                     evvinexDocumentVersions.EndFind();
                     if (evvinexDocumentVersions.RecId > 0)

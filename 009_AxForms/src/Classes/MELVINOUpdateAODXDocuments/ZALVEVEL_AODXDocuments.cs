@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         private const int OperatorEqual = 18;
         private const int OperatorAnd = 13;
 
-        private Dynamics.AX.Application.AODXDocuments _AODXDocuments;
+        private Dynamics.AX.Application.EVVINEXDocuments _AODXDocuments;
         private Dynamics.AX.Application.AODXDocumentVersions _AODXDocumentVersions;
         private Dynamics.AX.Application.AODXDocumentIOConfiguration _AODXDocumentIOConfiguration;
 
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
             ((FormBuildControl)customQuickFilter).name("QuickFilterControl2");
         }
 
-        private Dynamics.AX.Application.AODXDocuments AODXDocumentsRecord
+        private Dynamics.AX.Application.EVVINEXDocuments AODXDocumentsRecord
         {
             get
             {
@@ -61,9 +61,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("AODXDocuments");
                     if (dataSource == null)
                     {
-                        return new Dynamics.AX.Application.AODXDocuments();
+                        return new Dynamics.AX.Application.EVVINEXDocuments();
                     }
-                    _AODXDocuments = (object)dataSource.cursor() as Dynamics.AX.Application.AODXDocuments;
+                    _AODXDocuments = (object)dataSource.cursor() as Dynamics.AX.Application.EVVINEXDocuments;
                 }
                 return _AODXDocuments;
             }
@@ -145,8 +145,8 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void createCSVOutboundInstructionsRootRecord(string _documentKey, string _documentVersion)
         {
-            AODXCSVOutboundInstructions aodxCSVOutboundInstructions = new AODXCSVOutboundInstructions();
-            selectByKeyAndVersion(aodxCSVOutboundInstructions, aodxCSVOutboundInstructions.__tablehandle(), AODXCSVOutboundInstructions.__k_DocumentKey_ID, _documentKey, AODXCSVOutboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
+            Dynamics.AX.Application.AODXCSVOutboundInstructions aodxCSVOutboundInstructions = new Dynamics.AX.Application.AODXCSVOutboundInstructions();
+            selectByKeyAndVersion(aodxCSVOutboundInstructions, aodxCSVOutboundInstructions.__tablehandle(), Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentKey_ID, _documentKey, Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
             if (aodxCSVOutboundInstructions.RecId == 0)
             {
                 aodxCSVOutboundInstructions.Clear();
@@ -161,8 +161,8 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void createCSVInboundInstructionsRootRecord(string _documentKey, string _documentVersion)
         {
-            AODXCSVInboundInstructions aodxCSVInboundInstructions = new AODXCSVInboundInstructions();
-            selectByKeyAndVersion(aodxCSVInboundInstructions, aodxCSVInboundInstructions.__tablehandle(), AODXCSVInboundInstructions.__k_DocumentKey_ID, _documentKey, AODXCSVInboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
+            Dynamics.AX.Application.AODXCSVInboundInstructions aodxCSVInboundInstructions = new Dynamics.AX.Application.AODXCSVInboundInstructions();
+            selectByKeyAndVersion(aodxCSVInboundInstructions, aodxCSVInboundInstructions.__tablehandle(), Dynamics.AX.Application.AODXCSVInboundInstructions.__k_DocumentKey_ID, _documentKey, Dynamics.AX.Application.AODXCSVInboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
             if (aodxCSVInboundInstructions.RecId == 0)
             {
                 aodxCSVInboundInstructions.Clear();
@@ -177,8 +177,8 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void createXMLOutboundInstructionsRootRecord(string _documentKey, string _documentVersion)
         {
-            AODXXMLOutboundInstructions aodxXMLOutboundInstructions = new AODXXMLOutboundInstructions();
-            selectByKeyAndVersion(aodxXMLOutboundInstructions, aodxXMLOutboundInstructions.__tablehandle(), AODXXMLOutboundInstructions.__k_DocumentKey_ID, _documentKey, AODXXMLOutboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
+            Dynamics.AX.Application.AODXXMLOutboundInstructions aodxXMLOutboundInstructions = new Dynamics.AX.Application.AODXXMLOutboundInstructions();
+            selectByKeyAndVersion(aodxXMLOutboundInstructions, aodxXMLOutboundInstructions.__tablehandle(), Dynamics.AX.Application.AODXXMLOutboundInstructions.__k_DocumentKey_ID, _documentKey, Dynamics.AX.Application.AODXXMLOutboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
             if (aodxXMLOutboundInstructions.RecId == 0)
             {
                 aodxXMLOutboundInstructions.Clear();
@@ -193,8 +193,8 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void createXMLInboundInstructionsRootRecord(string _documentKey, string _documentVersion)
         {
-            AODXXMLInboundInstructions aodxXMLInboundInstructions = new AODXXMLInboundInstructions();
-            selectByKeyAndVersion(aodxXMLInboundInstructions, aodxXMLInboundInstructions.__tablehandle(), AODXXMLInboundInstructions.__k_DocumentKey_ID, _documentKey, AODXXMLInboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
+            Dynamics.AX.Application.AODXXMLInboundInstructions aodxXMLInboundInstructions = new Dynamics.AX.Application.AODXXMLInboundInstructions();
+            selectByKeyAndVersion(aodxXMLInboundInstructions, aodxXMLInboundInstructions.__tablehandle(), Dynamics.AX.Application.AODXXMLInboundInstructions.__k_DocumentKey_ID, _documentKey, Dynamics.AX.Application.AODXXMLInboundInstructions.__k_DocumentVersion_ID, _documentVersion, true);
             if (aodxXMLInboundInstructions.RecId == 0)
             {
                 aodxXMLInboundInstructions.Clear();
@@ -209,16 +209,16 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void openCSVOutboundConfiguration()
         {
-            AODXCSVOutboundConfiguration    localAODXCSVOutboundConfiguration = new AODXCSVOutboundConfiguration();
-            AODXCSVOutboundConfiguration    newAODXCSVOutboundConfiguration = new AODXCSVOutboundConfiguration();
+            Dynamics.AX.Application.AODXCSVOutboundConfiguration    localAODXCSVOutboundConfiguration = new Dynamics.AX.Application.AODXCSVOutboundConfiguration();
+            Dynamics.AX.Application.AODXCSVOutboundConfiguration    newAODXCSVOutboundConfiguration = new Dynamics.AX.Application.AODXCSVOutboundConfiguration();
             Args                localArgs;
             FormRun             localFormRun;
             AODXArgs            documentArg;
 
-            selectByKeyAndVersion(localAODXCSVOutboundConfiguration, localAODXCSVOutboundConfiguration.__tablehandle(), AODXCSVOutboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, AODXCSVOutboundConfiguration.__k_DocumentVersion_ID, "", true);
+            selectByKeyAndVersion(localAODXCSVOutboundConfiguration, localAODXCSVOutboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID, "", true);
             if (localAODXCSVOutboundConfiguration.RecId == 0)
             {
-                selectByKeyAndVersion(localAODXCSVOutboundConfiguration, localAODXCSVOutboundConfiguration.__tablehandle(), AODXCSVOutboundConfiguration.__k_DocumentKey_ID, "", AODXCSVOutboundConfiguration.__k_DocumentVersion_ID, "", false);
+                selectByKeyAndVersion(localAODXCSVOutboundConfiguration, localAODXCSVOutboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID, "", Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID, "", false);
                 newAODXCSVOutboundConfiguration.Clear();
                 newAODXCSVOutboundConfiguration.data(localAODXCSVOutboundConfiguration);
                 newAODXCSVOutboundConfiguration.UniqueId = Guid.NewGuid();
@@ -240,16 +240,16 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void openCSVInboundConfiguration()
         {
-            AODXCSVInboundConfiguration    localAODXCSVInboundConfiguration = new AODXCSVInboundConfiguration();
-            AODXCSVInboundConfiguration    newAODXCSVInboundConfiguration = new AODXCSVInboundConfiguration();
+            Dynamics.AX.Application.AODXCSVInboundConfiguration    localAODXCSVInboundConfiguration = new Dynamics.AX.Application.AODXCSVInboundConfiguration();
+            Dynamics.AX.Application.AODXCSVInboundConfiguration    newAODXCSVInboundConfiguration = new Dynamics.AX.Application.AODXCSVInboundConfiguration();
             Args                   localArgs;
             FormRun                localFormRun;
             AODXArgs               documentArg;
 
-            selectByKeyAndVersion(localAODXCSVInboundConfiguration, localAODXCSVInboundConfiguration.__tablehandle(), AODXCSVInboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, AODXCSVInboundConfiguration.__k_DocumentVersion_ID, "", true);
+            selectByKeyAndVersion(localAODXCSVInboundConfiguration, localAODXCSVInboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID, "", true);
             if (localAODXCSVInboundConfiguration.RecId == 0)
             {
-                selectByKeyAndVersion(localAODXCSVInboundConfiguration, localAODXCSVInboundConfiguration.__tablehandle(), AODXCSVInboundConfiguration.__k_DocumentKey_ID, "", AODXCSVInboundConfiguration.__k_DocumentVersion_ID, "", false);
+                selectByKeyAndVersion(localAODXCSVInboundConfiguration, localAODXCSVInboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID, "", Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID, "", false);
                 newAODXCSVInboundConfiguration.Clear();
                 newAODXCSVInboundConfiguration.data(localAODXCSVInboundConfiguration);
                 newAODXCSVInboundConfiguration.UniqueId = Guid.NewGuid();
@@ -271,16 +271,16 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void openXMLOutboundConfiguration()
         {
-            AODXXMLOutboundConfiguration    localAODXXMLOutboundConfiguration = new AODXXMLOutboundConfiguration();
-            AODXXMLOutboundConfiguration    newAODXXMLOutboundConfiguration = new AODXXMLOutboundConfiguration();
+            Dynamics.AX.Application.AODXXMLOutboundConfiguration    localAODXXMLOutboundConfiguration = new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
+            Dynamics.AX.Application.AODXXMLOutboundConfiguration    newAODXXMLOutboundConfiguration = new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
             Args                localArgs;
             FormRun             localFormRun;
             AODXArgs            documentArg;
 
-            selectByKeyAndVersion(localAODXXMLOutboundConfiguration, localAODXXMLOutboundConfiguration.__tablehandle(), AODXXMLOutboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, AODXXMLOutboundConfiguration.__k_DocumentVersion_ID, "", true);
+            selectByKeyAndVersion(localAODXXMLOutboundConfiguration, localAODXXMLOutboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID, "", true);
             if (localAODXXMLOutboundConfiguration.RecId == 0)
             {
-                selectByKeyAndVersion(localAODXXMLOutboundConfiguration, localAODXXMLOutboundConfiguration.__tablehandle(), AODXXMLOutboundConfiguration.__k_DocumentKey_ID, "", AODXXMLOutboundConfiguration.__k_DocumentVersion_ID, "", false);
+                selectByKeyAndVersion(localAODXXMLOutboundConfiguration, localAODXXMLOutboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID, "", Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID, "", false);
                 newAODXXMLOutboundConfiguration.Clear();
                 newAODXXMLOutboundConfiguration.data(localAODXXMLOutboundConfiguration);
                 newAODXXMLOutboundConfiguration.UniqueId = Guid.NewGuid();
@@ -302,16 +302,16 @@ namespace Dynamics.AX.Application.Forms
 
         public virtual void openXMLInboundConfiguration()
         {
-            AODXXMLInboundConfiguration    localAODXXMLInboundConfiguration = new AODXXMLInboundConfiguration();
-            AODXXMLInboundConfiguration    newAODXXMLInboundConfiguration = new AODXXMLInboundConfiguration();
+            Dynamics.AX.Application.AODXXMLInboundConfiguration    localAODXXMLInboundConfiguration = new Dynamics.AX.Application.AODXXMLInboundConfiguration();
+            Dynamics.AX.Application.AODXXMLInboundConfiguration    newAODXXMLInboundConfiguration = new Dynamics.AX.Application.AODXXMLInboundConfiguration();
             Args                   localArgs;
             FormRun                localFormRun;
             AODXArgs               documentArg;
 
-            selectByKeyAndVersion(localAODXXMLInboundConfiguration, localAODXXMLInboundConfiguration.__tablehandle(), AODXXMLInboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, AODXXMLInboundConfiguration.__k_DocumentVersion_ID, "", true);
+            selectByKeyAndVersion(localAODXXMLInboundConfiguration, localAODXXMLInboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID, this.AODXDocumentsRecord.DocumentKey, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID, "", true);
             if (localAODXXMLInboundConfiguration.RecId == 0)
             {
-                selectByKeyAndVersion(localAODXXMLInboundConfiguration, localAODXXMLInboundConfiguration.__tablehandle(), AODXXMLInboundConfiguration.__k_DocumentKey_ID, "", AODXXMLInboundConfiguration.__k_DocumentVersion_ID, "", false);
+                selectByKeyAndVersion(localAODXXMLInboundConfiguration, localAODXXMLInboundConfiguration.__tablehandle(), Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID, "", Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID, "", false);
                 newAODXXMLInboundConfiguration.Clear();
                 newAODXXMLInboundConfiguration.data(localAODXXMLInboundConfiguration);
                 newAODXXMLInboundConfiguration.UniqueId = Guid.NewGuid();
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void clicked()
             {
-                Dynamics.AX.Application.AODXDocuments document = element.AODXDocumentsRecord;
+                Dynamics.AX.Application.EVVINEXDocuments document = element.AODXDocumentsRecord;
                 if (document.RecId == 0)
                 {
                     return;
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application.Forms
 
                 Args args = null;
                 Dynamics.AX.Application.AODXDocumentVersions version = element.AODXDocumentVersions;
-                Dynamics.AX.Application.AODXDocuments document = element.AODXDocumentsRecord;
+                Dynamics.AX.Application.EVVINEXDocuments document = element.AODXDocumentsRecord;
 
                 AODXArgs documentArg = new AODXArgs();
                 documentArg.paramDocumentKey(version.DocumentKey);
@@ -773,10 +773,10 @@ namespace Dynamics.AX.Application.Forms
                 string remoteHostId = element.AODXDocumentIOConfiguration.RemoteHostId;
                 if (!string.IsNullOrEmpty(remoteHostId))
                 {
-                    Dynamics.AX.Application.AODXRemoteHosts remoteHost = new Dynamics.AX.Application.AODXRemoteHosts();
+                    Dynamics.AX.Application.EVVINEXRemoteHosts remoteHost = new Dynamics.AX.Application.EVVINEXRemoteHosts();
                     remoteHost.Find(remoteHost.__tablehandle());
                     remoteHost.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(remoteHost, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID), new valueNode(remoteHostId), OperatorEqual), remoteHost);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(remoteHost, Dynamics.AX.Application.EVVINEXRemoteHosts.__k_RemoteHostId_ID), new valueNode(remoteHostId), OperatorEqual), remoteHost);
                     remoteHost.EndFind();
 
                     Args args = new Args("AODXRemoteHostDialog");

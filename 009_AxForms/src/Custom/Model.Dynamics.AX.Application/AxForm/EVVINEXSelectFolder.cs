@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public EVVINEXDocumentIOConfiguration     evvinexDocumentIOConfiguration = new EVVINEXDocumentIOConfiguration();
+        public Dynamics.AX.Application.AODXDocumentIOConfiguration     evvinexDocumentIOConfiguration = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
         public EVVINEXRemoteHosts                 evvinexRemoteHosts = new EVVINEXRemoteHosts();
         public string                          path = PredefinedFunctions.GetNullString();
         public Form                            form;
@@ -131,18 +131,18 @@ namespace Dynamics.AX.Application.Forms
         public override void init()
         {
             Common                          parameters;
-            EVVINEXDocumentIOConfiguration     configuration = null;
+            Dynamics.AX.Application.AODXDocumentIOConfiguration     configuration = null;
             ;
             base.init();
 
             parameters = this.args().record();
             if (parameters != null && parameters.GetType() != typeof(Common))
             {
-                configuration = parameters.GetMapTable() as EVVINEXDocumentIOConfiguration;
+                configuration = parameters.GetMapTable() as Dynamics.AX.Application.AODXDocumentIOConfiguration;
             }
             if (configuration == null)
             {
-                configuration = new EVVINEXDocumentIOConfiguration();
+                configuration = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
                 configuration.SetNullCursor();
             }
             evvinexDocumentIOConfiguration = configuration;
@@ -190,12 +190,12 @@ namespace Dynamics.AX.Application.Forms
         {
             FormTreeItem                        formTreeItem;
             EVVINEXFileServerBase                  fileServer = null;
-            EVVINEXDocumentIOConfiguration         ioConfiguration;
+            Dynamics.AX.Application.AODXDocumentIOConfiguration         ioConfiguration;
             int                                 treeIndex;
             ;
 
             formTreeItem = null;
-            ioConfiguration = new EVVINEXDocumentIOConfiguration();
+            ioConfiguration = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
             ioConfiguration.FolderLocation = EdtHelper.GetEdtStringTruncated("/", "EVVINEXFolderLocation");
             try
             {

@@ -7,6 +7,9 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class AODXDocumentVersions : FormRun
     {
+        private ax AODXDocumentVersions_ds;
+        private ay AODXDocumentIOConfiguration_ds;
+        private ConfigurationButton kj;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int classId;
     public static XppPrePostDelegate initPreHandler;
@@ -151,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override void updateControls()
+    public virtual void updateControls()
     {
         if (AODXDocumentVersionsCoCHelper.updateControlsList.Count <= 0)
         {
@@ -1310,7 +1313,7 @@ namespace Dynamics.AX.Application.Forms
 
         public override void clicked()
         {
-        Dynamics.AX.Application.AODXDocuments AODXDocuments = null;
+        Dynamics.AX.Application.EVVINEXDocuments AODXDocuments = null;
         bool inPublisherScope = false;
             try
             {
@@ -1318,14 +1321,14 @@ namespace Dynamics.AX.Application.Forms
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("form:AODXDocumentVersions.clicked", 1, "DrameTo LLC");
                 if (form.documentVersionsRecord.RecId != 0)
                 {
-                    AODXDocuments = new Dynamics.AX.Application.AODXDocuments();
+                    AODXDocuments = new Dynamics.AX.Application.EVVINEXDocuments();
                     AODXDocuments.Find(AODXDocuments.__tablehandle());
                     FieldList selectedFields = new FieldList();
-                    selectedFields.Add(Dynamics.AX.Application.AODXDocuments.__k_DocumentFlowDirection_ID, 0);
-                    selectedFields.Add(Dynamics.AX.Application.AODXDocuments.__k_DocumentType_ID, 0);
+                    selectedFields.Add(Dynamics.AX.Application.EVVINEXDocuments.__k_DocumentFlowDirection_ID, 0);
+                    selectedFields.Add(Dynamics.AX.Application.EVVINEXDocuments.__k_DocumentType_ID, 0);
                     AODXDocuments.AggregationList(selectedFields);
                     AODXDocuments.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXDocuments, Dynamics.AX.Application.AODXDocuments.__k_DocumentKey_ID), new valueNode(form.documentVersionsRecord.DocumentKey), 18), AODXDocuments);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXDocuments, Dynamics.AX.Application.EVVINEXDocuments.__k_DocumentKey_ID), new valueNode(form.documentVersionsRecord.DocumentKey), 18), AODXDocuments);
                     AODXDocuments.EndFind();
                     AODXDocumentFlowDirection flowDirection = AODXDocuments.DocumentFlowDirection;
                     if (EqualHelper.Equal((System.Enum)flowDirection, (System.Enum)ExtensibleEnumValues.AODXDocumentFlowDirection_Values.Inbound))
@@ -1591,10 +1594,10 @@ namespace Dynamics.AX.Application.Forms
                 base.jumpRef();
                 if (!string.IsNullOrEmpty(form.AODXDocumentIOConfiguration.RemoteHostId))
                 {
-                    Dynamics.AX.Application.AODXRemoteHosts AODXRemoteHosts = new Dynamics.AX.Application.AODXRemoteHosts();
+                    Dynamics.AX.Application.EVVINEXRemoteHosts AODXRemoteHosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
                     AODXRemoteHosts.Find(AODXRemoteHosts.__tablehandle());
                     AODXRemoteHosts.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXRemoteHosts, Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostId_ID), new valueNode(form.AODXDocumentIOConfiguration.RemoteHostId), 18), AODXRemoteHosts);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXRemoteHosts, Dynamics.AX.Application.EVVINEXRemoteHosts.__k_RemoteHostId_ID), new valueNode(form.AODXDocumentIOConfiguration.RemoteHostId), 18), AODXRemoteHosts);
                     AODXRemoteHosts.EndFind();
                     Args dialogArgs = null;
                     FormRun dialogForm = null;

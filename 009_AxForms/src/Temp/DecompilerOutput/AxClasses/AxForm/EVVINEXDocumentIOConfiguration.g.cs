@@ -150,17 +150,17 @@ namespace Dynamics.AX.Application.Forms
                                 common = new Microsoft.Dynamics.Ax.Xpp.Common();
                                 common.SetNullCursor();
                             }
-                            Dynamics.AX.Application.EVVINEXDocumentIOConfiguration configRecord;
+                            Dynamics.AX.Application.AODXDocumentIOConfiguration configRecord;
                             if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                configRecord = (Dynamics.AX.Application.EVVINEXDocumentIOConfiguration) common.GetMapTable();
+                                configRecord = (Dynamics.AX.Application.AODXDocumentIOConfiguration) common.GetMapTable();
                             }
                             else
                             {
-                                configRecord = new Dynamics.AX.Application.EVVINEXDocumentIOConfiguration();
+                                configRecord = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
                                 ((Microsoft.Dynamics.Ax.Xpp.Common) configRecord).SetNullCursor();
                             }
-                            Dynamics.AX.Application.EVVINEXDocumentIOConfiguration config = configRecord;
+                            Dynamics.AX.Application.AODXDocumentIOConfiguration config = configRecord;
                             this.remoteHostIdControl.text(config.RemoteHostId);
                             this.containerBucketName = config.ContainerBucketName;
                             this.path = config.FolderLocation;
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void setTreeSelection()
+        public virtual void setTreeSelection()
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.setTreeSelectionList.Count <= 0)
             {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void populateTree()
+        public virtual void populateTree()
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.populateTreeList.Count <= 0)
             {
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application.Forms
             bool ManagedScopeInstance = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             EVVINEXRemoteHosts remoteHostsBuffer;
-            Dynamics.AX.Application.EVVINEXDocumentIOConfiguration configuration = default(Dynamics.AX.Application.EVVINEXDocumentIOConfiguration);
+            Dynamics.AX.Application.AODXDocumentIOConfiguration configuration = default(Dynamics.AX.Application.AODXDocumentIOConfiguration);
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_EVVINEXDocumentIOConfiguration.xpp", "Dynamics.AX.Application.Forms.EVVINEXDocumentIOConfiguration::populateTree", 100U);
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        configuration = new Dynamics.AX.Application.EVVINEXDocumentIOConfiguration();
+                        configuration = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
                         configuration.FolderLocation = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("/", "EVVINEXFolderLocation");
                         this.ContainerBucketControl.visible(false);
                         this.ContainerBucketControl.text("");
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override string getPath([In]FormTreeItem _item)
+        public virtual string getPath([In]FormTreeItem _item)
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.getPathList.Count <= 0)
             {
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void listCBDiscovery()
+        public virtual void listCBDiscovery()
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.listCBDiscoveryList.Count <= 0)
             {
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void listCBSubdirectories([In]int _parentIndex, [In]string _containerBucketName)
+        public virtual void listCBSubdirectories([In]int _parentIndex, [In]string _containerBucketName)
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.listCBSubdirectoriesList.Count <= 0)
             {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void listSubDirectories()
+        public virtual void listSubDirectories()
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.listSubDirectoriesList.Count <= 0)
             {
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void readDirectoryStruct([In]EVVINEXFileServerBase _fileServer, [In]string _currentFolder, [In]int _treeIndexParent)
+        public virtual void readDirectoryStruct([In]EVVINEXFileServerBase _fileServer, [In]string _currentFolder, [In]int _treeIndexParent)
         {
             if (EVVINEXDocumentIOConfigurationCoCHelper.readDirectoryStructList.Count <= 0)
             {
@@ -1157,7 +1157,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_EVVINEXDocumentIOConfiguration.xpp", "Dynamics.AX.Application.Forms.EVVINEXDocumentIOConfiguration+OKButton::clicked", 334U);
                     ManagedScopeInstance = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:EVVINEXDocumentIOConfiguration.clicked", 1, "DrameTo LLC");
-                    Dynamics.AX.Application.EVVINEXDocumentIOConfiguration configuration = new Dynamics.AX.Application.EVVINEXDocumentIOConfiguration();
+                    Dynamics.AX.Application.AODXDocumentIOConfiguration configuration = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
                     if (this.element.args().openMode() == OpenMode.New)
                     {
                         EVVINEXArgs args = (EVVINEXArgs) this.element.args().parmObject();
@@ -1184,21 +1184,21 @@ namespace Dynamics.AX.Application.Forms
                                 common = new Microsoft.Dynamics.Ax.Xpp.Common();
                                 common.SetNullCursor();
                             }
-                            Dynamics.AX.Application.EVVINEXDocumentIOConfiguration configRecord;
+                            Dynamics.AX.Application.AODXDocumentIOConfiguration configRecord;
                             if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                configRecord = (Dynamics.AX.Application.EVVINEXDocumentIOConfiguration) common.GetMapTable();
+                                configRecord = (Dynamics.AX.Application.AODXDocumentIOConfiguration) common.GetMapTable();
                             }
                             else
                             {
-                                configRecord = new Dynamics.AX.Application.EVVINEXDocumentIOConfiguration();
+                                configRecord = new Dynamics.AX.Application.AODXDocumentIOConfiguration();
                                 ((Microsoft.Dynamics.Ax.Xpp.Common) configRecord).SetNullCursor();
                             }
                             configuration = configRecord;
                             long recId = ((Microsoft.Dynamics.Ax.Xpp.Common) configuration).RecId;
                             ((Microsoft.Dynamics.Ax.Xpp.Common) configuration).Find(configuration.__tablehandle());
                             ((Microsoft.Dynamics.Ax.Xpp.Common) configuration).ForUpdate();
-                            Dynamics.AX.Application.EVVINEXDocumentIOConfiguration configurationBuffer = configuration;
+                            Dynamics.AX.Application.AODXDocumentIOConfiguration configurationBuffer = configuration;
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)configurationBuffer, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(configurationBuffer.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(recId), 18), (Microsoft.Dynamics.Ax.Xpp.Common)configuration);
                             ((Microsoft.Dynamics.Ax.Xpp.Common) configuration).EndFind();
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
