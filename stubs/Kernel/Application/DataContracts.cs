@@ -174,13 +174,3 @@ namespace Dynamics.AX.Application.Attributes
         public SysClientCacheDataMethodAttribute(bool _cache = true) { }
     }
 }
-
-namespace Dynamics.AX.Application
-{
-    /// <summary>The label a SysOperation dialog shows for a data member (no dialog labels here).</summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
-    public class SysOperationLabelAttribute : Attribute
-    {
-        public SysOperationLabelAttribute(string label) { }
-    }
-}

@@ -65,12 +65,6 @@ namespace Dynamics.AX.Application
             return __k_AODXDocumentDataContractId;
         }
         
-        // the calls as X++ writes them: with a value it is set, without one it is read
-        public string parmDocumentKey(string _newValue) => this.parmDocumentKey(_newValue, false);
-        public string parmDocumentKey() => this.parmDocumentKey("", true);
-        public string parmDocumentVersion(string _newValue) => this.parmDocumentVersion(_newValue, false);
-        public string parmDocumentVersion() => this.parmDocumentVersion("", true);
-
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHiddenAttribute, Dynamics.AX.Application.Attributes.DataMemberAttribute("@AODXUI:DMA_DocumentKey"), SysOperationLabelAttribute("@AODXUI:DocumentKey")]
         public virtual string parmDocumentKey([System.Runtime.InteropServices.InAttribute] string _newValue, [System.Runtime.InteropServices.InAttribute, DefaultParameterValueAttribute(true)] bool _callBaseMethods)
         {
