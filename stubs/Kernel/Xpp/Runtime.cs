@@ -361,13 +361,3 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 }
-
-namespace Dynamics.AX.Application
-{
-    /// <summary>A display method whose value the client caches: no effect here.</summary>
-    [AttributeUsage(AttributeTargets.Method)]
-    public class SysClientCacheDataMethodAttribute : Attribute
-    {
-        public SysClientCacheDataMethodAttribute(bool value = true) { }
-    }
-}
