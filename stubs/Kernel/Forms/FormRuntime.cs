@@ -75,6 +75,8 @@ namespace Dynamics.AX.Application
         public int width(int value) => Prop("width", value);
         public int width(int value, int mode) => Prop("width", value);
         public int height(int value) => Prop("height", value);
+        public int height(int value, int mode) => Prop("height", value);
+        public bool autoDeclaration(bool value) => Prop("autoDeclaration", value);
         public bool visible(bool value) => Prop("visible", value);
         public bool enabled(bool value) => Prop("enabled", value);
         public object dataSource(object value) => Prop("dataSource", value);

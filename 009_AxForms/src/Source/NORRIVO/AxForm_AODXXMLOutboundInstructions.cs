@@ -14,6 +14,13 @@ namespace Dynamics.AX.Application.Forms
 	[Dynamics.AX.Application.Attributes.SuppressBPWarningAttribute("BPWarningFormDesignOrControlsWithCustomPattern", "Custom pattern used intentionally")]
 	public partial class AODXXMLOutboundInstructions : FormRun
 	{
+		private InstructionsDataSource AODXXMLOutboundInstructions_ds;
+		private QueryLinksDataSource EVVINEXQueryLinks_ds;
+		private NavigationTree NavigationTreeControl;
+		private AODXXMLOutboundInstructions_QueryKey QueryKeyControl;
+		private AODXXMLOutboundInstructions_TableName TableNameControl;
+		private AODXXMLOutboundInstructions_FieldName FieldNameControl;
+		private AODXXMLOutboundInstructions_ObjectType ObjectTypeControl;
 			#region Field Definitions
 			// Define Field variables
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
