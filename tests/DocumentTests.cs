@@ -60,12 +60,7 @@ public class DocumentTests : AxTest
     public void Instruction_tree_moves_nodes_and_keeps_the_root()
     {
         new Dynamics.AX.Application.AODXCSVOutboundInstructions { AutoNum = 1, DocumentKey = "D", DocumentVersion = "1", InstructionType = AODXCSVOutboundInstructionType.Query, ListOrder = 1 }.Insert();
-        var docArgs = new AODXArgs();
-        docArgs.paramDocumentKey("D");
-        docArgs.paramDocumentVersion("1");
-        var args = new Args();
-        args.parmObject(docArgs);
-        new MenuFunction("AODXCSVOutboundInstructions", MenuItemType.Display).run(args);
+        Open("AODXCSVOutboundInstructions", "D", "1");
         Client.Click("NewElementButton");
         Client.Click("NewActionButton");
         Client.Click("NewExpression");
@@ -85,6 +80,32 @@ public class DocumentTests : AxTest
         Client.Click("DeleteNodeButton");                         // the root stays
         Assert.Equal(created.Take(2), Children());
         Assert.Equal(3, Rows<Dynamics.AX.Application.AODXCSVOutboundInstructions>().Count);
+    }
+
+    private static void Open(string form, string key, string version)
+    {
+        var docArgs = new AODXArgs();
+        docArgs.paramDocumentKey(key);
+        docArgs.paramDocumentVersion(version);
+        var args = new Args();
+        args.parmObject(docArgs);
+        new MenuFunction(form, MenuItemType.Display).run(args);
+    }
+
+    [Fact]
+    public void Configuration_form_refuses_an_invalid_file_name()
+    {
+        new Dynamics.AX.Application.AODXCSVOutboundConfiguration { DocumentKey = "D", FileName = "D_*.csv" }.Insert();
+        new Dynamics.AX.Application.AODXCSVOutboundConfiguration { DocumentKey = "E", FileName = "E_*.csv" }.Insert();
+        Open("AODXCSVOutboundConfiguration", "D", "");
+        Assert.Single(Client.Current.DataSources.Single().Records);
+
+        Client.Set("FileName_FileName", "bad|name.csv");
+        Assert.Single(Errors());
+        Client.Set("FileName_FileName", "orders_*.csv");
+        Client.Close(true);
+
+        Assert.Equal(new[] { "E_*.csv", "orders_*.csv" }, Rows<Dynamics.AX.Application.AODXCSVOutboundConfiguration>().Select(c => c.FileName).OrderBy(f => f));
     }
 
     private static List<T> Rows<T>() where T : Common, new()
