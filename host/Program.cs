@@ -7,13 +7,27 @@ using Dynamics.AX.Application;
 
 static class Program
 {
+    static TextReader input;
+    static DialogButton? answer;
+
     static int Main(string[] args)
     {
         Info.Added += (level, text) => Console.WriteLine($"[{level.ToString().ToLowerInvariant()}] {text}");
         Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass.InitMethod();
-        TextReader input = args.Length > 0 ? new StreamReader(args[0]) : Console.In;
+        // a prompt takes the answer given before it (answer …), else its default button
+        Box.Answer = (text, defaultButton) => { Console.WriteLine("[prompt] " + text); var a = answer ?? defaultButton; answer = null; return a; };
+        // code that waits on a form (a dialog) goes on when the user has closed it: the commands up to then act on it
+        Client.Wait = form => Commands(() => !Client.IsOpen(form));
+        input = args.Length > 0 ? new StreamReader(args[0]) : Console.In;
+        Commands(() => false);
+        return 0;
+    }
+
+    /// <summary>Runs commands until the input ends, 'quit', or done() holds.</summary>
+    static void Commands(Func<bool> done)
+    {
         string line;
-        while ((line = input.ReadLine()) != null)
+        while (!done() && (line = input.ReadLine()) != null)
         {
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) continue;
@@ -33,11 +47,16 @@ static class Program
                     case "mark": Client.Mark(arg(1), arg(2).Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse)); break;
                     case "close": Client.Close(arg(1) != "cancel"); break;
                     case "table": Console.WriteLine(Client.Table(arg(1))); break;
+                    case "tree": Console.WriteLine(Client.Tree(arg(1))); break;
+                    case "select": Client.Select(arg(1), arg(2)); break;
+                    case "lookup": Console.WriteLine(Client.Lookup(arg(1))); break;
+                    case "answer": answer = Enum.Parse<DialogButton>(arg(1), true); break;
+                    case "file": Dynamics.AX.Application.File.NextUpload = Path.GetFullPath(line.Substring(5).Trim()); break;
                     case "entity":
                         string[] e = arg(2).Split(' ', 2);
                         if (arg(1) == "export") DMF.Export(e[0], e[1]); else if (arg(1) == "import") DMF.Import(e[0], e[1]); else goto default;
                         break;
-                    case "quit": return 0;
+                    case "quit": Environment.Exit(0); break;
                     default: Console.WriteLine("unknown command: " + w[0]); break;
                 }
             }
@@ -46,6 +65,5 @@ static class Program
                 Console.WriteLine("[error] " + e.Message);
             }
         }
-        return 0;
     }
 }

@@ -33,7 +33,7 @@ public class JobTests : AxTest
         Assert.Equal(expected, Shown("DRATENEXErrorLog").Select(r => r.ExceptionMessage).OrderBy(m => m));
         Assert.Equal(expected, Shown("AODXErrors").Select(r => r.ExceptionMessage).OrderBy(m => m));
         Assert.Equal(3, Mails().Length);
-        Assert.All(Mails(), m => Assert.Contains("To: ops@example.com", File.ReadAllText(m)));
+        Assert.All(Mails(), m => Assert.Contains("To: ops@example.com", System.IO.File.ReadAllText(m)));
     }
 
     [Fact]

@@ -37,7 +37,7 @@ public class LoggerTests : AxTest
         DRATENEXLogger.logError(App, "Cls::meth", "boom", "info", DRATENEXLogType.LogOnly, sendMail);
         Assert.Equal(mails, Mails().Length);
         if (mails == 0) return;
-        string eml = File.ReadAllText(Mails()[0]);
+        string eml = System.IO.File.ReadAllText(Mails()[0]);
         Assert.Contains("Subject: Error on " + new xSession().AOSName() + "\r\n", eml);
         Assert.Contains("<td>Class and method</td><td>Cls::meth</td>", eml);
         Assert.Contains("<td>Exception message</td><td>boom</td>", eml);

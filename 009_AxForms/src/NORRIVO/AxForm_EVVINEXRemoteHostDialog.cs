@@ -30,6 +30,8 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _EVVINEXRemoteHosts_qr;
 
+        private ak EVVINEXRemoteHosts_ds;
+        private EVVINEXRemoteHosts_FTPSettingsKey im;
         public FormButtonGroupControl GoogleCloudStorageButtonGroup;
 
         public FormGroupControl AzureBlobStorageGroup;
@@ -297,7 +299,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void updateDesign()
+        public virtual void updateDesign()
         {
             if (EVVINEXRemoteHostDialog.EVVINEXRemoteHostDialogCoCHelper.updateDesignList.Count > 0)
             {
@@ -339,9 +341,9 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 this.showHideGroups(this.EVVINEXRemoteHosts.RemoteHostType);
-                if ((this.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.FTP || this.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.SFTP))
+                if ((this.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.AODXRemoteHostType.FTP || this.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.AODXRemoteHostType.SFTP))
                 {
-                    if ((this.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.SFTP))
+                    if ((this.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.AODXRemoteHostType.SFTP))
                     {
                         this.im.visible(false);
                     }
@@ -367,7 +369,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void showHideGroups(Dynamics.AX.Application.EVVINEXRemoteHostType _remoteHostType)
+        public virtual void showHideGroups(Dynamics.AX.Application.AODXRemoteHostType _remoteHostType)
         {
             if (EVVINEXRemoteHostDialog.EVVINEXRemoteHostDialogCoCHelper.showHideGroupsList.Count > 0)
             {
@@ -391,7 +393,7 @@ namespace Dynamics.AX.Application.Forms
             this.ir(_remoteHostType);
         }
         
-        public void ir(Dynamics.AX.Application.EVVINEXRemoteHostType _remoteHostType)
+        public void ir(Dynamics.AX.Application.AODXRemoteHostType _remoteHostType)
         {
             bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -407,10 +409,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         prePostArgs.addArg("_remoteHostType", _remoteHostType);
                         Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog.ij(prePostArgs);
-                        _remoteHostType = (Dynamics.AX.Application.EVVINEXRemoteHostType) (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg("_remoteHostType")));
+                        _remoteHostType = (Dynamics.AX.Application.AODXRemoteHostType) (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prePostArgs.getArg("_remoteHostType")));
                     }
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.FTP || _remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.SFTP))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.FTP || _remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.SFTP))
                 {
                     this.FTPGroup.visible(true);
                 }
@@ -418,7 +420,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.FTPGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.AzureBlob || _remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.AzureBlobLocalAccount || _remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.AzureFile))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.AzureBlob || _remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.AzureBlobLocalAccount || _remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.AzureFile))
                 {
                     this.AzureBlobStorageGroup.visible(true);
                 }
@@ -426,7 +428,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.AzureBlobStorageGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.AmazonS3))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.AmazonS3))
                 {
                     this.AmazonS3Group.visible(true);
                 }
@@ -434,7 +436,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.AmazonS3Group.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.BackBlazeB2))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.BackBlazeB2))
                 {
                     this.BackBlazeB2Group.visible(true);
                 }
@@ -442,7 +444,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.BackBlazeB2Group.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.Box))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.Box))
                 {
                     this.BoxGroup.visible(true);
                 }
@@ -450,7 +452,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.BoxGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.DropBox))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.DropBox))
                 {
                     this.DropBoxGroup.visible(true);
                 }
@@ -458,7 +460,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.DropBoxGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.GoogleCloudStorage))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.GoogleCloudStorage))
                 {
                     this.GoogleCloudStorageGroup.visible(true);
                     this.GoogleCloudStorageButtonGroup.visible(true);
@@ -468,7 +470,7 @@ namespace Dynamics.AX.Application.Forms
                     this.GoogleCloudStorageGroup.visible(false);
                     this.GoogleCloudStorageButtonGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.GoogleDrive))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.GoogleDrive))
                 {
                     this.GoogleDriveGroup.visible(true);
                 }
@@ -476,7 +478,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.GoogleDriveGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.MicrosoftOneDrive))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.MicrosoftOneDrive))
                 {
                     this.MicrosoftOneDriveGroup.visible(true);
                 }
@@ -484,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.MicrosoftOneDriveGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.MicrosoftSharePoint))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.MicrosoftSharePoint))
                 {
                     this.SharePointGroup.visible(true);
                 }
@@ -492,7 +494,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.SharePointGroup.visible(false);
                 }
-                if ((_remoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.WebDAVSupport))
+                if ((_remoteHostType == Dynamics.AX.Application.AODXRemoteHostType.WebDAVSupport))
                 {
                     this.WebDAVGroup.visible(true);
                 }
@@ -826,7 +828,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static void vn(Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog instance, Dynamics.AX.Application.EVVINEXRemoteHostType arg0)
+            public static void vn(Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog instance, Dynamics.AX.Application.AODXRemoteHostType arg0)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.it("showHideGroups");
                 if ((callStack != null && showHideGroupsList != null && callStack.Count != 0))
@@ -854,7 +856,7 @@ namespace Dynamics.AX.Application.Forms
         
         public delegate void an(Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog p0);
 
-        public delegate void ao(Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog p0, Dynamics.AX.Application.EVVINEXRemoteHostType p1);
+        public delegate void ao(Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog p0, Dynamics.AX.Application.AODXRemoteHostType p1);
         
         public delegate void am(Dynamics.AX.Application.Forms.EVVINEXRemoteHostDialog p0);
         
@@ -1271,7 +1273,7 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:EVVINEXRemoteHostDialog.clicked", 1, "DrameTo LLC");
                     base.clicked();
                     Dynamics.AX.Application.EVVINEXTestRemoteHostConnection connectionTest = new Dynamics.AX.Application.EVVINEXTestRemoteHostConnection(this.form.EVVINEXRemoteHosts);
-                    if ((this.form.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.EVVINEXRemoteHostType.FTP && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.form.EVVINEXRemoteHosts.FTPSettingsKey) == false))
+                    if ((this.form.EVVINEXRemoteHosts.RemoteHostType == Dynamics.AX.Application.AODXRemoteHostType.FTP && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.form.EVVINEXRemoteHosts.FTPSettingsKey) == false))
                     {
                         Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("EVVINEX_MB", "FTPSettingsKeyMissing"));
                         return;

@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
         public bool sendNonInteractive(SysMailerMessage m)
         {
             string file = Path.Combine(HostFolders.Outbox, $"{DateTime.UtcNow:yyyyMMddHHmmssfff}-{Guid.NewGuid():N}.eml");
-            File.WriteAllText(file, $"From: {m.From}\r\nTo: {string.Join(", ", m.To)}\r\nSubject: {m.Subject}\r\nContent-Type: text/html; charset=utf-8\r\n\r\n{m.Body}");
+            System.IO.File.WriteAllText(file, $"From: {m.From}\r\nTo: {string.Join(", ", m.To)}\r\nSubject: {m.Subject}\r\nContent-Type: text/html; charset=utf-8\r\n\r\n{m.Body}");
             return true;
         }
     }

@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                 new XDocument(new XElement("Document", records.Select(r => new XElement(def.Entity.Name,
                     header.Select((h, i) => new XElement(h, r[i])))))).Save(file);
             else
-                File.WriteAllLines(file, new[] { header }.Concat(records).Select(r => string.Join(",", r.Select(Quote))), new UTF8Encoding(false));
+                System.IO.File.WriteAllLines(file, new[] { header }.Concat(records).Select(r => string.Join(",", r.Select(Quote))), new UTF8Encoding(false));
             Global.info($"{entityName}: {records.Count} records exported to {Path.GetFileName(file)}.");
             return records.Count;
         }
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 
         private static IEnumerable<Dictionary<string, string>> ReadCsv(string file)
         {
-            List<List<string>> rows = ParseCsv(File.ReadAllText(file, Encoding.UTF8));
+            List<List<string>> rows = ParseCsv(System.IO.File.ReadAllText(file, Encoding.UTF8));
             if (rows.Count == 0) yield break;
             List<string> header = rows[0];
             foreach (List<string> row in rows.Skip(1))

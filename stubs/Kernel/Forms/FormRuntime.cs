@@ -21,6 +21,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void @new(xArgs args) { _args = args; _form = new global::Dynamics.AX.Application.Form(args.name()); }
         public global::Dynamics.AX.Application.Form form() => _form;
         public xArgs args() => _args;
+        /// <summary>The form goes on without its caller (nothing to do in this client).</summary>
+        public void detach() { }
     }
 
     public static class FormExtensionDataMethodResolver
@@ -76,8 +78,17 @@ namespace Dynamics.AX.Application
         }
     }
 
+    public class FormBuildGroupControl : FormBuildControl { }
+    public class FormBuildButtonGroupControl : FormBuildGroupControl { }
+    public class FormBuildButtonControl : FormBuildControl { }
+    public class FormBuildStringControl : FormBuildControl { }
+    public class FormBuildStaticTextControl : FormBuildControl { }
+
     public class FormBuildDesign : FormBuildControl
     {
+        private string _caption = "";
+        public string caption(string value) => _caption = value ?? "";
+        public string caption() => _caption;
         private readonly Dictionary<string, FormBuildControl> controls = new Dictionary<string, FormBuildControl>(StringComparer.OrdinalIgnoreCase);
         public FormBuildControl control(string name)
         {
@@ -91,6 +102,7 @@ namespace Dynamics.AX.Application
         private string target = "", column = "";
         public string targetControlName(string value) => target = value;
         public string defaultColumnName(string value) => column = value;
+        public int width(int value, int autoMode = 0) => value;
     }
 
     /// <summary>A control; one named DataSource_Field is bound to that field of the data source's cursor.</summary>
@@ -385,6 +397,13 @@ namespace Dynamics.AX.Application
             foreach (var ds in dataSources.Values.ToList()) ds.executeQuery();
         }
 
+        /// <summary>A dialog's caller waits until the user closes it: the client runs the user's actions on it (Client.Wait) until then.</summary>
+        public void wait()
+        {
+            if (Client.Current != this) Client.Opened(this);
+            Client.Wait?.Invoke(this);
+        }
+
         public bool closedOk() => _closedOk;
         public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); }
         public void closeCancel() { _closedOk = false; }
@@ -392,10 +411,11 @@ namespace Dynamics.AX.Application
 
     public enum MenuItemType { Display, Output, Action }
 
-    public static class ClassFactory
+    /// <summary>The class factory (XppObjectBase.GetClassFactoryVar()).</summary>
+    public class ClassFactory : XppObjectBase
     {
         /// <summary>The form of the arguments' name (AODX/EVVINEX spellings resolve to the form that exists).</summary>
-        public static FormRun formRunClass(xArgs args)
+        public FormRun formRunClass(xArgs args)
         {
             Type t = TypeFinder.FindApplicationType(args.name(), x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms")
                 ?? throw new InvalidOperationException("No form " + args.name());
@@ -416,7 +436,7 @@ namespace Dynamics.AX.Application
             args.name(name);
             if (type == MenuItemType.Display)
             {
-                FormRun f = ClassFactory.formRunClass(args);
+                FormRun f = new ClassFactory().formRunClass(args);
                 f.init();
                 f.run();
                 Client.Opened(f);
@@ -435,6 +455,9 @@ namespace Dynamics.AX.Application
         private static readonly Stack<FormRun> forms = new Stack<FormRun>();
         public static FormRun Current => forms.Count > 0 ? forms.Peek() : null;
         internal static void Opened(FormRun f) => forms.Push(f);
+        /// <summary>What the client does while code waits on a form (the host reads and runs commands until the form is closed).</summary>
+        public static Action<FormRun> Wait;
+        public static bool IsOpen(FormRun f) => forms.Contains(f);
 
         /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
         public static void Open(string name)
@@ -448,6 +471,21 @@ namespace Dynamics.AX.Application
         public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Enter(value));
 
         public static void Click(string control) => Call(() => Form().control(Form().controlId(control)).clicked());
+
+        /// <summary>A tree control's items, the selection marked.</summary>
+        public static string Tree(string control) => ((FormTreeControl)Control(control)).Show().TrimEnd();
+
+        /// <summary>Selects a tree item by its path of texts ("root/folder"): selectionChanged runs.</summary>
+        public static void Select(string control, string path) => Call(() => { var t = (FormTreeControl)Control(control); t.select(t.Find(path)); });
+
+        /// <summary>The candidates a control's lookup offers.</summary>
+        public static string Lookup(string control)
+        {
+            Call(() => Control(control).lookup());
+            return string.Join("\n", SysTableLookup.Last?.Lines() ?? Enumerable.Empty<string>());
+        }
+
+        private static FormControl Control(string name) => Form().control(Form().controlId(name));
 
         public static void Pick(string dataSource, int n) => Call(() => DataSource(dataSource).positionTo(n - 1));
 

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass, ClassDeclaration, ClassDeclBegin, DataContractClass }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass, ClassDeclaration, ClassDeclBegin, DataContractClass, FormOrReportClass }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -87,6 +87,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual bool __shouldCallNew(Type classType) => true;
         public XppObjectBase VerifyKernelClass() => this;
         public static object GetInfologVar() => global::Dynamics.AX.Application.Info.Current;
+        public static object GetClassFactoryVar() => new global::Dynamics.AX.Application.ClassFactory();
     }
 
     public static class ExtensionClassDebugSupport
@@ -303,6 +304,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return id;
             }
         }
+
+        /// <summary>The id of a type (an extended data type) by name.</summary>
+        public static int Typename2id(string name) => ClassName2Id("type:" + name);
 
         public static string ClassId2Name(int id)
         {

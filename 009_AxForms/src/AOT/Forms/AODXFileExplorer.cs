@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application.Forms
                             form.fileServer.SetContainerBucketFS(form.containerBucket);
                             
                             // On demand loading, if it hasnt been loaded
-                            if (_NewItem.children() == 0){
+                            if (_NewItem.children() == false){
                                 element.addPathToList("/", _NewItem.idx());
                                 element.readDirectoryStruct(form.fileServer, "/", _NewItem.idx());   
                             }
@@ -2104,14 +2104,14 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     
                     Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().@record();
-                    Dynamics.AX.Application.AODXRemoteHosts remoteHosts = null;
+                    Dynamics.AX.Application.EVVINEXRemoteHosts remoteHosts = null;
                     if (callerRecord != null && callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        remoteHosts = callerRecord.GetMapTable() as Dynamics.AX.Application.AODXRemoteHosts;
+                        remoteHosts = callerRecord.GetMapTable() as Dynamics.AX.Application.EVVINEXRemoteHosts;
                     }
                     if (remoteHosts == null)
                     {
-                        remoteHosts = new Dynamics.AX.Application.AODXRemoteHosts();
+                        remoteHosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
                         remoteHosts.SetNullCursor();
                     }
                     aodxRemoteHosts = remoteHosts;
@@ -2170,7 +2170,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Dynamics.AX.Application.AODXFileServerBase getFileServer()
+        public virtual Dynamics.AX.Application.EVVINEXFileServerBase getFileServer()
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.getFileServerList.Count <= 0)
             {
@@ -2196,12 +2196,12 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public Dynamics.AX.Application.AODXFileServerBase mg()
+        public Dynamics.AX.Application.EVVINEXFileServerBase mg()
         {
             
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _pp_param = null;
             bool _pp = false;
-            Dynamics.AX.Application.AODXFileServerBase _result;
+            Dynamics.AX.Application.EVVINEXFileServerBase _result;
             
             try
             {
@@ -2226,7 +2226,7 @@ namespace Dynamics.AX.Application.Forms
                     _pp_param.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _pp_param.setReturnValue(_result);
                     AODXFileExplorer.kx(_pp_param);
-                    _result = (Dynamics.AX.Application.AODXFileServerBase)_pp_param.getReturnValue();
+                    _result = (Dynamics.AX.Application.EVVINEXFileServerBase)_pp_param.getReturnValue();
                 }
             }
             finally
@@ -2245,7 +2245,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void addPathToList(System.String _path, System.Int32 _index)
+        public virtual void addPathToList(System.String _path, System.Int32 _index)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.addPathToListList.Count <= 0)
             {
@@ -2331,7 +2331,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override System.Int32 getIndexByPath(System.String _path)
+        public virtual System.Int32 getIndexByPath(System.String _path)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.getIndexByPathList.Count <= 0)
             {
@@ -2426,7 +2426,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void rereadTree()
+        public virtual void rereadTree()
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.rereadTreeList.Count <= 0)
             {
@@ -2504,7 +2504,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void navigateToPath(System.String _path)
+        public virtual void navigateToPath(System.String _path)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.navigateToPathList.Count <= 0)
             {
@@ -2584,7 +2584,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void openFileOpsDialog(Dynamics.AX.Application.AODXFileOps _opType)
+        public virtual void openFileOpsDialog(Dynamics.AX.Application.AODXFileOps _opType)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.openFileOpsDialogList.Count <= 0)
             {
@@ -2712,7 +2712,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void openFolderOpsDialog(Dynamics.AX.Application.AODXFolderOps _opType)
+        public virtual void openFolderOpsDialog(Dynamics.AX.Application.AODXFolderOps _opType)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.openFolderOpsDialogList.Count <= 0)
             {
@@ -2858,7 +2858,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void readDirectories()
+        public virtual void readDirectories()
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.readDirectoriesList.Count <= 0)
             {
@@ -2950,7 +2950,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void readContainersBuckets(Dynamics.AX.Application.AODXFileServerBase _fileServer, System.Int32 _treeIndexParent)
+        public virtual void readContainersBuckets(Dynamics.AX.Application.EVVINEXFileServerBase _fileServer, System.Int32 _treeIndexParent)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.readContainersBucketsList.Count <= 0)
             {
@@ -2979,7 +2979,7 @@ namespace Dynamics.AX.Application.Forms
             return;
         }
 
-        public void mo([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.AODXFileServerBase _fileServer, [System.Runtime.InteropServices.InAttribute()] System.Int32 _treeIndexParent)
+        public void mo([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.EVVINEXFileServerBase _fileServer, [System.Runtime.InteropServices.InAttribute()] System.Int32 _treeIndexParent)
         {
             bool _pp = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _pp_param = null;
@@ -3000,7 +3000,7 @@ namespace Dynamics.AX.Application.Forms
                         _pp_param.addArg("_fileServer", _fileServer);
                         _pp_param.addArg("_treeIndexParent", _treeIndexParent);
                         AODXFileExplorer.lm(_pp_param);
-                        _fileServer = (Dynamics.AX.Application.AODXFileServerBase)_pp_param.getArg("_fileServer");
+                        _fileServer = (Dynamics.AX.Application.EVVINEXFileServerBase)_pp_param.getArg("_fileServer");
                         _treeIndexParent = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(_pp_param.getArg("_treeIndexParent"));
                     }
                 }
@@ -3013,7 +3013,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     while (containersIter.MoveNext())
                     {
-                        Dynamics.AX.Application.AODXContainerBucketItem cItem = (Dynamics.AX.Application.AODXContainerBucketItem)containersIter.Current;
+                        Dynamics.AX.Application.EVVINEXContainerBucketItem cItem = (Dynamics.AX.Application.EVVINEXContainerBucketItem)containersIter.Current;
                         int containerTreeIndex = 0;
                         
                         containerTreeItem = (FormTreeItem)new FormTreeItem().VerifyKernelClass();
@@ -3048,7 +3048,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void readDirectoryStruct(Dynamics.AX.Application.AODXFileServerBase _fileServer, System.String _currentFolder, System.Int32 _treeIndexParent)
+        public virtual void readDirectoryStruct(Dynamics.AX.Application.EVVINEXFileServerBase _fileServer, System.String _currentFolder, System.Int32 _treeIndexParent)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.readDirectoryStructList.Count <= 0)
             {
@@ -3077,7 +3077,7 @@ namespace Dynamics.AX.Application.Forms
             return;
         }
 
-        public void mp([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.AODXFileServerBase _fileServer, [System.Runtime.InteropServices.InAttribute()] System.String _currentFolder, [System.Runtime.InteropServices.InAttribute()] System.Int32 _treeIndexParent)
+        public void mp([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.EVVINEXFileServerBase _fileServer, [System.Runtime.InteropServices.InAttribute()] System.String _currentFolder, [System.Runtime.InteropServices.InAttribute()] System.Int32 _treeIndexParent)
         {
             bool recursive = true;
             bool _pp = false;
@@ -3100,7 +3100,7 @@ namespace Dynamics.AX.Application.Forms
                         _pp_param.addArg("_currentFolder", _currentFolder);
                         _pp_param.addArg("_treeIndexParent", _treeIndexParent);
                         AODXFileExplorer.lo(_pp_param);
-                        _fileServer = (Dynamics.AX.Application.AODXFileServerBase)_pp_param.getArg("_fileServer");
+                        _fileServer = (Dynamics.AX.Application.EVVINEXFileServerBase)_pp_param.getArg("_fileServer");
                         _currentFolder = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_pp_param.getArg("_currentFolder"));
                         _treeIndexParent = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(_pp_param.getArg("_treeIndexParent"));
                     }
@@ -3154,7 +3154,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void readSubDirectoryFiles(Dynamics.AX.Application.AODXFileServerBase _fileServer)
+        public virtual void readSubDirectoryFiles(Dynamics.AX.Application.EVVINEXFileServerBase _fileServer)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.readSubDirectoryFilesList.Count <= 0)
             {
@@ -3183,7 +3183,7 @@ namespace Dynamics.AX.Application.Forms
             return;
         }
 
-        public void mq([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.AODXFileServerBase _fileServer)
+        public void mq([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.EVVINEXFileServerBase _fileServer)
         {
             bool _pp = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _pp_param = null;
@@ -3203,7 +3203,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         _pp_param.addArg("_fileServer", _fileServer);
                         AODXFileExplorer.lq(_pp_param);
-                        _fileServer = (Dynamics.AX.Application.AODXFileServerBase)_pp_param.getArg("_fileServer");
+                        _fileServer = (Dynamics.AX.Application.EVVINEXFileServerBase)_pp_param.getArg("_fileServer");
                     }
                 }
                 
@@ -3248,10 +3248,16 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
+        public void readFiles(System.String _path) => this.readFiles(_path, "", true);
+
+        [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
+        public void readFiles(System.String _path, System.String _containerBucket) => this.readFiles(_path, _containerBucket, false);
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public override void readFiles(System.String _path, System.String _containerBucket, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean _useDefaultContainerBucket)
+        public virtual void readFiles(System.String _path, System.String _containerBucket, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean _useDefaultContainerBucket)
         {
             if (_useDefaultContainerBucket)
             {
@@ -3343,7 +3349,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override System.String getPath([System.Runtime.InteropServices.InAttribute()] FormTreeItem _item)
+        public virtual System.String getPath([System.Runtime.InteropServices.InAttribute()] FormTreeItem _item)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.getPathList.Count <= 0)
             {
@@ -3443,7 +3449,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override System.String getContainerBucket([System.Runtime.InteropServices.InAttribute()] FormTreeItem _item)
+        public virtual System.String getContainerBucket([System.Runtime.InteropServices.InAttribute()] FormTreeItem _item)
         {
             if (AODXFileExplorer.AODXFileExplorerCoCHelper.getContainerBucketList.Count <= 0)
             {
@@ -3633,7 +3639,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public Dynamics.AX.Application.AODXRemoteHosts aodxRemoteHosts;
+        public Dynamics.AX.Application.EVVINEXRemoteHosts aodxRemoteHosts;
 
         public AODXFilesTmp AODXFilesTmpBuffer;
 
@@ -3695,6 +3701,18 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _AODXFilesTmp_qr;
+
+        private CreateFolderButton createFolderButton;
+
+        private DeleteFolderButton deleteFolderButton;
+
+        private RenameFolderButton renameFolderButton;
+
+        private CreateContainerBucket createContainerBucket;
+
+        private DeleteContainerBucket deleteContainerBucket;
+
+        private NavigationTree navigationTree;
 
         public FormGroupControl DetailsHeaderGroup;
 
@@ -3815,7 +3833,7 @@ namespace Dynamics.AX.Application.Forms
     
         private void __InitFields()
         {
-            this.aodxRemoteHosts = new Dynamics.AX.Application.AODXRemoteHosts();
+            this.aodxRemoteHosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
             this.AODXFilesTmpBuffer = new AODXFilesTmp();
             this.path = PredefinedFunctions.GetNullString();
             this.containerBucket = PredefinedFunctions.GetNullString();

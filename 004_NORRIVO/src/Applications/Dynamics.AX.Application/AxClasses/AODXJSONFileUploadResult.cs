@@ -17,7 +17,7 @@ using Dynamics.AX.Application.Attributes;
 namespace Dynamics.AX.Application
 {
     [CompilerType(CompilerElementType.Class)]
-    [DataContract]
+    [System.Runtime.Serialization.DataContract]
     [Dynamics.AX.Application.Attributes.DataContractAttribute]
     public partial class AODXJSONFileUploadResult : FileUploadResultBase
     {
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
             __InitFields();
         }
 	
-	[DataMember(Name = "FileId")]
+	[System.Runtime.Serialization.DataMember(Name = "FileId")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual string  __k_fileId
         {

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> stack;
 
-        public Dynamics.AX.Application.AODXRemoteHosts aodxRemoteHosts;
+        public Dynamics.AX.Application.EVVINEXRemoteHosts aodxRemoteHosts;
 
         public AODXFileServerBase fileServer;
         /// <summary>
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            aodxRemoteHosts = new Dynamics.AX.Application.AODXRemoteHosts();
+            aodxRemoteHosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -312,14 +312,14 @@ namespace Dynamics.AX.Application.Forms
                     _jpp_record = new Microsoft.Dynamics.Ax.Xpp.Common();
                     _jpp_record.SetNullCursor();
                 }
-                Dynamics.AX.Application.AODXRemoteHosts _jpp_remoteHosts = null;
+                Dynamics.AX.Application.EVVINEXRemoteHosts _jpp_remoteHosts = null;
                 if ( _jpp_record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) )
                 {
-                    _jpp_remoteHosts = _jpp_record.GetMapTable() as Dynamics.AX.Application.AODXRemoteHosts;
+                    _jpp_remoteHosts = _jpp_record.GetMapTable() as Dynamics.AX.Application.EVVINEXRemoteHosts;
                 }
                 if ( _jpp_remoteHosts == null )
                 {
-                    _jpp_remoteHosts = new Dynamics.AX.Application.AODXRemoteHosts();
+                    _jpp_remoteHosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
                     _jpp_remoteHosts.SetNullCursor();
                 }
                 _jpp_this.aodxRemoteHosts = _jpp_remoteHosts;
@@ -463,8 +463,8 @@ namespace Dynamics.AX.Application.Forms
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXFileExplorerBucketContainerOps.xpp", "Dynamics.AX.Application.Forms.AODXFileExplorerBucketContainerOps::__InitializeExtDesign", 21U);
             publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:AODXFileExplorerBucketContainerOps.__InitializeExtDesign", 1, "DrameTo LLC");
-                        global::Microsoft.Dynamics.Ax.Xpp.Form loc_form = ((global::Microsoft.Dynamics.Ax.Xpp.xFormRun)formRun).form();
-                        global::Microsoft.Dynamics.Ax.Xpp.FormBuildDesign loc_design = (global::Microsoft.Dynamics.Ax.Xpp.FormBuildDesign)null;
+                        global::Dynamics.AX.Application.Form loc_form = ((global::Microsoft.Dynamics.Ax.Xpp.xFormRun)formRun).form();
+                        global::Dynamics.AX.Application.FormBuildDesign loc_design = (global::Dynamics.AX.Application.FormBuildDesign)null;
                         loc_design = loc_form.design();
                         return loc_form;
             }

@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
@@ -156,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void readContainers()
+        public virtual void readContainers()
         {
             if (EVVINEXFileExplorerSysCoCHelper.readContainersList.Count > 0)
             {
@@ -231,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void readFiles()
+        public virtual void readFiles()
         {
             if (EVVINEXFileExplorerSysCoCHelper.readFilesList.Count > 0)
             {
@@ -313,7 +314,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getPath([System.Runtime.InteropServices.In] FormTreeItem _item)
+        public virtual string getPath([System.Runtime.InteropServices.In] FormTreeItem _item)
         {
             if (EVVINEXFileExplorerSysCoCHelper.getPathList.Count > 0)
             {
@@ -724,7 +725,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxForm_EVVINEXFileExplorerSys.xpp","Dynamics.AX.Application.Forms.EVVINEXFileExplorerSys+DownloadButton::clicked",154);
                     __mcrSrEx = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:EVVINEXFileExplorerSys.clicked",1,@"DrameTo LLC");
-                    EVVINEXFilesTmp evviNexFilesTmp = castToTable<Dynamics.AX.Application.EVVINEXFilesTmp>(form.EVVINEXFilesTmp_ds.getFirst(1));
+                    EVVINEXFilesTmp evviNexFilesTmp = castToTable<Dynamics.AX.Application.AODXFilesTmp>(form.EVVINEXFilesTmp_ds.getFirst(1));
                     if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(evviNexFilesTmp))
                     {
                         Global.warning(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("AODXUI", "NoFilesHaveBeenMarked"));
@@ -739,7 +740,7 @@ namespace Dynamics.AX.Application.Forms
                             File.SendFileToUser(ms, evviNexFilesTmp.FileName);
                         }
 
-                        evviNexFilesTmp = castToTable<Dynamics.AX.Application.EVVINEXFilesTmp>(form.EVVINEXFilesTmp_ds.getNext());
+                        evviNexFilesTmp = castToTable<Dynamics.AX.Application.AODXFilesTmp>(form.EVVINEXFilesTmp_ds.getNext());
                     }
                 }
                 finally

@@ -13,3 +13,10 @@ global using AODXAmazonS3SigningResults = Dynamics.AX.Application.EVVINEXAmazonS
 // The EVVINEX spelling of the Azure drivers, which are written once under the AODX spelling.
 global using EVVINEXAzureBlobStorage = Dynamics.AX.Application.AODXAzureBlobStorage;
 global using EVVINEXAzureFiles = Dynamics.AX.Application.AODXAzureFiles;
+// The file explorer's types under the other spelling.
+global using EVVINEXFilesTmp = Dynamics.AX.Application.AODXFilesTmp;
+global using EVVINEXFileExplorerFileOpsParms = Dynamics.AX.Application.AODXFileExplorerFileOpsParms;
+global using AODXFileExplorerFolderOpsParms = Dynamics.AX.Application.EVVINEXFileExplorerFolderOpsParms;
+global using AODXPathIndex = Dynamics.AX.Application.EVVINEXPathIndex;
+global using AODXFileExplorerUploadResult = Dynamics.AX.Application.EVVINEXFileExplorerUploadResult;
+global using AODXFileExplorerUploadStrategy = Dynamics.AX.Application.EVVINEXFileExplorerUploadStrategy;

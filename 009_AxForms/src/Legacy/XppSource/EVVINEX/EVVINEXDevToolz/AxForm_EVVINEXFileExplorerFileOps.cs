@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Dynamics.AX.Application;
@@ -27,6 +28,7 @@ namespace Dynamics.AX.Application.Forms
         public EVVINEXFileExplorerFileOpsParms parms;
         public string path;
         public int selectedIndex;
+        private NavigationTree ri;
         public FormStringControl OldName;
         public FormStringControl NewName;
         public Form form;

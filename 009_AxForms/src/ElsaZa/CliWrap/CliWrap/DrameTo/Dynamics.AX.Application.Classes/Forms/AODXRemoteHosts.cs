@@ -13,12 +13,13 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int FormRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.AODXRemoteHosts _AODXRemoteHosts;
+        private Dynamics.AX.Application.EVVINEXRemoteHosts _AODXRemoteHosts;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _AODXRemoteHosts_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _AODXRemoteHosts_qr;
 
+        private AODXRemoteHostsDataSource AODXRemoteHosts_ds;
         public FormActionPaneControl FormActionPaneControl1;
 
         public Form form;
@@ -169,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         #region ScriptCoverage
-        private Dynamics.AX.Application.AODXRemoteHosts AODXRemoteHostsRecord
+        private Dynamics.AX.Application.EVVINEXRemoteHosts AODXRemoteHostsRecord
         {
             get
             {
@@ -178,9 +179,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet ourLocalDataSource = this.dataSource("AODXRemoteHosts");
                     if ((object)ourLocalDataSource == null)
                     {
-                        return new Dynamics.AX.Application.AODXRemoteHosts();
+                        return new Dynamics.AX.Application.EVVINEXRemoteHosts();
                     }
-                    this._AODXRemoteHosts = ourLocalDataSource.cursor() as Dynamics.AX.Application.AODXRemoteHosts;
+                    this._AODXRemoteHosts = ourLocalDataSource.cursor() as Dynamics.AX.Application.EVVINEXRemoteHosts;
                 }
                 return this._AODXRemoteHosts;
             }
@@ -349,7 +350,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxForm_AODXRemoteHosts.xpp", @"Dynamics.AX.Application.Forms.AODXRemoteHosts+AODXRemoteHosts::executeQuery", 15U);
                     publisherCodeAccess = ManagedSessionState.EnterPublisherScope("form:AODXRemoteHosts.executeQuery", 1, @"DrameTo LLC");
-                    base.query().dataSourceTable(Dynamics.AX.Application.AODXRemoteHosts.__k_AODXRemoteHostsId).addRange(Dynamics.AX.Application.AODXRemoteHosts.__k_RemoteHostType_ID).value(SysQuery.valueNot(AODXRemoteHostType.DataService));
+                    base.query().dataSourceTable(Dynamics.AX.Application.EVVINEXRemoteHosts.__k_EVVINEXRemoteHostsId).addRange(Dynamics.AX.Application.EVVINEXRemoteHosts.__k_RemoteHostType_ID).value(SysQuery.valueNot(AODXRemoteHostType.DataService));
                     base.executeQuery();
                 }
                 finally
