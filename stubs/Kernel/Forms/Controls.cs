@@ -226,26 +226,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 namespace Dynamics.AX.Application
 {
     // the design-time controls a form's code adds (addControlEx finds them by type name + "Build")
-    public class FormBuildStringControl : FormBuildControl { }
     public class FormBuildIntControl : FormBuildControl { }
-    public class FormBuildGroupControl : FormBuildControl { }
     public class FormBuildGridControl : FormBuildControl { }
-    public class FormBuildButtonControl : FormBuildControl { }
     public class FormBuildCommandButtonControl : FormBuildControl { }
-    public class FormBuildButtonGroupControl : FormBuildControl { }
     public class FormBuildActionPaneControl : FormBuildControl { }
     public class FormBuildTabControl : FormBuildControl { }
     public class FormBuildTabPageControl : FormBuildControl { }
     public class HtmlViewerControlBuild : FormBuildControl { }
-}
-
-namespace Dynamics.AX.Application
-{
-    /// <summary>Query range values.</summary>
-    public static class SysQuery
-    {
-        /// <summary>The range value that matches an empty string.</summary>
-        public static string valueEmptyString() => "\"\"";
-        public static string valueNot(object value) => "!" + Global.queryValue(value);
-    }
 }

@@ -18,12 +18,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private xArgs _args;
         private global::Dynamics.AX.Application.Form _form;
         public virtual int kernelhandle() => 0;
-        /// <summary>A form opened from code runs modally: it becomes the client's current form, and the client plays the user's part until it closes.</summary>
-        public void wait() { var f = (global::Dynamics.AX.Application.FormRun)this; global::Dynamics.AX.Application.Client.Opened(f); global::Dynamics.AX.Application.Client.Modal?.Invoke(f); }
-        public void detach() { }
         public void @new(xArgs args) { _args = args; _form = new global::Dynamics.AX.Application.Form(args.name()); }
         public global::Dynamics.AX.Application.Form form() => _form;
         public xArgs args() => _args;
+        /// <summary>The form goes on without its caller (nothing to do in this client).</summary>
+        public void detach() { }
     }
 
     public static class FormExtensionDataMethodResolver
@@ -94,8 +93,17 @@ namespace Dynamics.AX.Application
         }
     }
 
+    public class FormBuildGroupControl : FormBuildControl { }
+    public class FormBuildButtonGroupControl : FormBuildGroupControl { }
+    public class FormBuildButtonControl : FormBuildControl { }
+    public class FormBuildStringControl : FormBuildControl { }
+    public class FormBuildStaticTextControl : FormBuildControl { }
+
     public class FormBuildDesign : FormBuildControl
     {
+        private string _caption = "";
+        public string caption(string value) => _caption = value ?? "";
+        public string caption() => _caption;
         private readonly Dictionary<string, FormBuildControl> controls = new Dictionary<string, FormBuildControl>(StringComparer.OrdinalIgnoreCase);
         public FormBuildControl control(string name)
         {
@@ -109,6 +117,7 @@ namespace Dynamics.AX.Application
         private string target = "", column = "";
         public string targetControlName(string value) => target = value;
         public string defaultColumnName(string value) => column = value;
+        public int width(int value, int autoMode = 0) => value;
     }
 
     /// <summary>A control; one named DataSource_Field is bound to that field of the data source's cursor.</summary>
@@ -425,6 +434,13 @@ namespace Dynamics.AX.Application
             foreach (var ds in dataSources.Values.ToList()) ds.executeQuery();
         }
 
+        /// <summary>A dialog's caller waits until the user closes it: the client runs the user's actions on it (Client.Wait) until then.</summary>
+        public void wait()
+        {
+            if (Client.Current != this) Client.Opened(this);
+            Client.Wait?.Invoke(this);
+        }
+
         public bool closedOk() => _closedOk;
         /// <summary>Closes the form (its changed records saved first); the client's current form is the one below.</summary>
         public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); Client.Closed(this); }
@@ -433,10 +449,9 @@ namespace Dynamics.AX.Application
 
     public enum MenuItemType { Display, Output, Action }
 
+    /// <summary>The class factory (XppObjectBase.GetClassFactoryVar()).</summary>
     public class ClassFactory : XppObjectBase
     {
-        public static readonly ClassFactory Instance = new ClassFactory();
-
         /// <summary>The form of the arguments' name (AODX/EVVINEX spellings resolve to the form that exists).</summary>
         public FormRun formRunClass(xArgs args)
         {
@@ -459,7 +474,7 @@ namespace Dynamics.AX.Application
             args.name(name);
             if (type == MenuItemType.Display)
             {
-                FormRun f = ClassFactory.Instance.formRunClass(args);
+                FormRun f = new ClassFactory().formRunClass(args);
                 f.init();
                 f.run();
                 Client.Opened(f);
@@ -477,8 +492,8 @@ namespace Dynamics.AX.Application
     {
         private static readonly List<FormRun> forms = new List<FormRun>();
         public static FormRun Current => forms.Count > 0 ? forms[forms.Count - 1] : null;
-        /// <summary>Plays the user on a modal form until it closes (the host reads its next commands); none: the form stays current and the code goes on.</summary>
-        public static Action<FormRun> Modal;
+        /// <summary>What the client does while code waits on a form (the host reads and runs commands until the form is closed).</summary>
+        public static Action<FormRun> Wait;
         public static bool IsOpen(FormRun f) => forms.Contains(f);
         internal static void Opened(FormRun f) { if (!forms.Contains(f)) forms.Add(f); }
         internal static void Closed(FormRun f) => forms.Remove(f);
@@ -494,19 +509,6 @@ namespace Dynamics.AX.Application
 
         public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Enter(value));
 
-        /// <summary>Runs a control's lookup and shows what it offers.</summary>
-        public static string Lookup(string control)
-        {
-            SysTableLookup.Last = null;
-            Call(() => Form().control(Form().controlId(control)).lookup());
-            return string.Join("\n", (SysTableLookup.Last?.Lines() ?? Enumerable.Empty<string>()).Select(l => "  " + l));
-        }
-
-        public static string Tree(string control) => Form().control(Form().controlId(control)) is FormTreeControl t ? t.Show().TrimEnd() : "no tree " + control;
-
-        /// <summary>Selects a tree item by its path of texts (selectionChanged runs).</summary>
-        public static void Select(string control, string path) => Call(() => { var t = (FormTreeControl)Form().control(Form().controlId(control)); t.select(t.Find(path)); });
-
         /// <summary>Clicks a button: the current form's changed records are saved first (a button saves the record).</summary>
         public static void Click(string control) => Call(() => { foreach (var ds in Form().DataSources.Where(d => d.Dirty).ToList()) ds.write(); Form().control(Form().controlId(control)).clicked(); });
 
@@ -515,6 +517,22 @@ namespace Dynamics.AX.Application
 
         /// <summary>The user's Delete on a data source: the current record (through the table's delete).</summary>
         public static void Delete(string dataSource) => Call(() => DataSource(dataSource).delete());
+
+        /// <summary>A tree control's items, the selection marked.</summary>
+        public static string Tree(string control) => ((FormTreeControl)Control(control)).Show().TrimEnd();
+
+        /// <summary>Selects a tree item by its path of texts ("root/folder"): selectionChanged runs.</summary>
+        public static void Select(string control, string path) => Call(() => { var t = (FormTreeControl)Control(control); t.select(t.Find(path)); });
+
+        /// <summary>The candidates a control's lookup offers.</summary>
+        public static string Lookup(string control)
+        {
+            SysTableLookup.Last = null;
+            Call(() => Control(control).lookup());
+            return string.Join("\n", SysTableLookup.Last?.Lines() ?? Enumerable.Empty<string>());
+        }
+
+        private static FormControl Control(string name) => Form().control(Form().controlId(name));
 
         public static void Pick(string dataSource, int n) => Call(() => DataSource(dataSource).positionTo(n - 1));
 

@@ -16,8 +16,6 @@ namespace Microsoft.Dynamics.AX.XppExecutionTraces
     {
         public static void WriteEventXppMethodEnter(string file, string method, ulong line) { }
         public static void WriteEventXppMethodExit(string file, string method, ulong line) { }
-        public static void WriteEventXppMethodEnter(uint sourceLine, string workspaceRelativePath, string targetName) { }
-        public static void WriteEventXppMethodExit(uint sourceLine, string workspaceRelativePath, string targetName) { }
     }
 }
 
@@ -37,7 +35,7 @@ namespace Dynamics.AX.Application.Attributes
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass, ClassDeclaration, ClassDeclBegin, DataContractClass }
+    public enum CompilerElementType { Class, Table, Form, Query, Enum, View, DataEntity, DataEntityView, Map, TableType, FormClass, ClassDeclaration, ClassDeclBegin, DataContractClass, FormOrReportClass }
 
     [AttributeUsage(AttributeTargets.All)]
     public class CompilerTypeAttribute : Attribute
@@ -89,7 +87,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual bool __shouldCallNew(Type classType) => true;
         public XppObjectBase VerifyKernelClass() => this;
         public static object GetInfologVar() => global::Dynamics.AX.Application.Info.Current;
-        public static object GetClassFactoryVar() => global::Dynamics.AX.Application.ClassFactory.Instance;
+        public static object GetClassFactoryVar() => new global::Dynamics.AX.Application.ClassFactory();
     }
 
     public static class ExtensionClassDebugSupport
@@ -101,8 +99,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool EnterPublisherScope(string obj, uint kind, string companyName) => false;
         public static void LeavePublisherScope(string obj, uint kind, string companyName) { }
-        public static bool EnterPublisherScope(string GUID, string publisherKey, int isPrivate) => false;
-        public static void LeavePublisherScope(string GUID, string publisherKey, int isPrivate) { }
     }
 
     public static class ReflectionCallHelper
@@ -309,6 +305,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>The id of a type (an extended data type) by name.</summary>
+        public static int Typename2id(string name) => ClassName2Id("type:" + name);
+
         public static string ClassId2Name(int id)
         {
             lock (classIds) return classIds.FirstOrDefault(p => p.Value == id).Key;
@@ -322,11 +321,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static int Strlen(string s) => s?.Length ?? 0;
-        /// <summary>The id of an extended data type (by name; there is no type metadata here).</summary>
-        public static int Typename2id(string name) => ClassName2Id("type:" + name);
-        public static string Strlwr(string s) => (s ?? "").ToLowerInvariant();
-        /// <summary>A value put into a container literal: a value stays itself (a container is an object[] already).</summary>
-        public static object ContainerPack(object value) => value;
 
         /// <summary>X++ substr: from a 1-based position, a length (negative: to the left of the position).</summary>
         public static string Substr(string s, int start, int length)
@@ -359,5 +353,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return sb.ToString();
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>A display method whose value the client caches: no effect here.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class SysClientCacheDataMethodAttribute : Attribute
+    {
+        public SysClientCacheDataMethodAttribute(bool value = true) { }
     }
 }
