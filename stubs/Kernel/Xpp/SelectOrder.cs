@@ -30,9 +30,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         internal List<int> OrderBy, GroupBy;
 
-        /// <summary>group by: the fields of the list.</summary>
-        public void Group(FieldList fields) => GroupBy = fields.Items.Select(i => i.field).ToList();
-
         /// <summary>The selected rows in the select's order, one per group when it groups.</summary>
         internal List<Dictionary<int, object>> Ordered(IEnumerable<Dictionary<int, object>> rows)
         {
