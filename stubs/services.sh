@@ -125,7 +125,7 @@ if ! up 10000; then
   bg azurite node stubs/node_modules/azurite/dist/src/blob/main.js --blobHost 127.0.0.1 --blobPort 10000 \
     --location "$root/azurite" --skipApiVersionCheck --loose --silent
 fi
-wait_port 10000 Azurite && echo "Azure Blob  http://127.0.0.1:10000/devstoreaccount1  (Azurite, account devstoreaccount1, UseDevelopmentStorage=true)" || rc=1
+wait_port 10000 Azurite && echo "Azure Blob  http://127.0.0.1:10000/devstoreaccount1  (Azurite, account devstoreaccount1, the well-known key)" || rc=1
 
 # --- Amazon S3: s3rver (SigV4 signatures are not checked; the access key id must exist, so stubs/Services drops the header) --
 if ! up 4568; then
