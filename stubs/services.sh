@@ -21,11 +21,23 @@ export DEBIAN_FRONTEND=noninteractive
 
 up() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 wait_port() { for _ in $(seq 1 ${3:-60}); do up "$1" && return 0; sleep 0.5; done; echo "$2: port $1 does not answer (see $root/logs)"; return 1; }
-# bg NAME COMMAND...: starts a command detached, output to logs/NAME.log, pid to run/NAME.pid
-bg() { local n=$1; shift; setsid nohup "$@" >"$root/logs/$n.log" 2>&1 </dev/null & echo $! >"$root/run/$n.pid"; }
+# bg NAME COMMAND...: starts a command detached (no inherited descriptors, so it holds no caller's pipe or lock),
+# output to logs/NAME.log, pid to run/NAME.pid
+bg() {
+  local n=$1; shift
+  ( for fd in /proc/$BASHPID/fd/*; do fd=${fd##*/}; [ "$fd" -gt 2 ] && eval "exec $fd>&-"; done
+    exec setsid nohup "$@" >"$root/logs/$n.log" 2>&1 </dev/null ) &
+  echo $! >"$root/run/$n.pid"
+}
 
 if [ "${1:-}" = stop ]; then
-  for f in "$root"/run/*.pid; do [ -f "$f" ] && kill "$(cat "$f")" 2>/dev/null; rm -f "$f"; done
+  pids=$(cat "$root"/run/*.pid 2>/dev/null); rm -f "$root"/run/*.pid
+  [ -n "$pids" ] && kill $pids 2>/dev/null
+  for _ in $(seq 1 20); do
+    alive=; for p in $pids; do kill -0 "$p" 2>/dev/null && alive="$alive $p"; done
+    pids=$alive; [ -z "$pids" ] && break; sleep 0.5
+  done
+  [ -n "$pids" ] && kill -9 $pids 2>/dev/null
   echo "services stopped"; exit 0
 fi
 
