@@ -5,6 +5,8 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Threading;
+using Newtonsoft.Json.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -117,17 +119,7 @@ namespace Dynamics.AX.Application
 
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        if (string.Equals(content.Headers.ContentType.MediaType, "text/plain", StringComparison.OrdinalIgnoreCase))
-                        {
-                            string text = content.ReadAsStringAsync().Result;
-                            byte[] bytes = Encoding.UTF8.GetBytes(text);
-                            MemoryStream memoryStream = new MemoryStream(bytes);
-                            memoryStream.CopyTo(_stream);
-                        }
-                        else
-                        {
-                            content.ReadAsStreamAsync().Result.CopyTo(_stream);
-                        }
+                        content.ReadAsStreamAsync().Result.CopyTo(_stream);
                     }
                     else
                     {
@@ -236,7 +228,7 @@ namespace Dynamics.AX.Application
 
                     if (response.StatusCode == HttpStatusCode.Accepted)
                     {
-                        return true;
+                        return EVVINEXMicrosoftOneDrive.copyCompleted(response, "EVVINEXMicrosoftOneDrive.intCopyFile");
                     }
 
                     try
@@ -327,7 +319,8 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
-            return true;
+            string itemId = this.getFolderItemId(this.stdPath(_oldPath));
+            return EVVINEXMicrosoftOneDrive.renameItem("https://graph.microsoft.com/v1.0/drives/" + drive.id() + "/items/" + itemId, _newPath, authToken.accessToken(), "EVVINEXMicrosoftOneDrive.RenameDirectory");
         }
 
         public override bool DeleteDirectory(string _path)
@@ -545,6 +538,75 @@ namespace Dynamics.AX.Application
             }
 
             return children;
+        }
+
+        /// <summary>
+        /// Graph copies in the background: the copy request answers 202 with a monitor URL. The copy is there
+        /// (and a rename or move may delete the original) once the monitor says so.
+        /// </summary>
+        public static bool copyCompleted(HttpResponseMessage _copyResponse, string _classMethod)
+        {
+            if (_copyResponse.Headers.Location == null)
+            {
+                return true;
+            }
+
+            using (HttpClient httpClient = new HttpClient())
+            {
+                while (true)
+                {
+                    HttpResponseMessage response = httpClient.GetAsync(serviceUrl(_copyResponse.Headers.Location.AbsoluteUri)).Result;
+                    string content = response.Content.ReadAsStringAsync().Result;
+                    string status = response.IsSuccessStatusCode ? (string)JObject.Parse(content)["status"] : "failed";
+
+                    if (status == "failed")
+                    {
+                        DRATENEXLogger.logError(DRATENEXApplication.DataExchange, _classMethod, "The copy failed: " + content, EVVINEXUtility.getStatusCodeStr(response), DRATENEXLogType.LogAndScreen, NoYes.Yes);
+                        return false;
+                    }
+                    if (status == null || status == "completed")
+                    {
+                        return true;
+                    }
+                    Thread.Sleep(200);
+                }
+            }
+        }
+
+        /// <summary>Renames a drive item in place: the last part of the new path is its new name.</summary>
+        public static bool renameItem(string _itemUrl, string _newPath, string _accessToken, string _classMethod)
+        {
+            string newName = _newPath.TrimEnd('/');
+            newName = newName.Substring(newName.LastIndexOf('/') + 1);
+
+            using (HttpClient httpClient = new HttpClient())
+            {
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Patch, serviceUrl(_itemUrl)))
+                {
+                    request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + _accessToken);
+                    request.Content = new StringContent(new JObject { ["name"] = newName }.ToString(), Encoding.UTF8, "application/json");
+
+                    HttpResponseMessage response = httpClient.SendAsync(request).Result;
+                    string content = response.Content.ReadAsStringAsync().Result;
+
+                    if (response.StatusCode == HttpStatusCode.OK)
+                    {
+                        return true;
+                    }
+
+                    try
+                    {
+                        EVVINEXOneDriveError error = (EVVINEXOneDriveError)FormJsonSerializer.deserializeObject(EVVINEXOneDriveError.__k_EVVINEXOneDriveErrorId, content);
+                        DRATENEXLogger.logError(DRATENEXApplication.DataExchange, _classMethod, error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), DRATENEXLogType.LogAndScreen, NoYes.Yes);
+                    }
+                    catch (Exception)
+                    {
+                        DRATENEXLogger.logError(DRATENEXApplication.DataExchange, _classMethod, EVVINEXUtility.getStatusCodeStr(response), "", DRATENEXLogType.LogAndScreen, NoYes.Yes);
+                    }
+                }
+            }
+
+            return false;
         }
     }
 }

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -9,7 +13,8 @@ namespace Dynamics.AX.Application
 {
     // The chain-of-command plumbing that the pieces of EVVINEXGoogleDrive name (the wrapper lists per method with the
     // types that wrap it, the delegate types of the wrappers, the pre/post delegates of the bodies, the call stacks),
-    // and the three bodies no piece holds: the gzip of a request body, the RSA key of the service account, the trim of a key's bytes.
+    // and the bodies no piece holds: the gzip of a request body, the RSA key of the service account, the trim of a key's bytes,
+    // the rename of a folder.
     public partial class EVVINEXGoogleDrive
     {
         public delegate void ia(AODXGoogleDrive _i0, string _i1);
@@ -71,6 +76,30 @@ namespace Dynamics.AX.Application
         {
             byte[] trimmed = _data.SkipWhile((b, i) => b == 0 && i < _data.Length - 1).ToArray();
             return _addLeadingZero ? new byte[] { 0 }.Concat(trimmed).ToArray() : trimmed;
+        }
+
+        /// <summary>Renames a folder in place: the last part of the new path is its new name.</summary>
+        public bool renameFolder(string _folderId, string _newPath)
+        {
+            string newName = _newPath.TrimEnd('/');
+            newName = newName.Substring(newName.LastIndexOf('/') + 1);
+
+            using (HttpClient httpClient = new HttpClient())
+            {
+                using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Patch, serviceUrl("https://www.googleapis.com/drive/v3/files/" + _folderId)))
+                {
+                    request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + token.accessToken());
+                    request.Content = new StringContent(new JObject { ["name"] = newName }.ToString(), Encoding.UTF8, "application/json");
+
+                    HttpResponseMessage response = httpClient.SendAsync(request).Result;
+                    if (response.StatusCode == HttpStatusCode.OK)
+                    {
+                        return true;
+                    }
+                    DRATENEXLogger.logError(DRATENEXApplication.DocumentExchangeSystem, "EVVINEXGoogleDrive.RenameDirectory", response.Content.ReadAsStringAsync().Result, EVVINEXUtility.getStatusCodeStr(response), DRATENEXLogType.LogAndScreen, NoYes.Yes);
+                    return false;
+                }
+            }
         }
     }
 }

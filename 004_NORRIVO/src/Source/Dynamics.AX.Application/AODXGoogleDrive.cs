@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             }
             bool __result;
 
-            __result = true;
+            __result = this.renameFolder(this.getGoogleDriveFolderId(_oldPath), _newPath);
 
             if (bpc != null)
             {

@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
 						_newPath = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newPath"));
 					}
 				}
-				result = true;
+				result = EVVINEXMicrosoftOneDrive.renameItem("https://graph.microsoft.com/v1.0/drives/" + this.drive.id() + "/items/" + this.getFolderItemId(this.stdPath(_oldPath)), _newPath, this.authToken.accessToken(), "AODXSharePoint.RenameDirectory");
 				if (AODXSharePoint.ahs != null)
 				{
 					xppPrePostArgs.setArg("_oldPath", _oldPath);

@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application
                         string result = responseContent.ReadAsStringAsync().Result;
 
                         System.Net.HttpStatusCode statusCode = response.StatusCode;
-                        if (EqualHelper.Equal((System.Enum)statusCode, (System.Enum)System.Net.HttpStatusCode.Created))
+                        if (EqualHelper.Equal((System.Enum)statusCode, (System.Enum)System.Net.HttpStatusCode.Created) || EqualHelper.Equal((System.Enum)statusCode, (System.Enum)System.Net.HttpStatusCode.OK))
                         {
                             driveItem = (AODXOneDriveDriveItem)FormJsonSerializer.deserializeObject(AODXOneDriveDriveItem.__k_AODXOneDriveDriveItemId, result);
                         }
