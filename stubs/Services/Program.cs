@@ -15,6 +15,9 @@ Directory.CreateDirectory(Data.Root);
 app.MapIpEcho();
 app.MapS3();
 app.MapAzureFiles();
+app.MapGraph();
+app.MapGoogle();
+app.MapGoogleDrive();
 
 app.Run();
 

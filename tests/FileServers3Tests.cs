@@ -1,0 +1,122 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using Dynamics.AX.Application;
+using Xunit;
+
+/// <summary>The OneDrive, SharePoint and Google Drive file servers against their local stand-ins (stubs/Services; bash stubs/services.sh).</summary>
+public class FileServers3Tests : AxTest
+{
+    public FileServers3Tests() => LocalServices.Ensure();
+
+    static readonly byte[] csv = Encoding.UTF8.GetBytes("id;name\n1;x\n");
+    // text in Windows-1252 with a UTF-8 byte-order mark in front: served as text/plain, it must come back byte for byte
+    static readonly byte[] text = new byte[] { 0xEF, 0xBB, 0xBF, (byte)'c', (byte)'a', (byte)'f', 0xE9, (byte)'\n' };
+
+    /// <summary>What the file explorer does with a host: a folder, two files, list, download, rename, duplicate, move, delete, folder rename and delete.</summary>
+    static void FilesAndFolders(EVVINEXFileServerBase server)
+    {
+        Assert.True(server.CreateDirectory("/in"));
+        Assert.True(server.CreateDirectory("/archive"));
+        server.SetPath("/in");
+        server.UploadFile(new MemoryStream(csv), "doc.csv");
+        server.UploadFile(new MemoryStream(text), "note.txt");
+        Assert.Equal(new[] { "doc.csv", "note.txt" }, server.ListFiles().Select(f => f.FileName).Order());
+
+        var downloaded = new MemoryStream();
+        server.DownloadFile(downloaded, "note.txt");
+        Assert.Equal(text, downloaded.ToArray());
+
+        Assert.True(server.RenameFile("doc.csv", "renamed.csv"));
+        Assert.True(server.CopyFile("renamed.csv", "/in", "copy.csv"));
+        Assert.True(server.MoveFile("renamed.csv", "/archive", "moved.csv"));
+        server.DeleteFile("note.txt");
+        Assert.Equal(new[] { "copy.csv" }, server.ListFiles().Select(f => f.FileName));
+
+        Assert.True(server.RenameDirectory("/archive", "/done"));
+        server.SetPath("/done");
+        downloaded = new MemoryStream();
+        server.DownloadFile(downloaded, "moved.csv");
+        Assert.Equal(csv, downloaded.ToArray());
+        server.DeleteDirectory("/done");
+        server.SetPath("/");
+        Assert.Equal(new[] { "in" }, server.ListFiles().Where(f => f.IsDirectory).Select(f => f.FileName));
+        Assert.Empty(Errors());
+    }
+
+    static string Unique() => Guid.NewGuid().ToString("N").Substring(0, 8);
+
+    [Fact]
+    public void OneDrive_files_and_folders() =>
+        FilesAndFolders(EVVINEXMicrosoftOneDrive.Construct("client", "secret", "contoso.onmicrosoft.com", "user" + Unique() + "@contoso.com"));
+
+    [Fact]
+    public void SharePoint_library_files_and_folders()
+    {
+        EVVINEXSharePoint server = EVVINEXSharePoint.Construct("client", "secret", "contoso.onmicrosoft.com", "contoso.sharepoint.com:/sites/team" + Unique());
+        Assert.True(server.ValidateContainerBucketName("Exports"));
+        server.CreateContainerBucket("Exports");
+        Assert.Equal(new[] { "Documents", "Exports" }, server.ListContainersBuckets().Select(l => l.Name).Order());
+        server.SetContainerBucketFS("Exports");
+        FilesAndFolders(server);
+        server.DeleteContainerBucket("Exports");
+        Assert.Equal(new[] { "Documents" }, server.ListContainersBuckets().Select(l => l.Name));
+    }
+
+    [Fact]
+    public void GoogleDrive_files_and_folders()
+    {
+        using RSA key = RSA.Create(2048);
+        FilesAndFolders(EVVINEXGoogleDrive.Construct("exchange@contoso.iam.gserviceaccount.com", "user" + Unique() + "@contoso.com", key.ExportPkcs8PrivateKeyPem()));
+    }
+
+    [Fact]
+    public void A_refused_sign_in_is_logged()
+    {
+        Assert.ThrowsAny<Exception>(() => EVVINEXMicrosoftOneDrive.Construct("client", "", "contoso.onmicrosoft.com", "user@contoso.com"));
+        Assert.Contains(Errors(), e => e.Contains("invalid_client"));
+        Assert.Contains(Rows(), r => r.ClassMethod == "EVVINEXMicrosoftOneDrive.GetAuthToken");
+    }
+}
+
+/// <summary>
+/// The local stand-ins the file servers reach through AODX_SERVICES_URL: where it is not set (CI sets it after
+/// stubs/services.sh), an instance of stubs/Services (built with the solution) started for this test run, so that no
+/// test reaches a real service.
+/// </summary>
+static class LocalServices
+{
+    static Process process;
+
+    public static void Ensure()
+    {
+        if (Environment.GetEnvironmentVariable("AODX_SERVICES_URL") != null) return;
+        string root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(root, "Dynamics.AX.sln"))) root = Path.GetDirectoryName(root);
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(root, "stubs/Services/bin/Debug/net10.0/Dynamics.AX.Services.dll")}\" --urls http://127.0.0.1:{port}")
+        {
+            UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+        };
+        string data = Path.Combine(Path.GetTempPath(), "axservices-" + port);
+        start.Environment["SERVICES_DATA"] = data;
+        process = Process.Start(start);
+        process.OutputDataReceived += (_, _) => { };
+        process.BeginOutputReadLine();
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => { process.Kill(true); process.WaitForExit(); Directory.Delete(data, true); };
+        for (int i = 0; i < 100; i++)
+        {
+            try { new TcpClient("127.0.0.1", port).Dispose(); break; }
+            catch (SocketException) { System.Threading.Thread.Sleep(200); }
+        }
+        Environment.SetEnvironmentVariable("AODX_SERVICES_URL", "http://127.0.0.1:" + port);
+    }
+}
