@@ -1,12 +1,11 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using Dynamics.AX.Application;
+using Microsoft.AspNetCore.Builder;
 using Xunit;
 
 /// <summary>The OneDrive, SharePoint and Google Drive file servers against their local stand-ins (stubs/Services; bash stubs/services.sh).</summary>
@@ -86,37 +85,24 @@ public class FileServers3Tests : AxTest
 
 /// <summary>
 /// The local stand-ins the file servers reach through AODX_SERVICES_URL: where it is not set (CI sets it after
-/// stubs/services.sh), an instance of stubs/Services (built with the solution) started for this test run, so that no
-/// test reaches a real service.
+/// stubs/services.sh), stubs/Services runs inside the test run, on a free port, with every route family it maps,
+/// so that no test reaches a real service.
 /// </summary>
 static class LocalServices
 {
-    static Process process;
+    static WebApplication app;
 
     public static void Ensure()
     {
         if (Environment.GetEnvironmentVariable("AODX_SERVICES_URL") != null) return;
-        string root = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(root, "Dynamics.AX.sln"))) root = Path.GetDirectoryName(root);
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(root, "stubs/Services/bin/Debug/net10.0/Dynamics.AX.Services.dll")}\" --urls http://127.0.0.1:{port}")
-        {
-            UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
-        };
-        string data = Path.Combine(Path.GetTempPath(), "axservices-" + port);
-        start.Environment["SERVICES_DATA"] = data;
-        process = Process.Start(start);
-        process.OutputDataReceived += (_, _) => { };
-        process.BeginOutputReadLine();
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => { process.Kill(true); process.WaitForExit(); Directory.Delete(data, true); };
-        for (int i = 0; i < 100; i++)
-        {
-            try { new TcpClient("127.0.0.1", port).Dispose(); break; }
-            catch (SocketException) { System.Threading.Thread.Sleep(200); }
-        }
-        Environment.SetEnvironmentVariable("AODX_SERVICES_URL", "http://127.0.0.1:" + port);
+        Dynamics.AX.Services.Data.Root = Path.Combine(Path.GetTempPath(), "axservices-" + Guid.NewGuid().ToString("N"));
+        app = WebApplication.Create();
+        app.Urls.Add("http://127.0.0.1:0");
+        foreach (MethodInfo map in typeof(Dynamics.AX.Services.Data).Assembly.GetTypes().SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Static))
+                     .Where(m => m.Name.StartsWith("Map") && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(WebApplication)))
+            map.Invoke(null, new object[] { app });
+        app.StartAsync().Wait();
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(Dynamics.AX.Services.Data.Root, true);
+        Environment.SetEnvironmentVariable("AODX_SERVICES_URL", app.Urls.First());
     }
 }
