@@ -81,6 +81,14 @@ public class FileServers3Tests : AxTest
         Assert.Contains(Errors(), e => e.Contains("invalid_client"));
         Assert.Contains(Rows(), r => r.ClassMethod == "EVVINEXMicrosoftOneDrive.GetAuthToken");
     }
+
+    [Fact]
+    public void A_refused_Google_sign_in_is_logged()
+    {
+        using RSA key = RSA.Create(2048);
+        Assert.ThrowsAny<Exception>(() => EVVINEXGoogleDrive.Construct("not-an-account", "user@contoso.com", key.ExportPkcs8PrivateKeyPem()));
+        Assert.Contains(Errors(), e => e.Contains("invalid_grant"));
+    }
 }
 
 /// <summary>
