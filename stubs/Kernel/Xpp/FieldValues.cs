@@ -130,7 +130,6 @@ namespace Dynamics.AX.Application
     public static partial class Global
     {
         public static DateTime utcDateTime2SystemDateTime(DateTime value) => value;
-        public static DateTime clrSystemDateTime2UtcDateTime(DateTime _value) => _value.Kind == DateTimeKind.Local ? _value.ToUniversalTime() : _value;
         public static Guid guidFromString(string s) => Guid.TryParse(s, out Guid g) ? g : Guid.Empty;
     }
 
