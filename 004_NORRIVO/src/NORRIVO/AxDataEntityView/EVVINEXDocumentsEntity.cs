@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
                             _evviNexDocumentsEntity = new EVVINEXDocumentsEntity();
                             _evviNexDocumentsEntity.SetNullCursor();
                         }
-                        ret = _xppThis.isAnyMappedDataSourceFieldSet_DS1(_evviNexDocumentsEntity);
+                        ret = _xppThis.isAnyMappedDataSourceFieldSet_DS1(_evviNexDocumentsEntity, null, true);
                     }
                     else
                     {
