@@ -21,13 +21,13 @@ namespace Dynamics.AX.Application
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::ODClientSecret", 640u);
             XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ODClientSecret", 1, "DrameTo LLC");
-            if (dtv != null || dtw != null)
+            if (ODClientSecretPreHandler != null || ODClientSecretPostHandler != null)
             {
                 XppPrePostArgsInstance = new XppPrePostArgs(this);
-                if (dtv != null)
+                if (ODClientSecretPreHandler != null)
                 {
                     XppPrePostArgsInstance.addArg("_newValue", _newValue);
-                    dtv(XppPrePostArgsInstance);
+                    ODClientSecretPreHandler(XppPrePostArgsInstance);
                     _newValue = CastHelper.ObjectToString(XppPrePostArgsInstance.getArg("_newValue"));
                 }
             }
@@ -36,12 +36,12 @@ namespace Dynamics.AX.Application
                 ODClientSecretProperty.parmValue(_newValue);
             }
             result = _newValue;
-            if (dtw != null)
+            if (ODClientSecretPostHandler != null)
             {
                 XppPrePostArgsInstance.setArg("_newValue", _newValue);
                 XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsInstance.setReturnValue(result);
-                dtw(XppPrePostArgsInstance);
+                ODClientSecretPostHandler(XppPrePostArgsInstance);
                 result = CastHelper.ObjectToString(XppPrePostArgsInstance.getReturnValue());
             }
             }
@@ -100,13 +100,13 @@ namespace Dynamics.AX.Application
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::WDUrl", 655u);
             XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.WDUrl", 1, "DrameTo LLC");
-            if (dtx != null || dty != null)
+            if (WDUrlPreHandler != null || WDUrlPostHandler != null)
             {
                 XppPrePostArgsInstance = new XppPrePostArgs(this);
-                if (dtx != null)
+                if (WDUrlPreHandler != null)
                 {
                     XppPrePostArgsInstance.addArg("_newValue", _newValue);
-                    dtx(XppPrePostArgsInstance);
+                    WDUrlPreHandler(XppPrePostArgsInstance);
                     _newValue = CastHelper.ObjectToString(XppPrePostArgsInstance.getArg("_newValue"));
                 }
             }
@@ -115,12 +115,12 @@ namespace Dynamics.AX.Application
                 WDUrlProperty.parmValue(_newValue);
             }
             result = _newValue;
-            if (dty != null)
+            if (WDUrlPostHandler != null)
             {
                 XppPrePostArgsInstance.setArg("_newValue", _newValue);
                 XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsInstance.setReturnValue(result);
-                dty(XppPrePostArgsInstance);
+                WDUrlPostHandler(XppPrePostArgsInstance);
                 result = CastHelper.ObjectToString(XppPrePostArgsInstance.getReturnValue());
             }
             }
@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::WDUserName", 670u);
             XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.WDUserName", 1, "DrameTo LLC");
-            if (dtz != null || dua != null)
+            if (WDUserNamePreHandler != null || WDUserNamePostHandler != null)
             {
                 XppPrePostArgsInstance = new XppPrePostArgs(this);
-                if (dtz != null)
+                if (WDUserNamePreHandler != null)
                 {
                     XppPrePostArgsInstance.addArg("_newValue", _newValue);
-                    dtz(XppPrePostArgsInstance);
+                    WDUserNamePreHandler(XppPrePostArgsInstance);
                     _newValue = CastHelper.ObjectToString(XppPrePostArgsInstance.getArg("_newValue"));
                 }
             }
@@ -194,12 +194,12 @@ namespace Dynamics.AX.Application
                 WDUserNameProperty.parmValue(_newValue);
             }
             result = _newValue;
-            if (dua != null)
+            if (WDUserNamePostHandler != null)
             {
                 XppPrePostArgsInstance.setArg("_newValue", _newValue);
                 XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsInstance.setReturnValue(result);
-                dua(XppPrePostArgsInstance);
+                WDUserNamePostHandler(XppPrePostArgsInstance);
                 result = CastHelper.ObjectToString(XppPrePostArgsInstance.getReturnValue());
             }
             }
@@ -258,13 +258,13 @@ namespace Dynamics.AX.Application
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::WDPassword", 685u);
             XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.WDPassword", 1, "DrameTo LLC");
-            if (dub != null || duc != null)
+            if (WDPasswordPreHandler != null || WDPasswordPostHandler != null)
             {
                 XppPrePostArgsInstance = new XppPrePostArgs(this);
-                if (dub != null)
+                if (WDPasswordPreHandler != null)
                 {
                     XppPrePostArgsInstance.addArg("_newValue", _newValue);
-                    dub(XppPrePostArgsInstance);
+                    WDPasswordPreHandler(XppPrePostArgsInstance);
                     _newValue = CastHelper.ObjectToString(XppPrePostArgsInstance.getArg("_newValue"));
                 }
             }
@@ -273,12 +273,12 @@ namespace Dynamics.AX.Application
                 WDPasswordProperty.parmValue(_newValue);
             }
             result = _newValue;
-            if (duc != null)
+            if (WDPasswordPostHandler != null)
             {
                 XppPrePostArgsInstance.setArg("_newValue", _newValue);
                 XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsInstance.setReturnValue(result);
-                duc(XppPrePostArgsInstance);
+                WDPasswordPostHandler(XppPrePostArgsInstance);
                 result = CastHelper.ObjectToString(XppPrePostArgsInstance.getReturnValue());
             }
             }
@@ -337,13 +337,13 @@ namespace Dynamics.AX.Application
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::DefaultEndPointsProtocol", 700u);
             XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.DefaultEndPointsProtocol", 1, "DrameTo LLC");
-            if (dud != null || due != null)
+            if (DefaultEndPointsProtocolPreHandler != null || DefaultEndPointsProtocolPostHandler != null)
             {
                 XppPrePostArgsInstance = new XppPrePostArgs(this);
-                if (dud != null)
+                if (DefaultEndPointsProtocolPreHandler != null)
                 {
                     XppPrePostArgsInstance.addArg("_newValue", _newValue);
-                    dud(XppPrePostArgsInstance);
+                    DefaultEndPointsProtocolPreHandler(XppPrePostArgsInstance);
                     _newValue = CastHelper.ObjectToInt(XppPrePostArgsInstance.getArg("_newValue"));
                 }
             }
@@ -352,12 +352,12 @@ namespace Dynamics.AX.Application
                 DefaultEndPointsProtocolProperty.parmValue(_newValue);
             }
             result = _newValue;
-            if (due != null)
+            if (DefaultEndPointsProtocolPostHandler != null)
             {
                 XppPrePostArgsInstance.setArg("_newValue", _newValue);
                 XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsInstance.setReturnValue(result);
-                due(XppPrePostArgsInstance);
+                DefaultEndPointsProtocolPostHandler(XppPrePostArgsInstance);
                 result = CastHelper.ObjectToInt(XppPrePostArgsInstance.getReturnValue());
             }
             }
@@ -416,13 +416,13 @@ namespace Dynamics.AX.Application
             {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::CheckType", 715u);
             XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.CheckType", 1, "DrameTo LLC");
-            if (duf != null || dug != null)
+            if (CheckTypePreHandler != null || CheckTypePostHandler != null)
             {
                 XppPrePostArgsInstance = new XppPrePostArgs(this);
-                if (duf != null)
+                if (CheckTypePreHandler != null)
                 {
                     XppPrePostArgsInstance.addArg("_newValue", _newValue);
-                    duf(XppPrePostArgsInstance);
+                    CheckTypePreHandler(XppPrePostArgsInstance);
                     _newValue = CastHelper.ObjectToInt(XppPrePostArgsInstance.getArg("_newValue"));
                 }
             }
@@ -431,12 +431,12 @@ namespace Dynamics.AX.Application
                 CheckTypeProperty.parmValue(_newValue);
             }
             result = _newValue;
-            if (dug != null)
+            if (CheckTypePostHandler != null)
             {
                 XppPrePostArgsInstance.setArg("_newValue", _newValue);
                 XppPrePostArgsInstance.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsInstance.setReturnValue(result);
-                dug(XppPrePostArgsInstance);
+                CheckTypePostHandler(XppPrePostArgsInstance);
                 result = CastHelper.ObjectToInt(XppPrePostArgsInstance.getReturnValue());
             }
             }
@@ -451,18 +451,18 @@ namespace Dynamics.AX.Application
 
         private Stack<Int32> GetCallStack(String name)
         {
-            if (this.duh == null)
-                this.duh = new Dictionary<String, Stack<Int32>>();
+            if (this.recursionData == null)
+                this.recursionData = new Dictionary<String, Stack<Int32>>();
             Stack<Int32> stackInstance;
-            if (this.duh.TryGetValue(name, out stackInstance))
+            if (this.recursionData.TryGetValue(name, out stackInstance))
                 return stackInstance;
             stackInstance = new Stack<Int32>();
-            this.duh.Add(name, stackInstance);
+            this.recursionData.Add(name, stackInstance);
             return stackInstance;
         }
         private void ReleaseCallStack(String name)
         {
-            this.duh.Remove(name);
+            this.recursionData.Remove(name);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

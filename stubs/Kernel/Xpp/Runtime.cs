@@ -124,6 +124,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static Exception last;
         public static void setCLRException(Exception ex) => last = ex;
         public static object getLastException() => last;
+
+        /// <summary>Calls a CLR method by its (case-sensitive) name.</summary>
+        public static object MakeReflectionCall(object target, string method, object[] args) =>
+            (target.GetType().GetMethod(method, args.Select(a => a.GetType()).ToArray()) ?? throw new MissingMethodException(target.GetType().Name, method))
+                .Invoke(target, args);
     }
 
     /// <summary>Finds the model's types by name in the loaded assemblies.</summary>

@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string intDataAreaIdGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("intDataAreaId");
+                Stack<int> stack = instance.GetCallStack("intDataAreaId");
                 if (stack != null && intDataAreaIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -277,13 +277,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.intDataAreaIdOriginal(_value, notIntercepted);
+                return instance.intDataAreaIdCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static string RemoteHostIdGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("RemoteHostId");
+                Stack<int> stack = instance.GetCallStack("RemoteHostId");
                 if (stack != null && RemoteHostIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -305,13 +305,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.RemoteHostIdOriginal(_value, notIntercepted);
+                return instance.RemoteHostIdCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static string DescriptionGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("Description");
+                Stack<int> stack = instance.GetCallStack("Description");
                 if (stack != null && DescriptionList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -333,13 +333,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.DescriptionOriginal(_value, notIntercepted);
+                return instance.DescriptionCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static int RemoteHostTypeGet(AODXRHRecords instance, int _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("RemoteHostType");
+                Stack<int> stack = instance.GetCallStack("RemoteHostType");
                 if (stack != null && RemoteHostTypeList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -361,13 +361,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.RemoteHostTypeOriginal(_value, notIntercepted);
+                return instance.RemoteHostTypeCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static string NameGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("Name");
+                Stack<int> stack = instance.GetCallStack("Name");
                 if (stack != null && NameList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -389,13 +389,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.NameOriginal(_value, notIntercepted);
+                return instance.NameCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static string KeyGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("Key");
+                Stack<int> stack = instance.GetCallStack("Key");
                 if (stack != null && KeyList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -417,13 +417,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.KeyOriginal(_value, notIntercepted);
+                return instance.KeyCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static string EndPointSuffixGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("EndPointSuffix");
+                Stack<int> stack = instance.GetCallStack("EndPointSuffix");
                 if (stack != null && EndPointSuffixList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -445,13 +445,13 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.EndPointSuffixOriginal(_value, notIntercepted);
+                return instance.EndPointSuffixCore(_value, notIntercepted);
             }
 
             [DebuggerHidden]
             public static string HostGet(AODXRHRecords instance, string _value, bool notIntercepted)
             {
-                Stack<int> stack = instance.extensionChainStack("Host");
+                Stack<int> stack = instance.GetCallStack("Host");
                 if (stack != null && HostList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.HostOriginal(_value, notIntercepted);
+                return instance.HostCore(_value, notIntercepted);
             }
         }
     }

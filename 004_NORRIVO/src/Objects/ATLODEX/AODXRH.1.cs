@@ -27,17 +27,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXPublicKeyId", 400u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXPublicKeyId", 1, "Sample Publisher Corp");
 
-                if (dsp != null || dsq != null)
+                if (BXPublicKeyIdPreHandler != null || BXPublicKeyIdPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dsp != null)
+                    if (BXPublicKeyIdPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dsp(eventHandlerResult);
+                        BXPublicKeyIdPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -50,13 +50,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dsq != null)
+                if (BXPublicKeyIdPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dsq(eventHandlerResult);
+                    BXPublicKeyIdPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -90,11 +90,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("BXClientSecret");
+                    IndexStack = GetCallStack("BXClientSecret");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gcg(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchBXClientSecret(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("BXClientSecret");
+                        ReleaseCallStack("BXClientSecret");
                     }
                 }
             }
@@ -127,17 +127,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXClientSecret", 415u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXClientSecret", 1, "Sample Publisher Corp");
 
-                if (dsr != null || dss != null)
+                if (BXClientSecretPreHandler != null || BXClientSecretPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dsr != null)
+                    if (BXClientSecretPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dsr(eventHandlerResult);
+                        BXClientSecretPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -150,13 +150,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dss != null)
+                if (BXClientSecretPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dss(eventHandlerResult);
+                    BXClientSecretPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -190,11 +190,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("BXPrivateKey");
+                    IndexStack = GetCallStack("BXPrivateKey");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gch(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchBXPrivateKey(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("BXPrivateKey");
+                        ReleaseCallStack("BXPrivateKey");
                     }
                 }
             }
@@ -227,17 +227,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXPrivateKey", 430u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXPrivateKey", 1, "Sample Publisher Corp");
 
-                if (dst != null || dsu != null)
+                if (BXPrivateKeyPreHandler != null || BXPrivateKeyPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dst != null)
+                    if (BXPrivateKeyPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dst(eventHandlerResult);
+                        BXPrivateKeyPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -250,13 +250,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dsu != null)
+                if (BXPrivateKeyPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dsu(eventHandlerResult);
+                    BXPrivateKeyPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -290,11 +290,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("BXPrivateKeyPassword");
+                    IndexStack = GetCallStack("BXPrivateKeyPassword");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gci(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchBXPrivateKeyPassword(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("BXPrivateKeyPassword");
+                        ReleaseCallStack("BXPrivateKeyPassword");
                     }
                 }
             }
@@ -327,17 +327,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXPrivateKeyPassword", 445u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXPrivateKeyPassword", 1, "Sample Publisher Corp");
 
-                if (dsv != null || dsw != null)
+                if (BXPrivateKeyPasswordPreHandler != null || BXPrivateKeyPasswordPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dsv != null)
+                    if (BXPrivateKeyPasswordPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dsv(eventHandlerResult);
+                        BXPrivateKeyPasswordPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -350,13 +350,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dsw != null)
+                if (BXPrivateKeyPasswordPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dsw(eventHandlerResult);
+                    BXPrivateKeyPasswordPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -390,11 +390,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("DBOAuth2Token");
+                    IndexStack = GetCallStack("DBOAuth2Token");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gcj(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchDBOAuth2Token(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("DBOAuth2Token");
+                        ReleaseCallStack("DBOAuth2Token");
                     }
                 }
             }
@@ -427,17 +427,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::DBOAuth2Token", 460u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.DBOAuth2Token", 1, "Sample Publisher Corp");
 
-                if (dsx != null || dsy != null)
+                if (DBOAuth2TokenPreHandler != null || DBOAuth2TokenPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dsx != null)
+                    if (DBOAuth2TokenPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dsx(eventHandlerResult);
+                        DBOAuth2TokenPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -450,13 +450,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dsy != null)
+                if (DBOAuth2TokenPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dsy(eventHandlerResult);
+                    DBOAuth2TokenPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -490,11 +490,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("GCType");
+                    IndexStack = GetCallStack("GCType");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gck(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchGCType(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("GCType");
+                        ReleaseCallStack("GCType");
                     }
                 }
             }
@@ -527,17 +527,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::GCType", 475u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCType", 1, "Sample Publisher Corp");
 
-                if (dsz != null || dta != null)
+                if (GCTypePreHandler != null || GCTypePostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dsz != null)
+                    if (GCTypePreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dsz(eventHandlerResult);
+                        GCTypePreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -550,13 +550,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dta != null)
+                if (GCTypePostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dta(eventHandlerResult);
+                    GCTypePostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -590,11 +590,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("GCProjectId");
+                    IndexStack = GetCallStack("GCProjectId");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gcl(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchGCProjectId(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("GCProjectId");
+                        ReleaseCallStack("GCProjectId");
                     }
                 }
             }
@@ -627,17 +627,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::GCProjectId", 490u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCProjectId", 1, "Sample Publisher Corp");
 
-                if (dtb != null || dtc != null)
+                if (GCProjectIdPreHandler != null || GCProjectIdPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dtb != null)
+                    if (GCProjectIdPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dtb(eventHandlerResult);
+                        GCProjectIdPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -650,13 +650,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dtc != null)
+                if (GCProjectIdPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dtc(eventHandlerResult);
+                    GCProjectIdPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -690,11 +690,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("GCPrivateKeyId");
+                    IndexStack = GetCallStack("GCPrivateKeyId");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gcm(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchGCPrivateKeyId(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("GCPrivateKeyId");
+                        ReleaseCallStack("GCPrivateKeyId");
                     }
                 }
             }
@@ -727,17 +727,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::GCPrivateKeyId", 505u);
                 SessionScoped = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCPrivateKeyId", 1, "Sample Publisher Corp");
 
-                if (dtd != null || dte != null)
+                if (GCPrivateKeyIdPreHandler != null || GCPrivateKeyIdPostHandler != null)
                 {
                     // Populate arguments
                     eventHandlerResult = new XppPrePostArgs(this);
 
-                    if (dtd != null)
+                    if (GCPrivateKeyIdPreHandler != null)
                     {
                         eventHandlerResult.addArg("_newValue", _newValue);
 
                         // Notify pre event handlers
-                        dtd(eventHandlerResult);
+                        GCPrivateKeyIdPreHandler(eventHandlerResult);
 
                         _newValue = CastHelper.ObjectToString(eventHandlerResult.getArg("_newValue"));
                     }
@@ -750,13 +750,13 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (dte != null)
+                if (GCPrivateKeyIdPostHandler != null)
                 {
                     eventHandlerResult.setArg("_newValue", _newValue);
                     eventHandlerResult.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventHandlerResult.setReturnValue(result);
                     // Notify post event handlers
-                    dte(eventHandlerResult);
+                    GCPrivateKeyIdPostHandler(eventHandlerResult);
 
                     result = CastHelper.ObjectToString(eventHandlerResult.getReturnValue());
                 }
@@ -790,11 +790,11 @@ namespace Dynamics.AX.Application
                 Stack<int> IndexStack = null;
                 try
                 {
-                    IndexStack = localBeforeOnInvoking("GCClientEmail");
+                    IndexStack = GetCallStack("GCClientEmail");
 
                     IndexStack.Push(0);
 
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.gcn(this, _newValue, _calledFromSet);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchGCClientEmail(this, _newValue, _calledFromSet);
 
                 }
                 finally
@@ -802,13 +802,13 @@ namespace Dynamics.AX.Application
                     IndexStack.Pop();
                     if (IndexStack.Count <= 0)
                     {
-                        localAfterOnInvoked("GCClientEmail");
+                        ReleaseCallStack("GCClientEmail");
                     }
                 }
             }
             else
             {
-                return this.GCClientEmailCore(_newValue, _calledFromSet);
+                return this.dvj(_newValue, _calledFromSet);
             }
         }
     }

@@ -44,13 +44,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::RemoteHostType", 160u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.RemoteHostType", 1, @"DrameTo LLC");
-				if (drj != null | drk != null)
+				if (RemoteHostTypePreHandler != null | RemoteHostTypePostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drj != null)
+					if (RemoteHostTypePreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drj(pre);
+						RemoteHostTypePreHandler(pre);
 						_newValue = CastHelper.ObjectToInt(pre.getArg("_newValue"));
 					}
 				}
@@ -59,12 +59,12 @@ namespace Dynamics.AX.Application
 					this.RemoteHostTypeProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (drk != null)
+				if (RemoteHostTypePostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					drk(pre);
+					RemoteHostTypePostHandler(pre);
 					ret = CastHelper.ObjectToInt(pre.getReturnValue());
 				}
 			}
@@ -96,16 +96,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("Name");
+					coCCallOrderList = GetCallStack("Name");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_Name_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.NameGet(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("Name");
+						ReleaseCallStack("Name");
 					}
 				}
 			}
@@ -128,13 +128,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Name", 175u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Name", 1, @"DrameTo LLC");
-				if (drl != null | drm != null)
+				if (NamePreHandler != null | NamePostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drl != null)
+					if (NamePreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drl(pre);
+						NamePreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
 					this.NameProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (drm != null)
+				if (NamePostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					drm(pre);
+					NamePostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -180,16 +180,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("Key");
+					coCCallOrderList = GetCallStack("Key");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_Key_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.KeyGet(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("Key");
+						ReleaseCallStack("Key");
 					}
 				}
 			}
@@ -212,13 +212,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Key", 190u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Key", 1, @"DrameTo LLC");
-				if (drn != null | dro != null)
+				if (KeyPreHandler != null | KeyPostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drn != null)
+					if (KeyPreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drn(pre);
+						KeyPreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -227,12 +227,12 @@ namespace Dynamics.AX.Application
 					this.KeyProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (dro != null)
+				if (KeyPostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					dro(pre);
+					KeyPostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -264,16 +264,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("EndPointSuffix");
+					coCCallOrderList = GetCallStack("EndPointSuffix");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_EndPointSuffix_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.EndPointSuffixGet(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("EndPointSuffix");
+						ReleaseCallStack("EndPointSuffix");
 					}
 				}
 			}
@@ -296,13 +296,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::EndPointSuffix", 205u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.EndPointSuffix", 1, @"DrameTo LLC");
-				if (drp != null | drq != null)
+				if (EndPointSuffixPreHandler != null | EndPointSuffixPostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drp != null)
+					if (EndPointSuffixPreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drp(pre);
+						EndPointSuffixPreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -311,12 +311,12 @@ namespace Dynamics.AX.Application
 					this.EndPointSuffixProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (drq != null)
+				if (EndPointSuffixPostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					drq(pre);
+					EndPointSuffixPostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -348,16 +348,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("Host");
+					coCCallOrderList = GetCallStack("Host");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_Host_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.HostGet(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("Host");
+						ReleaseCallStack("Host");
 					}
 				}
 			}
@@ -380,13 +380,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Host", 220u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Host", 1, @"DrameTo LLC");
-				if (drr != null | drs != null)
+				if (HostPreHandler != null | HostPostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drr != null)
+					if (HostPreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drr(pre);
+						HostPreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -395,12 +395,12 @@ namespace Dynamics.AX.Application
 					this.HostProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (drs != null)
+				if (HostPostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					drs(pre);
+					HostPostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -432,16 +432,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("Username");
+					coCCallOrderList = GetCallStack("Username");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_Username_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchUsername(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("Username");
+						ReleaseCallStack("Username");
 					}
 				}
 			}
@@ -464,13 +464,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Username", 235u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Username", 1, @"DrameTo LLC");
-				if (drt != null | dru != null)
+				if (UsernamePreHandler != null | UsernamePostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drt != null)
+					if (UsernamePreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drt(pre);
+						UsernamePreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -479,12 +479,12 @@ namespace Dynamics.AX.Application
 					this.UsernameProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (dru != null)
+				if (UsernamePostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					dru(pre);
+					UsernamePostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -516,16 +516,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("Password");
+					coCCallOrderList = GetCallStack("Password");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_Password_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchPassword(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("Password");
+						ReleaseCallStack("Password");
 					}
 				}
 			}
@@ -548,13 +548,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Password", 250u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Password", 1, @"DrameTo LLC");
-				if (drv != null | drw != null)
+				if (PasswordPreHandler != null | PasswordPostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drv != null)
+					if (PasswordPreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drv(pre);
+						PasswordPreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -563,12 +563,12 @@ namespace Dynamics.AX.Application
 					this.PasswordProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (drw != null)
+				if (PasswordPostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					drw(pre);
+					PasswordPostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -600,16 +600,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("FTPSettingsKey");
+					coCCallOrderList = GetCallStack("FTPSettingsKey");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_FTPSettingsKey_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchFTPSettingsKey(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("FTPSettingsKey");
+						ReleaseCallStack("FTPSettingsKey");
 					}
 				}
 			}
@@ -632,13 +632,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::FTPSettingsKey", 265u);
 				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.FTPSettingsKey", 1, @"DrameTo LLC");
-				if (drx != null | dry != null)
+				if (FTPSettingsKeyPreHandler != null | FTPSettingsKeyPostHandler != null)
 				{
 					pre = new XppPrePostArgs(this);
-					if (drx != null)
+					if (FTPSettingsKeyPreHandler != null)
 					{
 						pre.addArg("_newValue", _newValue);
-						drx(pre);
+						FTPSettingsKeyPreHandler(pre);
 						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
 					}
 				}
@@ -647,12 +647,12 @@ namespace Dynamics.AX.Application
 					this.FTPSettingsKeyProperty.parmValue(_newValue);
 				}
 				ret = _newValue;
-				if (dry != null)
+				if (FTPSettingsKeyPostHandler != null)
 				{
 					pre.setArg("_newValue", _newValue);
 					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					pre.setReturnValue(ret);
-					dry(pre);
+					FTPSettingsKeyPostHandler(pre);
 					ret = CastHelper.ObjectToString(pre.getReturnValue());
 				}
 			}
@@ -684,16 +684,16 @@ namespace Dynamics.AX.Application
 				Stack<int> coCCallOrderList = null;
 				try
 				{
-					coCCallOrderList = TryPushCallOrderListForMethod("ASAccessKeyId");
+					coCCallOrderList = GetCallStack("ASAccessKeyId");
 					coCCallOrderList.Push(0);
-					return AODXRHRecords.AODXRHRecordsCoCHelper.accessor_ASAccessKeyId_1(this, _newValue, n);
+					return AODXRHRecords.AODXRHRecordsCoCHelper.DispatchASAccessKeyId(this, _newValue, n);
 				}
 				finally
 				{
 					coCCallOrderList.Pop();
 					if (coCCallOrderList.Count <= 0)
 					{
-						TryPopCallOrderListForMethod("ASAccessKeyId");
+						ReleaseCallStack("ASAccessKeyId");
 					}
 				}
 			}
@@ -701,6 +701,54 @@ namespace Dynamics.AX.Application
 			{
 				return this.ASAccessKeyIdCore(_newValue, n);
 			}
+		}
+
+		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[OptionalParameterGeneratedMethodAttribute]
+		public string ASAccessKeyIdCore(
+			[In] string _newValue,
+			[In][DefaultParameterValueAttribute(true)]bool n)
+		{
+			XppPrePostArgs pre = null;
+			var __isPublished = false;
+			string ret;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::ASAccessKeyId", 175u);
+				__isPublished = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ASAccessKeyId", 1, @"DrameTo LLC");
+				if (ASAccessKeyIdPreHandler != null | ASAccessKeyIdPostHandler != null)
+				{
+					pre = new XppPrePostArgs(this);
+					if (ASAccessKeyIdPreHandler != null)
+					{
+						pre.addArg("_newValue", _newValue);
+						ASAccessKeyIdPreHandler(pre);
+						_newValue = CastHelper.ObjectToString(pre.getArg("_newValue"));
+					}
+				}
+				if (!(n))
+				{
+					this.ASAccessKeyIdProperty.parmValue(_newValue);
+				}
+				ret = _newValue;
+				if (ASAccessKeyIdPostHandler != null)
+				{
+					pre.setArg("_newValue", _newValue);
+					pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					pre.setReturnValue(ret);
+					ASAccessKeyIdPostHandler(pre);
+					ret = CastHelper.ObjectToString(pre.getReturnValue());
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::ASAccessKeyId", 175u);
+				if (__isPublished)
+				{
+					ManagedSessionState.LeavePublisherScope("class:AODXRHRecords.ASAccessKeyId", 1, @"DrameTo LLC");
+				}
+			}
+			return ret;
 		}
 	}
 }

@@ -3,3 +3,4 @@ global using EVVINEXSystemTables = Dynamics.AX.Application.AODXSystemTables;
 global using AODXSystemEnums = Dynamics.AX.Application.EVVINEXSystemEnums;
 global using EVVINEXParameters = Dynamics.AX.Application.AODXParameters;
 global using EVVINEXInit = Dynamics.AX.Application.AODXInit;
+global using AODXGetModVersionClass = Dynamics.AX.Application.EVVINEXGetModVersionClass;

@@ -32,15 +32,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCClientEmail", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtf != null || AODXRHRecords.dtg != null)
+                if (AODXRHRecords.GCClientEmailPreHandler != null || AODXRHRecords.GCClientEmailPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtf != null)
+                    if (AODXRHRecords.GCClientEmailPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtf(xppPrePostArgs);
+                        AODXRHRecords.GCClientEmailPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dtg != null)
+                if (AODXRHRecords.GCClientEmailPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dtg(xppPrePostArgs);
+                    AODXRHRecords.GCClientEmailPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -100,13 +100,13 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.GCPrivateKeyList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("GCPrivateKey");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("GCPrivateKey");
 
                 try
                 {
                     guard.Push(0);
 
-                    return AODXRHRecordsCoCHelper.gco(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.DispatchGCPrivateKey(this, _newValue, n);
                 }
                 finally
                 {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("GCPrivateKey");
+                        this.ReleaseCallStack("GCPrivateKey");
                     }
                 }
             }
@@ -146,15 +146,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCPrivateKey", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dth != null || AODXRHRecords.dti != null)
+                if (AODXRHRecords.GCPrivateKeyPreHandler != null || AODXRHRecords.GCPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dth != null)
+                    if (AODXRHRecords.GCPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dth(xppPrePostArgs);
+                        AODXRHRecords.GCPrivateKeyPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dti != null)
+                if (AODXRHRecords.GCPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dti(xppPrePostArgs);
+                    AODXRHRecords.GCPrivateKeyPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -214,13 +214,13 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.GDServiceAccountEmailList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("GDServiceAccountEmail");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("GDServiceAccountEmail");
 
                 try
                 {
                     guard.Push(0);
 
-                    return AODXRHRecordsCoCHelper.gcp(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.DispatchGDServiceAccountEmail(this, _newValue, n);
                 }
                 finally
                 {
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("GDServiceAccountEmail");
+                        this.ReleaseCallStack("GDServiceAccountEmail");
                     }
                 }
             }
@@ -260,15 +260,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GDServiceAccountEmail", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtj != null || AODXRHRecords.dtk != null)
+                if (AODXRHRecords.GDServiceAccountEmailPreHandler != null || AODXRHRecords.GDServiceAccountEmailPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtj != null)
+                    if (AODXRHRecords.GDServiceAccountEmailPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtj(xppPrePostArgs);
+                        AODXRHRecords.GDServiceAccountEmailPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dtk != null)
+                if (AODXRHRecords.GDServiceAccountEmailPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dtk(xppPrePostArgs);
+                    AODXRHRecords.GDServiceAccountEmailPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.GDUserEmailList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("GDUserEmail");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("GDUserEmail");
 
                 try
                 {
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("GDUserEmail");
+                        this.ReleaseCallStack("GDUserEmail");
                     }
                 }
             }
@@ -374,15 +374,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GDUserEmail", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtl != null || AODXRHRecords.dtm != null)
+                if (AODXRHRecords.GDUserEmailPreHandler != null || AODXRHRecords.GDUserEmailPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtl != null)
+                    if (AODXRHRecords.GDUserEmailPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtl(xppPrePostArgs);
+                        AODXRHRecords.GDUserEmailPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dtm != null)
+                if (AODXRHRecords.GDUserEmailPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dtm(xppPrePostArgs);
+                    AODXRHRecords.GDUserEmailPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.GDPrivateKeyList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("GDPrivateKey");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("GDPrivateKey");
 
                 try
                 {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("GDPrivateKey");
+                        this.ReleaseCallStack("GDPrivateKey");
                     }
                 }
             }
@@ -488,15 +488,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GDPrivateKey", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtn != null || AODXRHRecords.dto != null)
+                if (AODXRHRecords.GDPrivateKeyPreHandler != null || AODXRHRecords.GDPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtn != null)
+                    if (AODXRHRecords.GDPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtn(xppPrePostArgs);
+                        AODXRHRecords.GDPrivateKeyPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dto != null)
+                if (AODXRHRecords.GDPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dto(xppPrePostArgs);
+                    AODXRHRecords.GDPrivateKeyPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.ODAuthorityList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("ODAuthority");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("ODAuthority");
 
                 try
                 {
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("ODAuthority");
+                        this.ReleaseCallStack("ODAuthority");
                     }
                 }
             }
@@ -602,15 +602,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ODAuthority", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtp != null || AODXRHRecords.dtq != null)
+                if (AODXRHRecords.ODAuthorityPreHandler != null || AODXRHRecords.ODAuthorityPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtp != null)
+                    if (AODXRHRecords.ODAuthorityPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtp(xppPrePostArgs);
+                        AODXRHRecords.ODAuthorityPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dtq != null)
+                if (AODXRHRecords.ODAuthorityPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dtq(xppPrePostArgs);
+                    AODXRHRecords.ODAuthorityPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.ODClientIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("ODClientId");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("ODClientId");
 
                 try
                 {
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("ODClientId");
+                        this.ReleaseCallStack("ODClientId");
                     }
                 }
             }
@@ -714,15 +714,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ODClientId", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtr != null || AODXRHRecords.dts != null)
+                if (AODXRHRecords.ODClientIdPreHandler != null || AODXRHRecords.ODClientIdPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtr != null)
+                    if (AODXRHRecords.ODClientIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtr(xppPrePostArgs);
+                        AODXRHRecords.ODClientIdPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dts != null)
+                if (AODXRHRecords.ODClientIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dts(xppPrePostArgs);
+                    AODXRHRecords.ODClientIdPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -782,7 +782,7 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.ODUserIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("ODUserId");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("ODUserId");
 
                 try
                 {
@@ -796,7 +796,7 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("ODUserId");
+                        this.ReleaseCallStack("ODUserId");
                     }
                 }
             }
@@ -828,15 +828,15 @@ namespace Dynamics.AX.Application
 
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ODUserId", 1, "DrameTo LLC");
 
-                if (AODXRHRecords.dtt != null || AODXRHRecords.dtu != null)
+                if (AODXRHRecords.ODUserIdPreHandler != null || AODXRHRecords.ODUserIdPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (AODXRHRecords.dtt != null)
+                    if (AODXRHRecords.ODUserIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
 
-                        AODXRHRecords.dtt(xppPrePostArgs);
+                        AODXRHRecords.ODUserIdPreHandler(xppPrePostArgs);
 
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (AODXRHRecords.dtu != null)
+                if (AODXRHRecords.ODUserIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
 
@@ -857,7 +857,7 @@ namespace Dynamics.AX.Application
 
                     xppPrePostArgs.setReturnValue(result);
 
-                    AODXRHRecords.dtu(xppPrePostArgs);
+                    AODXRHRecords.ODUserIdPostHandler(xppPrePostArgs);
 
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -896,7 +896,7 @@ namespace Dynamics.AX.Application
 
             if (AODXRHRecordsCoCHelper.ODClientSecretList.Count > 0)
             {
-                System.Collections.Generic.Stack<System.Int32> guard = this.dvx("ODClientSecret");
+                System.Collections.Generic.Stack<System.Int32> guard = this.GetCallStack("ODClientSecret");
 
                 try
                 {
@@ -910,13 +910,13 @@ namespace Dynamics.AX.Application
 
                     if (guard.Count <= 0)
                     {
-                        this.dvy("ODClientSecret");
+                        this.ReleaseCallStack("ODClientSecret");
                     }
                 }
             }
             else
             {
-                return this.dvr(_newValue, n);
+                return this.ODClientSecretCore(_newValue, n);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchUsername(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("Username");
+                var dispatchCounter = instance.GetCallStack("Username");
 
                 if (dispatchCounter != null && UsernameList != null && dispatchCounter.Count != 0)
                 {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchPassword(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("Password");
+                var dispatchCounter = instance.GetCallStack("Password");
 
                 if (dispatchCounter != null && PasswordList != null && dispatchCounter.Count != 0)
                 {
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchFTPSettingsKey(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("FTPSettingsKey");
+                var dispatchCounter = instance.GetCallStack("FTPSettingsKey");
 
                 if (dispatchCounter != null && FTPSettingsKeyList != null && dispatchCounter.Count != 0)
                 {
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchASAccessKeyId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("ASAccessKeyId");
+                var dispatchCounter = instance.GetCallStack("ASAccessKeyId");
 
                 if (dispatchCounter != null && ASAccessKeyIdList != null && dispatchCounter.Count != 0)
                 {
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static int DispatchASRegionEndPointEnum(AODXRHRecords instance, int value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("ASRegionEndPointEnum");
+                var dispatchCounter = instance.GetCallStack("ASRegionEndPointEnum");
 
                 if (dispatchCounter != null && ASRegionEndPointEnumList != null && dispatchCounter.Count != 0)
                 {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ASRegionEndPointEnumCore(value, assign);
+                return instance.ASRegionEndPointEnum(value, assign);
             }
             #endregion
 
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchASSecretKey(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("ASSecretKey");
+                var dispatchCounter = instance.GetCallStack("ASSecretKey");
 
                 if (dispatchCounter != null && ASSecretKeyList != null && dispatchCounter.Count != 0)
                 {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ASSecretKeyCore(value, assign);
+                return instance.ASSecretKey(value, assign);
             }
             #endregion
 
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBBMasterApplicationKey(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BBMasterApplicationKey");
+                var dispatchCounter = instance.GetCallStack("BBMasterApplicationKey");
 
                 if (dispatchCounter != null && BBMasterApplicationKeyList != null && dispatchCounter.Count != 0)
                 {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.BBMasterApplicationKeyCore(value, assign);
+                return instance.BBMasterApplicationKey(value, assign);
             }
             #endregion
 
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBBKeyId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BBKeyId");
+                var dispatchCounter = instance.GetCallStack("BBKeyId");
 
                 if (dispatchCounter != null && BBKeyIdList != null && dispatchCounter.Count != 0)
                 {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.BBKeyIdCore(value, assign);
+                return instance.BBKeyId(value, assign);
             }
             #endregion
 
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBBApplicationKey(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BBApplicationKey");
+                var dispatchCounter = instance.GetCallStack("BBApplicationKey");
 
                 if (dispatchCounter != null && BBApplicationKeyList != null && dispatchCounter.Count != 0)
                 {
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.BBApplicationKeyCore(value, assign);
+                return instance.BBApplicationKey(value, assign);
             }
             #endregion
 
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBXClientId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BXClientId");
+                var dispatchCounter = instance.GetCallStack("BXClientId");
 
                 if (dispatchCounter != null && BXClientIdList != null && dispatchCounter.Count != 0)
                 {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.BXClientIdCore(value, assign);
+                return instance.BXClientId(value, assign);
             }
             #endregion
 
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBXEnterpriseId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BXEnterpriseId");
+                var dispatchCounter = instance.GetCallStack("BXEnterpriseId");
 
                 if (dispatchCounter != null && BXEnterpriseIdList != null && dispatchCounter.Count != 0)
                 {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.BXEnterpriseIdCore(value, assign);
+                return instance.BXEnterpriseId(value, assign);
             }
             #endregion
 
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBXPublicKeyId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BXPublicKeyId");
+                var dispatchCounter = instance.GetCallStack("BXPublicKeyId");
 
                 if (dispatchCounter != null && BXPublicKeyIdList != null && dispatchCounter.Count != 0)
                 {
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBXClientSecret(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BXClientSecret");
+                var dispatchCounter = instance.GetCallStack("BXClientSecret");
 
                 if (dispatchCounter != null && BXClientSecretList != null && dispatchCounter.Count != 0)
                 {
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBXPrivateKey(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BXPrivateKey");
+                var dispatchCounter = instance.GetCallStack("BXPrivateKey");
 
                 if (dispatchCounter != null && BXPrivateKeyList != null && dispatchCounter.Count != 0)
                 {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchBXPrivateKeyPassword(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("BXPrivateKeyPassword");
+                var dispatchCounter = instance.GetCallStack("BXPrivateKeyPassword");
 
                 if (dispatchCounter != null && BXPrivateKeyPasswordList != null && dispatchCounter.Count != 0)
                 {
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchDBOAuth2Token(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("DBOAuth2Token");
+                var dispatchCounter = instance.GetCallStack("DBOAuth2Token");
 
                 if (dispatchCounter != null && DBOAuth2TokenList != null && dispatchCounter.Count != 0)
                 {
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchGCType(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("GCType");
+                var dispatchCounter = instance.GetCallStack("GCType");
 
                 if (dispatchCounter != null && GCTypeList != null && dispatchCounter.Count != 0)
                 {
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchGCProjectId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("GCProjectId");
+                var dispatchCounter = instance.GetCallStack("GCProjectId");
 
                 if (dispatchCounter != null && GCProjectIdList != null && dispatchCounter.Count != 0)
                 {
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchGCPrivateKeyId(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("GCPrivateKeyId");
+                var dispatchCounter = instance.GetCallStack("GCPrivateKeyId");
 
                 if (dispatchCounter != null && GCPrivateKeyIdList != null && dispatchCounter.Count != 0)
                 {
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchGCClientEmail(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("GCClientEmail");
+                var dispatchCounter = instance.GetCallStack("GCClientEmail");
 
                 if (dispatchCounter != null && GCClientEmailList != null && dispatchCounter.Count != 0)
                 {
@@ -786,7 +786,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.GCClientEmailCore(value, assign);
+                return instance.dvj(value, assign);
             }
             #endregion
 
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchGCPrivateKey(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("GCPrivateKey");
+                var dispatchCounter = instance.GetCallStack("GCPrivateKey");
 
                 if (dispatchCounter != null && GCPrivateKeyList != null && dispatchCounter.Count != 0)
                 {
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.GCPrivateKeyCore(value, assign);
+                return instance.dvk(value, assign);
             }
             #endregion
 
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string DispatchGDServiceAccountEmail(AODXRHRecords instance, string value, bool assign)
             {
-                var dispatchCounter = instance.GetDispatchStack("GDServiceAccountEmail");
+                var dispatchCounter = instance.GetCallStack("GDServiceAccountEmail");
 
                 if (dispatchCounter != null && GDServiceAccountEmailList != null && dispatchCounter.Count != 0)
                 {
@@ -864,7 +864,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.GDServiceAccountEmailCore(value, assign);
+                return instance.dvl(value, assign);
             }
             #endregion
         }

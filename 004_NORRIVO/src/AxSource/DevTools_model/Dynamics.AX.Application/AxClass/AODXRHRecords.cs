@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string gcq(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("GDUserEmail");
+                Stack<int> stack = instance.GetCallStack("GDUserEmail");
                 if (stack != null && GDUserEmailList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string gcr(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("GDPrivateKey");
+                Stack<int> stack = instance.GetCallStack("GDPrivateKey");
                 if (stack != null && GDPrivateKeyList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string gcs(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("ODAuthority");
+                Stack<int> stack = instance.GetCallStack("ODAuthority");
                 if (stack != null && ODAuthorityList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string gct(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("ODClientId");
+                Stack<int> stack = instance.GetCallStack("ODClientId");
                 if (stack != null && ODClientIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string gcu(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("ODUserId");
+                Stack<int> stack = instance.GetCallStack("ODUserId");
                 if (stack != null && ODUserIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string gcv(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("ODClientSecret");
+                Stack<int> stack = instance.GetCallStack("ODClientSecret");
                 if (stack != null && ODClientSecretList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -174,12 +174,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dvr(_args, final);
+                return instance.ODClientSecretCore(_args, final);
             }
             [DebuggerHidden()]
             public static string gcw(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("WDUrl");
+                Stack<int> stack = instance.GetCallStack("WDUrl");
                 if (stack != null && WDUrlList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -200,12 +200,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dvs(_args, final);
+                return instance.WDUrlCore(_args, final);
             }
             [DebuggerHidden()]
             public static string gcx(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("WDUserName");
+                Stack<int> stack = instance.GetCallStack("WDUserName");
                 if (stack != null && WDUserNameList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -226,12 +226,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dvt(_args, final);
+                return instance.WDUserNameCore(_args, final);
             }
             [DebuggerHidden()]
             public static string gcy(AODXRHRecords instance, string _args, bool final)
             {
-                Stack<int> stack = instance.dvx("WDPassword");
+                Stack<int> stack = instance.GetCallStack("WDPassword");
                 if (stack != null && WDPasswordList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -252,12 +252,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dvu(_args, final);
+                return instance.WDPasswordCore(_args, final);
             }
             [DebuggerHidden()]
             public static int gcz(AODXRHRecords instance, int _selectedNum, bool final)
             {
-                Stack<int> stack = instance.dvx("DefaultEndPointsProtocol");
+                Stack<int> stack = instance.GetCallStack("DefaultEndPointsProtocol");
                 if (stack != null && DefaultEndPointsProtocolList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -278,12 +278,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dvv(_selectedNum, final);
+                return instance.DefaultEndPointsProtocolCore(_selectedNum, final);
             }
             [DebuggerHidden()]
             public static int gda(AODXRHRecords instance, int _selectedNum, bool final)
             {
-                Stack<int> stack = instance.dvx("CheckType");
+                Stack<int> stack = instance.GetCallStack("CheckType");
                 if (stack != null && CheckTypeList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dvw(_selectedNum, final);
+                return instance.CheckTypeCore(_selectedNum, final);
             }
         }
         

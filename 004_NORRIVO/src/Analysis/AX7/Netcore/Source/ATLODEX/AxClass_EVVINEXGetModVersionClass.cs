@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
 
                 moduleNames = MetadataSupport.GetInstalledModuleNames();
                 moduleEnumerator = CLRInterop.MakeReflectionCall(moduleNames, "GetEnumerator", new object[0]);
-                while (TrueFalseHelper.TrueFalse(CLRInterop.MakeReflectionCall(moduleEnumerator, "moveNext", new object[0])))
+                while (TrueFalseHelper.TrueFalse(CLRInterop.MakeReflectionCall(moduleEnumerator, "MoveNext", new object[0])))
                 {
                     moduleName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(CLRInterop.MakeReflectionCall(moduleEnumerator, "get_Current", new object[0])), "Str60");
                     models = MetadataSupport.GetModelsInModuleSortedByDisplayName(moduleName);

@@ -266,15 +266,15 @@ namespace Dynamics.AX.Application
                 Stack<Int32> __s=default(Stack<Int32>);
                 try
                 {
-                    __s=__overwriteRecursionCount("intDataAreaId");
+                    __s=GetCallStack("intDataAreaId");
                     __s.Push(0);
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.invokeIntDataAreaId(this, _newValue, _optional);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.intDataAreaIdGet(this, _newValue, _optional);
                 }
                 finally
                 {
                     __s.Pop();
                     if (__s.Count <= 0) {
-                        __clearRecursionData("intDataAreaId");
+                        ReleaseCallStack("intDataAreaId");
                     }
                 }
             }
@@ -348,15 +348,15 @@ namespace Dynamics.AX.Application
                 Stack<Int32> __s=default(Stack<Int32>);
                 try
                 {
-                    __s=__overwriteRecursionCount("RemoteHostId");
+                    __s=GetCallStack("RemoteHostId");
                     __s.Push(0);
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.invokeRemoteHostId(this, _newValue, _optional);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.RemoteHostIdGet(this, _newValue, _optional);
                 }
                 finally
                 {
                     __s.Pop();
                     if (__s.Count <= 0) {
-                        __clearRecursionData("RemoteHostId");
+                        ReleaseCallStack("RemoteHostId");
                     }
                 }
             }
@@ -430,15 +430,15 @@ namespace Dynamics.AX.Application
                 Stack<Int32> __s=default(Stack<Int32>);
                 try
                 {
-                    __s=__overwriteRecursionCount("Description");
+                    __s=GetCallStack("Description");
                     __s.Push(0);
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.invokeDescription(this, _newValue, _optional);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.DescriptionGet(this, _newValue, _optional);
                 }
                 finally
                 {
                     __s.Pop();
                     if (__s.Count <= 0) {
-                        __clearRecursionData("Description");
+                        ReleaseCallStack("Description");
                     }
                 }
             }
@@ -512,15 +512,15 @@ namespace Dynamics.AX.Application
                 Stack<Int32> __s=default(Stack<Int32>);
                 try
                 {
-                    __s=__overwriteRecursionCount("RemoteHostType");
+                    __s=GetCallStack("RemoteHostType");
                     __s.Push(0);
-                    return AODXRHRecords.AODXRHRecordsCoCHelper.invokeRemoteHostType(this, _newValue, _optional);
+                    return AODXRHRecords.AODXRHRecordsCoCHelper.RemoteHostTypeGet(this, _newValue, _optional);
                 }
                 finally
                 {
                     __s.Pop();
                     if (__s.Count <= 0) {
-                        __clearRecursionData("RemoteHostType");
+                        ReleaseCallStack("RemoteHostType");
                     }
                 }
             }
