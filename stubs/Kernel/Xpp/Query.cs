@@ -65,7 +65,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static partial class PredefinedFunctions
     {
-        public static int Tablename2id(string name) => Database.Table(name).Id;
+        public static int Tablename2id(string name) => (Database.TableOf(name) ?? Database.Table(name)).Id;
         public static int Fieldname2id(int tableId, string name) => Database.Table(tableId).Field(name).Id;
         public static int Indexname2id(int tableId, string name) => Math.Abs(StringComparer.OrdinalIgnoreCase.GetHashCode(name)) % 10000 + 1;
         public static exprNode newFieldExpr(Common buffer, int fieldId) => new fieldExpr(buffer, fieldId);
@@ -196,6 +196,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         internal IEnumerable<QueryBuildDataSource> All() => DataSources.Take(1).SelectMany(d => d.All());
+
+        public QueryBuildDataSource dataSourceName(string name) => All().FirstOrDefault(d => d.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+        public QueryBuildDataSource dataSourceNo(int n) => All().ElementAtOrDefault(n - 1);
 
         public QueryBuildDataSource dataSourceTable(int tableId) => All().FirstOrDefault(d => d.TableId == tableId);
 
