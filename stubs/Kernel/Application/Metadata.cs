@@ -40,9 +40,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static object[] ContainerPack(params object[] values) => values ?? new object[0];
 
-        /// <summary>Puts the values into the container from a position (0-based).</summary>
-        public static object[] AddToContainer(object[] values, int position, object[] container)
+        /// <summary>Puts a value (a container's values one by one) into the container from a position (0-based).</summary>
+        public static object[] AddToContainer(object value, int position, object[] container)
         {
+            object[] values = value as object[] ?? new[] { value };
             for (int i = 0; i < values.Length && position + i < container.Length; i++) container[position + i] = values[i];
             return container;
         }

@@ -29,6 +29,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void ForUpdate() { }
         public bool skipDataMethods(bool skip) => skipData = skip;
         public bool skipDataMethods() => skipData;
+        // one session, no database log, events, AOS validation or data-source validation here: these skips change nothing
+        public bool skipDeleteMethod(bool skip) => skipData = skipData || skip;
+        public bool skipDatabaseLog(bool skip) => skip;
+        public bool skipAosValidation(bool skip) => skip;
+        public bool skipEvents(bool skip) => skip;
+        public bool skipDeleteActions(bool skip) => skip;
+        public bool skipDataSourceValidateDelete(bool skip) => skip;
+
+        /// <summary>The company of the record (the X++ system field).</summary>
+        public string dataAreaId => CastHelper.ObjectToString(Field(Database.DataAreaIdField));
 
         private List<Dictionary<int, object>> Selected()
         {
@@ -136,6 +146,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
             int n = records.Count;
             records.Clear();
             return n;
+        }
+    }
+
+    public static partial class PredefinedFunctions
+    {
+        /// <summary>changecompany(x) { … }: the current company is x until the block ends.</summary>
+        public static IDisposable changecompany(string company)
+        {
+            string before = Database.CurrentCompany;
+            Database.CurrentCompany = string.IsNullOrEmpty(company) ? before : company;
+            return new CompanyScope(before);
+        }
+
+        private sealed class CompanyScope : IDisposable
+        {
+            private readonly string before;
+            public CompanyScope(string before) { this.before = before; }
+            public void Dispose() => Database.CurrentCompany = before;
         }
     }
 

@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 webClient = new WebClient();
-                ipAddress = webClient.DownloadString("https://checkip.amazonaws.com").Trim();
+                ipAddress = webClient.DownloadString(EVVINEXFileServerBase.serviceUrl("https://checkip.amazonaws.com")).Trim();
                 aODXIPAddressTable = new AODXIPAddressTable();
                 AODXIPAddressTable aODXIPAddressTable2 = new AODXIPAddressTable();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime utcdatetime = DateTimeUtil.utcNow();

@@ -18,12 +18,17 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> methodCallStacks;
 
-        private Dynamics.AX.Application.AODXRemoteHosts _AODXRemoteHosts;
+        private Dynamics.AX.Application.EVVINEXRemoteHosts _AODXRemoteHosts;
         public FormDataSource AODXRemoteHosts_ds;
         private Query _AODXRemoteHosts_q;
         private QueryRun _AODXRemoteHosts_qr;
         private Dynamics.AX.Application.AODXParameters _AODXParameters;
         public FormDataSource AODXParameters_ds;
+        private CSVOutboundConfigurationDataSource AODXCSVOutboundConfiguration_ds;
+        private XMLOutboundConfigurationDataSource AODXXMLOutboundConfiguration_ds;
+        private CSVInboundConfigurationDataSource AODXCSVInboundConfiguration_ds;
+        private XMLInboundConfigurationDataSource AODXXMLInboundConfiguration_ds;
+        private IPAddressTableDataSource AODXIPAddressTable_ds;
         private Query _AODXParameters_q;
         private QueryRun _AODXParameters_qr;
         private Dynamics.AX.Application.AODXCSVOutboundConfiguration _AODXCSVOutboundConfiguration;
@@ -147,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // Fill the IP Address
                     System.Net.WebClient webClient = new System.Net.WebClient();
-                    IPAddress.text(webClient.DownloadString("https://checkip.amazonaws.com").Trim());
+                    IPAddress.text(webClient.DownloadString(EVVINEXFileServerBase.serviceUrl("https://checkip.amazonaws.com")).Trim());
 
                     // Current versions of the software
                     string atlodexVersion;
@@ -296,7 +301,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.AODXRemoteHosts AODXRemoteHosts
+        private Dynamics.AX.Application.EVVINEXRemoteHosts AODXRemoteHosts
         {
             get
             {
@@ -305,9 +310,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet fos = this.dataSource(@"AODXRemoteHosts");
                     if (fos == null)
                     {
-                        return new Dynamics.AX.Application.AODXRemoteHosts();
+                        return new Dynamics.AX.Application.EVVINEXRemoteHosts();
                     }
-                    this._AODXRemoteHosts = fos.cursor() as Dynamics.AX.Application.AODXRemoteHosts;
+                    this._AODXRemoteHosts = fos.cursor() as Dynamics.AX.Application.EVVINEXRemoteHosts;
                 }
                 return this._AODXRemoteHosts;
             }
@@ -1152,7 +1157,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourcePath, "Dynamics.AX.Application.Forms.AODXParameters+InitSysButton::clicked", 116u);
                     enterProfilerScope = ManagedSessionState.EnterPublisherScope("form:AODXParameters.clicked", 1, PublisherName);
 
-                    SysOperationSandbox.callStaticMethod(AODXUtility.__k_AODXUtilityId, "initializeSystem", (object[])ContainerHelper.connull, LabelHelper.GetLabel("AODXUI", "InitializingSystem"), LabelHelper.GetLabel("AODXUI", "OperationCompleted"));
+                    SysOperationSandbox.callStaticMethod(AODXUtility.__k_EVVINEXUtilityId, "initializeSystem", (object[])ContainerHelper.connull, LabelHelper.GetLabel("AODXUI", "InitializingSystem"), LabelHelper.GetLabel("AODXUI", "OperationCompleted"));
                     base.clicked();
                 }
                 finally
@@ -1207,7 +1212,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (Box.yesNo(LabelHelper.GetLabel("AODXUI", "AODXParameters_ResetSystem"), DialogButton.No) == DialogButton.Yes)
                     {
-                        SysOperationSandbox.callStaticMethod(AODXUtility.__k_AODXUtilityId, "resetTablesUI", (object[])ContainerHelper.connull, LabelHelper.GetLabel("AODXUI", "AODXParameters_ResettingSystem"), LabelHelper.GetLabel("AODXUI", "OperationCompleted"));
+                        SysOperationSandbox.callStaticMethod(AODXUtility.__k_EVVINEXUtilityId, "resetTablesUI", (object[])ContainerHelper.connull, LabelHelper.GetLabel("AODXUI", "AODXParameters_ResettingSystem"), LabelHelper.GetLabel("AODXUI", "OperationCompleted"));
                     }
                     base.clicked();
                 }
@@ -1441,16 +1446,16 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            private static AODXRemoteHosts asRemoteHosts(Common record)
+            private static Dynamics.AX.Application.EVVINEXRemoteHosts asRemoteHosts(Common record)
             {
-                AODXRemoteHosts remoteHosts = null;
+                Dynamics.AX.Application.EVVINEXRemoteHosts remoteHosts = null;
                 if (record.GetType() != typeof(Common))
                 {
-                    remoteHosts = record.GetMapTable() as AODXRemoteHosts;
+                    remoteHosts = record.GetMapTable() as Dynamics.AX.Application.EVVINEXRemoteHosts;
                 }
                 if (remoteHosts == null)
                 {
-                    remoteHosts = new AODXRemoteHosts();
+                    remoteHosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
                     remoteHosts.SetNullCursor();
                 }
                 return remoteHosts;
@@ -1467,7 +1472,7 @@ namespace Dynamics.AX.Application.Forms
                     base.clicked();
 
                     bool displayMessage = true;
-                    AODXRemoteHosts remoteHosts = asRemoteHosts(this.form.AODXRemoteHosts_ds.getFirst(1));
+                    Dynamics.AX.Application.EVVINEXRemoteHosts remoteHosts = asRemoteHosts(this.form.AODXRemoteHosts_ds.getFirst(1));
 
                     if (!TrueFalseHelper.TrueFalse(remoteHosts))
                     {
@@ -1545,7 +1550,7 @@ namespace Dynamics.AX.Application.Forms
                     enterProfilerScope = ManagedSessionState.EnterPublisherScope("form:AODXParameters.clicked", 1, PublisherName);
 
                     AODXRHRemoteHosts remoteHostsSettings = new AODXRHRemoteHosts();
-                    AODXRemoteHosts remotehosts = new AODXRemoteHosts();
+                    Dynamics.AX.Application.EVVINEXRemoteHosts remotehosts = new Dynamics.AX.Application.EVVINEXRemoteHosts();
 
                     Common.CrossCompany((object[])null, 1);
                     remotehosts.Search(remotehosts.__tablehandle());
@@ -1679,7 +1684,7 @@ namespace Dynamics.AX.Application.Forms
                                 while (iterator.More())
                                 {
                                     AODXRHRecords record = iterator.Value() as AODXRHRecords;
-                                    AODXRemoteHosts host = new AODXRemoteHosts();
+                                    Dynamics.AX.Application.EVVINEXRemoteHosts host = new Dynamics.AX.Application.EVVINEXRemoteHosts();
 
                                     // Optimization
                                     host.skipDeleteMethod(true);
