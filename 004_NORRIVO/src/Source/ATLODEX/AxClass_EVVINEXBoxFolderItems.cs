@@ -212,6 +212,7 @@ namespace Dynamics.AX.Application
                 return this.entriesImpl(_newValue, _setter);
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List entries() => this.entries(default, true);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -42,4 +42,5 @@ public class EVVINEXBoxParent : FormDataContract
 
         return _newValue;
     }
+    public string id(string _value) => this.id(_value, false);
 }

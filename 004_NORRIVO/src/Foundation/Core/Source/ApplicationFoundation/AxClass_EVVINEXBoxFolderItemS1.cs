@@ -113,6 +113,7 @@ namespace Dynamics.AX.Application
             }
             return this.parentCore(_newValue, _useDefault);
         }
+        public EVVINEXBoxFolderItemParentS1 parent(EVVINEXBoxFolderItemParentS1 _value) => this.parent(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public EVVINEXBoxFolderItemParentS1 parentCore([In] EVVINEXBoxFolderItemParentS1 _newValue, [In][DefaultParameterValue(true)] bool _useDefault)
@@ -186,6 +187,7 @@ namespace Dynamics.AX.Application
             }
             return this.nameCore(_newValue, _useDefault);
         }
+        public string name(string _value) => this.name(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string nameCore([In] string _newValue, [In][DefaultParameterValue(true)] bool _useDefault)
