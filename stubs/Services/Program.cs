@@ -15,6 +15,10 @@ Directory.CreateDirectory(Data.Root);
 app.MapIpEcho();
 app.MapS3();
 app.MapAzureFiles();
+app.MapGoogle();
+app.MapB2();
+app.MapDropbox();
+app.MapBox();
 
 app.Run();
 

@@ -64,8 +64,9 @@ namespace Dynamics.AX.Application
             claims.Add("exp", DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 45);
 
             string unsigned = base64Url(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(header))) + "." + base64Url(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(claims)));
-            using (RSA rsa = DotNetUtilities.ToRSA(this.rsaKey()))
+            using (RSA rsa = RSA.Create())
             {
+                rsa.ImportParameters(DotNetUtilities.ToRSAParameters(this.rsaKey()));
                 return unsigned + "." + base64Url(rsa.SignData(Encoding.ASCII.GetBytes(unsigned), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
             }
         }

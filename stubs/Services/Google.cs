@@ -1,0 +1,173 @@
+// Local replacement (stand-in) of the Google sign-in for service accounts (https://oauth2.googleapis.com/token) and of the
+// Cloud Storage JSON API calls the model's GCS driver makes (https://storage.googleapis.com): buckets (list, create,
+// delete), objects (list by prefix, download, delete, copy) and the resumable upload. Buckets are folders under
+// google/storage, objects real files named by their escaped object name. The token endpoint issues a token for a
+// well-formed RS256 assertion; where google/keys/KID.pem holds the public key of the assertion's key id, the signature
+// must verify with it (a wrong private key is refused with invalid_grant).
+using System.IO.Compression;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Http.Features;
+
+namespace Dynamics.AX.Services;
+
+public static class Google
+{
+    static readonly HashSet<string> tokens = new();
+    static readonly Dictionary<string, (string bucket, string name)> uploads = new();
+
+    public static void MapGoogle(this WebApplication app)
+    {
+        app.MapPost("/oauth2.googleapis.com/token", Run(Token));
+        app.Map("/storage.googleapis.com/{**rest}", Run(Storage));
+    }
+
+    /// <summary>A handler that answers with an IResult (a plain HttpContext handler's result would be dropped).</summary>
+    static RequestDelegate Run(Func<HttpContext, Task<IResult>> handler) => async ctx => await (await handler(ctx)).ExecuteAsync(ctx);
+
+    /// <summary>Issues a token for a JWT-bearer assertion (the same endpoint serves the Google Drive sign-in).</summary>
+    static async Task<IResult> Token(HttpContext ctx)
+    {
+        var form = await ctx.Request.ReadFormAsync();
+        string assertion = form["assertion"], why = null;
+        if (form["grant_type"] != "urn:ietf:params:oauth:grant-type:jwt-bearer" || !VerifyAssertion(assertion, out why))
+            return Results.Json(new { error = "invalid_grant", error_description = why ?? "Unsupported grant type." }, statusCode: 400);
+        string token = "ya29." + Guid.NewGuid().ToString("N");
+        lock (tokens) tokens.Add(token);
+        return Results.Json(new { access_token = token, token_type = "Bearer", expires_in = 3599 });
+    }
+
+    static bool VerifyAssertion(string jwt, out string why)
+    {
+        why = "Invalid JWT.";
+        string[] parts = (jwt ?? "").Split('.');
+        if (parts.Length != 3) return false;
+        try
+        {
+            var header = JsonNode.Parse(Base64Url(parts[0]));
+            var claims = JsonNode.Parse(Base64Url(parts[1]));
+            if ((string)header["alg"] != "RS256") return false;
+            if ((long)claims["exp"] < DateTimeOffset.UtcNow.ToUnixTimeSeconds()) { why = "Invalid JWT: Token must be a short-lived token and in a reasonable timeframe."; return false; }
+            string keyFile = Path.Combine(Data.Folder("google", "keys"), Path.GetFileName((string)header["kid"] ?? "") + ".pem");
+            if (File.Exists(keyFile))
+            {
+                using var rsa = RSA.Create();
+                rsa.ImportFromPem(File.ReadAllText(keyFile));
+                if (!rsa.VerifyData(Encoding.ASCII.GetBytes(parts[0] + "." + parts[1]), Base64Url(parts[2]), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1))
+                { why = "Invalid JWT Signature."; return false; }
+            }
+            return true;
+        }
+        catch (Exception) { return false; }
+    }
+
+    static byte[] Base64Url(string s)
+    {
+        s = s.Replace('-', '+').Replace('_', '/');
+        return Convert.FromBase64String(s.PadRight(s.Length + (4 - s.Length % 4) % 4, '='));
+    }
+
+    static IResult Error(int status, string message) => Results.Json(new { error = new { code = status, message } }, statusCode: status);
+
+    static async Task<IResult> Storage(HttpContext ctx)
+    {
+        var req = ctx.Request;
+        // the raw target keeps %2F inside object names
+        string raw = ctx.Features.Get<IHttpRequestFeature>().RawTarget;
+        string target = raw.Substring(raw.IndexOf("/storage.googleapis.com/") + "/storage.googleapis.com/".Length);
+        string pathPart = target.Split('?')[0];
+        string[] seg = pathPart.Split('/', StringSplitOptions.RemoveEmptyEntries).Select(Uri.UnescapeDataString).ToArray();
+        string root = Data.Folder("google", "storage");
+        bool resumablePut = req.Method == "PUT" && seg.Length > 0 && seg[0] == "upload";
+        if (!resumablePut)
+        {
+            string auth = req.Headers.Authorization.ToString();
+            bool known; lock (tokens) known = auth.StartsWith("Bearer ") && tokens.Contains(auth.Substring(7));
+            if (!known) return Error(401, "Invalid Credentials");
+        }
+
+        // upload/storage/v1/b/BUCKET/o?uploadType=resumable[&upload_id=ID]
+        if (seg.Length == 6 && seg[0] == "upload" && seg[5] == "o")
+        {
+            string bucketDir = Path.Combine(root, seg[4]);
+            if (!Directory.Exists(bucketDir)) return Error(404, "The specified bucket does not exist.");
+            if (req.Method == "POST")
+            {
+                var info = JsonNode.Parse(await Body(req));
+                string id = Guid.NewGuid().ToString("N");
+                lock (uploads) uploads[id] = (seg[4], (string)info["name"]);
+                ctx.Response.Headers["X-GUploader-UploadID"] = id;
+                ctx.Response.Headers.Location = $"{req.Scheme}://{req.Host}/storage.googleapis.com/upload/storage/v1/b/{seg[4]}/o?uploadType=resumable&upload_id={id}";
+                return Results.Ok();
+            }
+            (string bucket, string name) up;
+            lock (uploads) { if (!uploads.Remove(req.Query["upload_id"].ToString(), out up)) return Error(404, "No such upload."); }
+            using (var file = File.Create(ObjectFile(root, up.bucket, up.name))) await req.Body.CopyToAsync(file);
+            return Results.Json(ObjectJson(root, up.bucket, up.name));
+        }
+        if (seg.Length < 3 || seg[0] != "storage" || seg[1] != "v1" || seg[2] != "b") return Error(404, "Not Found");
+
+        if (seg.Length == 3)
+        {
+            if (req.Method == "GET")
+                return Results.Json(new { kind = "storage#buckets", items = Directory.GetDirectories(root).Order().Select(d => new { kind = "storage#bucket", name = Path.GetFileName(d), id = Path.GetFileName(d), storageClass = "STANDARD" }) });
+            if (req.Method == "POST")
+            {
+                string name = (string)JsonNode.Parse(await Body(req))["name"];
+                if (string.IsNullOrEmpty(name) || name.Contains('/') || name.Contains("..")) return Error(400, "Invalid bucket name");
+                if (Directory.Exists(Path.Combine(root, name))) return Error(409, "Your previous request to create the named bucket succeeded and you already own it.");
+                Directory.CreateDirectory(Path.Combine(root, name));
+                return Results.Json(new { kind = "storage#bucket", name, id = name });
+            }
+        }
+        string bucketPath = Path.Combine(root, Path.GetFileName(seg[3]));
+        if (!Directory.Exists(bucketPath)) return Error(404, "The specified bucket does not exist.");
+        if (seg.Length == 4 && req.Method == "DELETE")
+        {
+            if (Directory.EnumerateFiles(bucketPath).Any()) return Error(409, "The bucket you tried to delete is not empty.");
+            Directory.Delete(bucketPath);
+            return Results.NoContent();
+        }
+        if (seg.Length == 5 && seg[4] == "o" && req.Method == "GET")
+        {
+            string prefix = req.Query["prefix"].ToString();
+            var items = Directory.GetFiles(bucketPath).Select(f => Uri.UnescapeDataString(Path.GetFileName(f))).Where(n => n.StartsWith(prefix)).Order()
+                .Select(n => ObjectJson(root, seg[3], n));
+            return Results.Json(new { kind = "storage#objects", items });
+        }
+        if (seg.Length >= 6 && seg[4] == "o")
+        {
+            string file = ObjectFile(root, seg[3], seg[5]);
+            if (!File.Exists(file)) return Error(404, "No such object: " + seg[3] + "/" + seg[5]);
+            if (seg.Length == 6 && req.Method == "GET" && req.Query["alt"] == "media") return Results.File(File.ReadAllBytes(file), "application/octet-stream");
+            if (seg.Length == 6 && req.Method == "DELETE") { File.Delete(file); return Results.NoContent(); }
+            // .../o/SRC/copyTo/b/BUCKET/o/DST
+            if (seg.Length == 11 && seg[6] == "copyTo" && req.Method == "POST")
+            {
+                if (!Directory.Exists(Path.Combine(root, Path.GetFileName(seg[8])))) return Error(404, "The specified bucket does not exist.");
+                File.Copy(file, ObjectFile(root, seg[8], seg[10]), true);
+                return Results.Json(ObjectJson(root, seg[8], seg[10]));
+            }
+        }
+        return Error(400, "Unsupported request");
+    }
+
+    static string ObjectFile(string root, string bucket, string name) => Path.Combine(root, Path.GetFileName(bucket), Uri.EscapeDataString(name));
+
+    static object ObjectJson(string root, string bucket, string name)
+    {
+        var info = new FileInfo(ObjectFile(root, bucket, name));
+        return new { kind = "storage#object", bucket, name, size = info.Length.ToString(), timeCreated = info.CreationTimeUtc.ToString("yyyy-MM-ddTHH:mm:ss.fffZ"), updated = info.LastWriteTimeUtc.ToString("yyyy-MM-ddTHH:mm:ss.fffZ") };
+    }
+
+    /// <summary>The request body as text, gunzipped when sent with Content-Encoding: gzip.</summary>
+    static async Task<string> Body(HttpRequest req)
+    {
+        Stream body = req.Body;
+        if (req.Headers.ContentEncoding.ToString().Contains("gzip")) body = new GZipStream(req.Body, CompressionMode.Decompress);
+        using var reader = new StreamReader(body, Encoding.UTF8);
+        return await reader.ReadToEndAsync();
+    }
+}

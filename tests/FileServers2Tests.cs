@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using Dynamics.AX.Application;
+using Xunit;
+
+/// <summary>stubs/Services started on a free loopback port with its own data folder; the model's service setting points at it.</summary>
+public sealed class ServicesFixture : IDisposable
+{
+    public readonly string Data = Path.Combine(Path.GetTempPath(), "axservices-" + Guid.NewGuid().ToString("N"));
+    private readonly Process process;
+
+    public ServicesFixture()
+    {
+        string repo = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(repo, "Dynamics.AX.sln"))) repo = Path.GetDirectoryName(repo);
+        var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        string url = "http://127.0.0.1:" + port;
+        var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(repo, "stubs/Services/bin/Debug/net10.0/Dynamics.AX.Services.dll")}\" --urls {url}") { UseShellExecute = false, RedirectStandardOutput = true };
+        start.Environment["SERVICES_DATA"] = Data;
+        process = Process.Start(start);
+        using var client = new HttpClient();
+        for (int i = 0; ; i++)
+        {
+            try { client.GetStringAsync(url + "/checkip.amazonaws.com/").Wait(); break; }
+            catch (Exception) when (i < 100) { System.Threading.Thread.Sleep(100); }
+        }
+        Environment.SetEnvironmentVariable("AODX_SERVICES_URL", url);
+    }
+
+    public void Dispose()
+    {
+        process.Kill(true);
+        if (Directory.Exists(Data)) Directory.Delete(Data, true);
+    }
+}
+
+/// <summary>The Google Cloud Storage, Backblaze B2, Dropbox and Box file servers against their local stand-ins.</summary>
+public class FileServers2Tests : AxTest, IClassFixture<ServicesFixture>
+{
+    private readonly ServicesFixture services;
+    public FileServers2Tests(ServicesFixture _services) => services = _services;
+
+    static Stream Text(string s) => new MemoryStream(Encoding.UTF8.GetBytes(s));
+    static void Ok(bool done) => Assert.True(done, string.Join("; ", Errors()));
+    static string[] Names(EVVINEXFileServerBase fs) => fs.ListFiles().Select(f => (f.IsDirectory ? "/" : "") + f.FileName).OrderBy(n => n).ToArray();
+
+    /// <summary>The file explorer's jobs on one server: bucket, folder, two uploads, list, download, rename, duplicate, move, delete, folder rename and delete.</summary>
+    static void Explore(EVVINEXFileServerBase fs, bool buckets)
+    {
+        string bucket = "fs2-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        if (buckets)
+        {
+            Ok(fs.HasBucketContainerFS());
+            Ok(fs.ValidateContainerBucketName(bucket));
+            fs.CreateContainerBucket(bucket);
+            Assert.Contains(bucket, fs.ListContainersBuckets().Select(b => b.Name));
+            fs.SetContainerBucketFS(bucket);
+        }
+        fs.SetPath("/");
+        Ok(fs.CreateDirectory("/docs"));
+        fs.SetPath("/docs/");
+        fs.UploadFile(Text("one"), "a.txt");
+        fs.UploadFile(Text("two"), "b.txt");
+        Assert.True(Errors().Length == 0, string.Join("; ", Errors()));
+        Assert.Equal(new[] { "a.txt", "b.txt" }, Names(fs));
+        var downloaded = new MemoryStream();
+        fs.DownloadFile(downloaded, "a.txt");
+        Assert.Equal("one", Encoding.UTF8.GetString(downloaded.ToArray()));
+
+        Ok(fs.RenameFile("a.txt", "c.txt"));
+        Ok(fs.CopyFile("b.txt", "/docs", "d.txt"));
+        Ok(fs.MoveFile("d.txt", "/", "e.txt"));
+        fs.DeleteFile("b.txt");
+        Assert.Equal(new[] { "c.txt" }, Names(fs));
+
+        Ok(fs.RenameDirectory("/docs", "/papers"));
+        fs.SetPath("/papers/");
+        Assert.Equal(new[] { "c.txt" }, Names(fs));
+        fs.SetPath("/");
+        Assert.Equal(new[] { "/papers", "e.txt" }, Names(fs));
+        Ok(fs.DeleteDirectory("/papers/"));
+        fs.DeleteFile("e.txt");
+        Assert.Empty(Names(fs));
+        if (buckets)
+        {
+            fs.DeleteContainerBucket(bucket);
+            Assert.DoesNotContain(bucket, fs.ListContainersBuckets().Select(b => b.Name));
+        }
+        Assert.Empty(Errors());
+    }
+
+    [Fact]
+    public void Google_cloud_storage_explorer_jobs() =>
+        Explore(EVVINEXGoogleCloudStorage.Construct("service_account", "proj-1", "kid-1", "sa@proj-1.iam.gserviceaccount.com", RSA.Create(2048).ExportPkcs8PrivateKeyPem()), true);
+
+    [Fact]
+    public void Backblaze_b2_explorer_jobs() => Explore(AODXBackblazeB2.Construct("key-1", "app-key-1"), true);
+
+    [Fact]
+    public void Dropbox_explorer_jobs() => Explore(AODXDropbox.Construct("sl.token-1"), false);
+
+    [Fact]
+    public void Box_explorer_jobs()
+    {
+        var key = RSA.Create(2048);
+        Explore(EVVINEXBox.Construct("client-1", "secret-1", "4711", BoxKey(key, "pw-1"), "pw-1", "pub-1"), false);
+    }
+
+    static string BoxKey(RSA key, string password) =>
+        key.ExportEncryptedPkcs8PrivateKeyPem(password, new PbeParameters(PbeEncryptionAlgorithm.Aes256Cbc, HashAlgorithmName.SHA256, 10000));
+
+    // The service account's registered key verifies the assertion: one signed with another key gets no token, a logged error.
+    [Fact]
+    public void Google_assertion_signed_with_another_key_is_refused()
+    {
+        Directory.CreateDirectory(Path.Combine(services.Data, "google", "keys"));
+        File.WriteAllText(Path.Combine(services.Data, "google", "keys", "kid-2.pem"), RSA.Create(2048).ExportSubjectPublicKeyInfoPem());
+        var gcs = EVVINEXGoogleCloudStorage.Construct("service_account", "proj-1", "kid-2", "sa@proj-1.iam.gserviceaccount.com", RSA.Create(2048).ExportPkcs8PrivateKeyPem());
+        Assert.Null(gcs.token);
+        Assert.Equal(new[] { "invalid_grant: Invalid JWT Signature." }, Rows().Select(r => r.ExceptionMessage));
+    }
+
+    // The Google sign-in signs with the key of the JSON key file: the token endpoint verifies it with the registered public half.
+    [Fact]
+    public void Google_assertion_signed_with_the_key_file_gets_a_token()
+    {
+        var key = RSA.Create(2048);
+        Directory.CreateDirectory(Path.Combine(services.Data, "google", "keys"));
+        File.WriteAllText(Path.Combine(services.Data, "google", "keys", "kid-3.pem"), key.ExportSubjectPublicKeyInfoPem());
+        string pem = key.ExportPkcs8PrivateKeyPem().Replace("\n", "\\n");  // as a JSON key file holds it
+        var gcs = EVVINEXGoogleCloudStorage.Construct("service_account", "proj-1", "kid-3", "sa@proj-1.iam.gserviceaccount.com", pem);
+        Assert.StartsWith("ya29.", gcs.token.accessToken());
+    }
+
+    [Theory]
+    [InlineData("secret-1", "pw-1", null)]
+    [InlineData("wrong", "pw-1", "invalid_client: The client credentials are invalid")]
+    [InlineData("secret-1", "wrong", "problem creating ENCRYPTED private key")]
+    public void Box_sign_in_needs_the_app_secret_and_the_key_password(string secret, string password, string error)
+    {
+        var key = RSA.Create(2048);
+        Directory.CreateDirectory(Path.Combine(services.Data, "box", "apps"));
+        File.WriteAllText(Path.Combine(services.Data, "box", "apps", "client-2.json"),
+            System.Text.Json.JsonSerializer.Serialize(new { secret = "secret-1", publicKey = key.ExportSubjectPublicKeyInfoPem() }));
+        var box = EVVINEXBox.Construct("client-2", secret, "4711", BoxKey(key, "pw-1"), password, "pub-2");
+        Assert.Equal(error == null, box.token != null);
+        Assert.Equal(error == null ? new string[0] : new[] { error }, Rows().Select(r => r.ExceptionMessage));
+    }
+
+    [Fact]
+    public void B2_download_reads_the_current_folder_from_the_download_host()
+    {
+        var b2 = AODXBackblazeB2.Construct("key-2", "app-key-2");
+        string bucket = "fs2-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        b2.CreateContainerBucket(bucket);
+        b2.SetContainerBucketFS(bucket);
+        b2.SetPath("/in/");
+        b2.UploadFile(Text("x y"), "a b.txt");
+        var downloaded = new MemoryStream();
+        b2.DownloadFile(downloaded, "a b.txt");
+        Assert.Equal("x y", Encoding.UTF8.GetString(downloaded.ToArray()) + string.Join("; ", Errors()));
+        Assert.Empty(Errors());
+    }
+}
