@@ -137,6 +137,7 @@ namespace Dynamics.AX.Application
 				return gcTypeOriginal(_newValue, _default);
 			}
 		}
+		public string gcType() => this.gcType(default, true);
 	
 		/// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -222,6 +223,7 @@ namespace Dynamics.AX.Application
 				return project_idOriginal(_newValue, _default);
 			}
 		}
+		public string project_id() => this.project_id(default, true);
 	
 		/// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -307,6 +309,7 @@ namespace Dynamics.AX.Application
 				return private_key_idOriginal(_newValue, _default);
 			}
 		}
+		public string private_key_id() => this.private_key_id(default, true);
 	
 		/// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -392,6 +395,7 @@ namespace Dynamics.AX.Application
 				return private_keyOriginal(_newValue, _default);
 			}
 		}
+		public string private_key() => this.private_key(default, true);
 	
 		/// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -477,6 +481,7 @@ namespace Dynamics.AX.Application
 				return client_emailOriginal(_newValue, _default);
 			}
 		}
+		public string client_email() => this.client_email(default, true);
 	
 		/// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
