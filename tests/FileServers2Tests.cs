@@ -25,7 +25,12 @@ public sealed class ServicesFixture : IDisposable
         int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         string url = "http://127.0.0.1:" + port;
-        var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(repo, "stubs/Services/bin/Debug/net10.0/Dynamics.AX.Services.dll")}\" --urls {url}") { UseShellExecute = false, RedirectStandardOutput = true };
+        // started without the caller's open descriptors beyond the standard ones (a lock the test run holds stays the run's)
+        var start = new ProcessStartInfo("/bin/sh") { UseShellExecute = false };
+        start.ArgumentList.Add("-c");
+        start.ArgumentList.Add("for fd in 3 4 5 6 7 8 9; do eval \"exec $fd>&-\"; done; exec dotnet \"$0\" --urls \"$1\" >/dev/null 2>&1");
+        start.ArgumentList.Add(Path.Combine(repo, "stubs/Services/bin/Debug/net10.0/Dynamics.AX.Services.dll"));
+        start.ArgumentList.Add(url);
         start.Environment["SERVICES_DATA"] = Data;
         process = Process.Start(start);
         using var client = new HttpClient();
