@@ -1,59 +1,32 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using Dynamics.AX.Application;
 using Xunit;
-
-/// <summary>stubs/Services started on a free loopback port with its own data folder; the model's service setting points at it.</summary>
-public sealed class ServicesFixture : IDisposable
-{
-    public readonly string Data = Path.Combine(Path.GetTempPath(), "axservices-" + Guid.NewGuid().ToString("N"));
-    private readonly Process process;
-
-    public ServicesFixture()
-    {
-        string repo = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(repo, "Dynamics.AX.sln"))) repo = Path.GetDirectoryName(repo);
-        var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        string url = "http://127.0.0.1:" + port;
-        // started without the caller's open descriptors beyond the standard ones (a lock the test run holds stays the run's)
-        var start = new ProcessStartInfo("/bin/sh") { UseShellExecute = false };
-        start.ArgumentList.Add("-c");
-        start.ArgumentList.Add("for fd in 3 4 5 6 7 8 9; do eval \"exec $fd>&-\"; done; exec dotnet \"$0\" --urls \"$1\" >/dev/null 2>&1");
-        start.ArgumentList.Add(Path.Combine(repo, "stubs/Services/bin/Debug/net10.0/Dynamics.AX.Services.dll"));
-        start.ArgumentList.Add(url);
-        start.Environment["SERVICES_DATA"] = Data;
-        process = Process.Start(start);
-        using var client = new HttpClient();
-        for (int i = 0; ; i++)
-        {
-            try { client.GetStringAsync(url + "/checkip.amazonaws.com/").Wait(); break; }
-            catch (Exception) when (i < 100) { System.Threading.Thread.Sleep(100); }
-        }
-        Environment.SetEnvironmentVariable("AODX_SERVICES_URL", url);
-    }
-
-    public void Dispose()
-    {
-        process.Kill(true);
-        if (Directory.Exists(Data)) Directory.Delete(Data, true);
-    }
-}
+using File = System.IO.File;
 
 /// <summary>The Google Cloud Storage, Backblaze B2, Dropbox and Box file servers against their local stand-ins.</summary>
-public class FileServers2Tests : AxTest, IClassFixture<ServicesFixture>
+public class FileServers2Tests : AxTest
 {
-    private readonly ServicesFixture services;
-    public FileServers2Tests(ServicesFixture _services) => services = _services;
+    public FileServers2Tests() => LocalServices.Ensure();
+
+    /// <summary>The stand-ins' data folder: the one of the test run's own, else the one stubs/services.sh gives them.</summary>
+    static string ServicesData(params string[] parts)
+    {
+        string root = Dynamics.AX.Services.Data.Root;
+        if (root == null)
+        {
+            string repo = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "Dynamics.AX.sln"))) repo = Path.GetDirectoryName(repo);
+            root = Path.Combine(Environment.GetEnvironmentVariable("SERVICES_ROOT") ?? Path.Combine(repo, ".servicesdata"), "services");
+        }
+        string folder = Path.Combine(new[] { root }.Concat(parts).ToArray());
+        Directory.CreateDirectory(folder);
+        return folder;
+    }
 
     static Stream Text(string s) => new MemoryStream(Encoding.UTF8.GetBytes(s));
     static void Ok(bool done) => Assert.True(done, string.Join("; ", Errors()));
@@ -128,8 +101,7 @@ public class FileServers2Tests : AxTest, IClassFixture<ServicesFixture>
     [Fact]
     public void Google_assertion_signed_with_another_key_is_refused()
     {
-        Directory.CreateDirectory(Path.Combine(services.Data, "google", "keys"));
-        File.WriteAllText(Path.Combine(services.Data, "google", "keys", "kid-2.pem"), RSA.Create(2048).ExportSubjectPublicKeyInfoPem());
+        File.WriteAllText(Path.Combine(ServicesData("google", "keys"), "kid-2.pem"), RSA.Create(2048).ExportSubjectPublicKeyInfoPem());
         var gcs = EVVINEXGoogleCloudStorage.Construct("service_account", "proj-1", "kid-2", "sa@proj-1.iam.gserviceaccount.com", RSA.Create(2048).ExportPkcs8PrivateKeyPem());
         Assert.Null(gcs.token);
         Assert.Equal(new[] { "invalid_grant: Invalid JWT Signature." }, Rows().Select(r => r.ExceptionMessage));
@@ -140,8 +112,7 @@ public class FileServers2Tests : AxTest, IClassFixture<ServicesFixture>
     public void Google_assertion_signed_with_the_key_file_gets_a_token()
     {
         var key = RSA.Create(2048);
-        Directory.CreateDirectory(Path.Combine(services.Data, "google", "keys"));
-        File.WriteAllText(Path.Combine(services.Data, "google", "keys", "kid-3.pem"), key.ExportSubjectPublicKeyInfoPem());
+        File.WriteAllText(Path.Combine(ServicesData("google", "keys"), "kid-3.pem"), key.ExportSubjectPublicKeyInfoPem());
         string pem = key.ExportPkcs8PrivateKeyPem().Replace("\n", "\\n");  // as a JSON key file holds it
         var gcs = EVVINEXGoogleCloudStorage.Construct("service_account", "proj-1", "kid-3", "sa@proj-1.iam.gserviceaccount.com", pem);
         Assert.StartsWith("ya29.", gcs.token.accessToken());
@@ -154,8 +125,7 @@ public class FileServers2Tests : AxTest, IClassFixture<ServicesFixture>
     public void Box_sign_in_needs_the_app_secret_and_the_key_password(string secret, string password, string error)
     {
         var key = RSA.Create(2048);
-        Directory.CreateDirectory(Path.Combine(services.Data, "box", "apps"));
-        File.WriteAllText(Path.Combine(services.Data, "box", "apps", "client-2.json"),
+        File.WriteAllText(Path.Combine(ServicesData("box", "apps"), "client-2.json"),
             System.Text.Json.JsonSerializer.Serialize(new { secret = "secret-1", publicKey = key.ExportSubjectPublicKeyInfoPem() }));
         var box = EVVINEXBox.Construct("client-2", secret, "4711", BoxKey(key, "pw-1"), password, "pub-2");
         Assert.Equal(error == null, box.token != null);

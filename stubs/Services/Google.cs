@@ -1,13 +1,14 @@
-// Local replacement (stand-in) of the Google sign-in for service accounts (https://oauth2.googleapis.com/token) and of the
-// Cloud Storage JSON API calls the model's GCS driver makes (https://storage.googleapis.com): buckets (list, create,
-// delete), objects (list by prefix, download, delete, copy) and the resumable upload. Buckets are folders under
-// google/storage, objects real files named by their escaped object name. The token endpoint issues a token for a
-// well-formed RS256 assertion; where google/keys/KID.pem holds the public key of the assertion's key id, the signature
-// must verify with it (a wrong private key is refused with invalid_grant).
+// Local replacement (stand-in) of Google's OAuth 2.0 token endpoint (https://oauth2.googleapis.com/token) for service
+// accounts: a signed JWT (grant_type jwt-bearer) is exchanged for an access token. The token names the account it
+// acts for (the JWT's sub, else its iss), so that the Google stand-ins keep each account's files apart. The signature
+// is checked where the data folder holds the public key of the JWT's key id (google/keys/KID.pem; a wrong private key
+// is refused); an assertion that is no JWT or names no e-mail is refused.
+// Also the Cloud Storage JSON API calls the model's GCS driver makes (https://storage.googleapis.com): buckets (list,
+// create, delete), objects (list by prefix, download, delete, copy) and the resumable upload. Buckets are folders under
+// google/storage, objects real files named by their escaped object name.
 using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Text;
-using System.Text.Json;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Http.Features;
 
@@ -15,59 +16,60 @@ namespace Dynamics.AX.Services;
 
 public static class Google
 {
-    static readonly HashSet<string> tokens = new();
     static readonly Dictionary<string, (string bucket, string name)> uploads = new();
 
     public static void MapGoogle(this WebApplication app)
     {
-        app.MapPost("/oauth2.googleapis.com/token", Run(Token));
         app.Map("/storage.googleapis.com/{**rest}", Run(Storage));
+        app.MapPost("/oauth2.googleapis.com/token", async (HttpContext ctx) =>
+        {
+            var form = await ctx.Request.ReadFormAsync();
+            string[] jwt = form["assertion"].ToString().Split('.');
+            JsonNode claims = null;
+            try { claims = jwt.Length == 3 ? JsonNode.Parse(Base64Url(jwt[1])) : null; } catch (Exception) { }
+            string account = (string)claims?["sub"] ?? (string)claims?["iss"];
+            if (form["grant_type"] != "urn:ietf:params:oauth:grant-type:jwt-bearer" || claims == null)
+                return Results.Json(new { error = "invalid_grant", error_description = "Invalid JWT." }, statusCode: 400);
+            if (account?.Contains('@') != true || ((string)claims["iss"])?.Contains('@') != true)
+                return Results.Json(new { error = "invalid_grant", error_description = "Invalid email or User ID" }, statusCode: 400);
+            if (!SignedWithKnownKey(jwt))
+                return Results.Json(new { error = "invalid_grant", error_description = "Invalid JWT Signature." }, statusCode: 400);
+            return Results.Json(new { access_token = "ya29." + Convert.ToBase64String(Encoding.UTF8.GetBytes(account)).TrimEnd('=').Replace('+', '-').Replace('/', '_'), expires_in = 3599, token_type = "Bearer" });
+        });
     }
 
-    /// <summary>A handler that answers with an IResult (a plain HttpContext handler's result would be dropped).</summary>
-    static RequestDelegate Run(Func<HttpContext, Task<IResult>> handler) => async ctx => await (await handler(ctx)).ExecuteAsync(ctx);
-
-    /// <summary>Issues a token for a JWT-bearer assertion (the same endpoint serves the Google Drive sign-in).</summary>
-    static async Task<IResult> Token(HttpContext ctx)
+    /// <summary>The account a Google access token of this stand-in acts for, or null.</summary>
+    public static string Account(HttpContext ctx)
     {
-        var form = await ctx.Request.ReadFormAsync();
-        string assertion = form["assertion"], why = null;
-        if (form["grant_type"] != "urn:ietf:params:oauth:grant-type:jwt-bearer" || !VerifyAssertion(assertion, out why))
-            return Results.Json(new { error = "invalid_grant", error_description = why ?? "Unsupported grant type." }, statusCode: 400);
-        string token = "ya29." + Guid.NewGuid().ToString("N");
-        lock (tokens) tokens.Add(token);
-        return Results.Json(new { access_token = token, token_type = "Bearer", expires_in = 3599 });
+        string auth = ctx.Request.Headers.Authorization.ToString();
+        if (!auth.StartsWith("Bearer ya29.")) return null;
+        try { return Base64Url(auth.Substring("Bearer ya29.".Length)); } catch (FormatException) { return null; }
     }
 
-    static bool VerifyAssertion(string jwt, out string why)
+    static string Base64Url(string s)
     {
-        why = "Invalid JWT.";
-        string[] parts = (jwt ?? "").Split('.');
-        if (parts.Length != 3) return false;
+        s = s.Replace('-', '+').Replace('_', '/');
+        return Encoding.UTF8.GetString(Convert.FromBase64String(s + new string('=', (4 - s.Length % 4) % 4)));
+    }
+
+    /// <summary>False where google/keys/KID.pem holds the public key of the JWT's key id and the signature does not verify with it.</summary>
+    static bool SignedWithKnownKey(string[] jwt)
+    {
         try
         {
-            var header = JsonNode.Parse(Base64Url(parts[0]));
-            var claims = JsonNode.Parse(Base64Url(parts[1]));
-            if ((string)header["alg"] != "RS256") return false;
-            if ((long)claims["exp"] < DateTimeOffset.UtcNow.ToUnixTimeSeconds()) { why = "Invalid JWT: Token must be a short-lived token and in a reasonable timeframe."; return false; }
+            var header = JsonNode.Parse(Base64Url(jwt[0]));
             string keyFile = Path.Combine(Data.Folder("google", "keys"), Path.GetFileName((string)header["kid"] ?? "") + ".pem");
-            if (File.Exists(keyFile))
-            {
-                using var rsa = RSA.Create();
-                rsa.ImportFromPem(File.ReadAllText(keyFile));
-                if (!rsa.VerifyData(Encoding.ASCII.GetBytes(parts[0] + "." + parts[1]), Base64Url(parts[2]), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1))
-                { why = "Invalid JWT Signature."; return false; }
-            }
-            return true;
+            if (!File.Exists(keyFile)) return true;
+            using var rsa = RSA.Create();
+            rsa.ImportFromPem(File.ReadAllText(keyFile));
+            string sig = jwt[2].Replace('-', '+').Replace('_', '/');
+            return rsa.VerifyData(Encoding.ASCII.GetBytes(jwt[0] + "." + jwt[1]), Convert.FromBase64String(sig + new string('=', (4 - sig.Length % 4) % 4)), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
         }
         catch (Exception) { return false; }
     }
 
-    static byte[] Base64Url(string s)
-    {
-        s = s.Replace('-', '+').Replace('_', '/');
-        return Convert.FromBase64String(s.PadRight(s.Length + (4 - s.Length % 4) % 4, '='));
-    }
+    /// <summary>A handler that answers with an IResult (a plain HttpContext handler's result would be dropped).</summary>
+    static RequestDelegate Run(Func<HttpContext, Task<IResult>> handler) => async ctx => await (await handler(ctx)).ExecuteAsync(ctx);
 
     static IResult Error(int status, string message) => Results.Json(new { error = new { code = status, message } }, statusCode: status);
 
@@ -83,9 +85,7 @@ public static class Google
         bool resumablePut = req.Method == "PUT" && seg.Length > 0 && seg[0] == "upload";
         if (!resumablePut)
         {
-            string auth = req.Headers.Authorization.ToString();
-            bool known; lock (tokens) known = auth.StartsWith("Bearer ") && tokens.Contains(auth.Substring(7));
-            if (!known) return Error(401, "Invalid Credentials");
+            if (Account(ctx) == null) return Error(401, "Invalid Credentials");
         }
 
         // upload/storage/v1/b/BUCKET/o?uploadType=resumable[&upload_id=ID]
