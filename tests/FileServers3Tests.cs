@@ -24,17 +24,17 @@ public class FileServers3Tests : AxTest
         Assert.True(server.CreateDirectory("/archive"));
         server.SetPath("/in");
         server.UploadFile(new MemoryStream(csv), "doc.csv");
-        server.UploadFile(new MemoryStream(text), "note.txt");
-        Assert.Equal(new[] { "doc.csv", "note.txt" }, server.ListFiles().Select(f => f.FileName).Order());
+        server.UploadFile(new MemoryStream(text), "my note.txt");
+        Assert.Equal(new[] { "doc.csv", "my note.txt" }, server.ListFiles().Select(f => f.FileName).Order());
 
         var downloaded = new MemoryStream();
-        server.DownloadFile(downloaded, "note.txt");
+        server.DownloadFile(downloaded, "my note.txt");
         Assert.Equal(text, downloaded.ToArray());
 
         Assert.True(server.RenameFile("doc.csv", "renamed.csv"));
         Assert.True(server.CopyFile("renamed.csv", "/in", "copy.csv"));
         Assert.True(server.MoveFile("renamed.csv", "/archive", "moved.csv"));
-        server.DeleteFile("note.txt");
+        server.DeleteFile("my note.txt");
         Assert.Equal(new[] { "copy.csv" }, server.ListFiles().Select(f => f.FileName));
 
         Assert.True(server.RenameDirectory("/archive", "/done"));

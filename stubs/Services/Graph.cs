@@ -47,7 +47,7 @@ public static class Graph
 
     static async Task Handle(HttpContext ctx)
     {
-        string path = Uri.UnescapeDataString(ctx.Request.Path.Value.Substring(Host.Length));
+        string path = ctx.Request.Path.Value.Substring(Host.Length);
         string method = ctx.Request.Method;
         if (path.StartsWith("monitor/"))
         {
