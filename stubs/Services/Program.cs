@@ -18,6 +18,9 @@ app.MapAzureFiles();
 app.MapGraph();
 app.MapGoogle();
 app.MapGoogleDrive();
+app.MapB2();
+app.MapDropbox();
+app.MapBox();
 
 app.Run();
 
