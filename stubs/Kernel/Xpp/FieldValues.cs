@@ -121,7 +121,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static int str2int(string s) => int.TryParse((s ?? "").Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out int n) ? n : 0;
         public static AxShared.Date GetNullDate() => NullDate;
-        public static void AddToContainer(object value, int index, object[] container) => container[index] = value;
     }
 }
 
