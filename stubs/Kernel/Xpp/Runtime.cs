@@ -16,6 +16,8 @@ namespace Microsoft.Dynamics.AX.XppExecutionTraces
     {
         public static void WriteEventXppMethodEnter(string file, string method, ulong line) { }
         public static void WriteEventXppMethodExit(string file, string method, ulong line) { }
+        public static void WriteEventXppMethodEnter(uint sourceLine, string workspaceRelativePath, string targetName) { }
+        public static void WriteEventXppMethodExit(uint sourceLine, string workspaceRelativePath, string targetName) { }
     }
 }
 
@@ -99,6 +101,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool EnterPublisherScope(string obj, uint kind, string companyName) => false;
         public static void LeavePublisherScope(string obj, uint kind, string companyName) { }
+        public static bool EnterPublisherScope(string GUID, string publisherKey, int isPrivate) => false;
+        public static void LeavePublisherScope(string GUID, string publisherKey, int isPrivate) { }
     }
 
     public static class ReflectionCallHelper
@@ -326,6 +330,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static int Strlen(string s) => s?.Length ?? 0;
+        public static string Strlwr(string s) => (s ?? "").ToLowerInvariant();
+        /// <summary>A value put into a container literal: a value stays itself (a container is an object[] already).</summary>
+        public static object ContainerPack(object value) => value;
 
         /// <summary>X++ substr: from a 1-based position, a length (negative: to the left of the position).</summary>
         public static string Substr(string s, int start, int length)
@@ -358,15 +365,5 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return sb.ToString();
         }
-    }
-}
-
-namespace Dynamics.AX.Application
-{
-    /// <summary>A display method whose value the client caches: no effect here.</summary>
-    [AttributeUsage(AttributeTargets.Method)]
-    public class SysClientCacheDataMethodAttribute : Attribute
-    {
-        public SysClientCacheDataMethodAttribute(bool value = true) { }
     }
 }
