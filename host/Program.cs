@@ -38,7 +38,7 @@ static class Program
             {
                 switch (w[0])
                 {
-                    case "open": Client.Open(arg(1)); break;
+                    case "open": Client.Open(arg(1), arg(2) == "" ? Microsoft.Dynamics.Ax.Xpp.OpenMode.Auto : Enum.Parse<Microsoft.Dynamics.Ax.Xpp.OpenMode>(arg(2), true)); break;
                     case "run": Client.Run(arg(1)); break;
                     case "show": Console.WriteLine(Client.Show()); break;
                     case "set": Client.Set(arg(1), arg(2)); break;

@@ -113,6 +113,7 @@ namespace Dynamics.AX.Application
         /// <summary>Selects an item: selectionChanged runs.</summary>
         public bool select(int idx)
         {
+            if (getItem(idx) == null) return false;   // no such item: nothing changes
             FormTreeItem old = getItem(selection);
             selection = idx;
             selectionChanged(old, getItem(idx), FormTreeSelect.ByMouse);

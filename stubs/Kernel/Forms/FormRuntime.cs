@@ -118,10 +118,14 @@ namespace Dynamics.AX.Application
         private string _text = "", _label = "", _caption = "";
         private bool _visible = true, _enabled = true, _allowEdit = true, _mandatory;
 
-        public virtual string text() => DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : _text;
+        public MethodInfo EditMethod { get; internal set; }
+
+        public virtual string text() => EditMethod != null ? (string)EditMethod.Invoke(DataSource.cursor(), new object[] { false, "" })
+            : DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : _text;
         public virtual string text(string value)
         {
-            if (DataSource != null) DataSource.cursor().FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id); else _text = value ?? "";
+            if (EditMethod != null) EditMethod.Invoke(DataSource.cursor(), new object[] { true, value ?? "" });
+            else if (DataSource != null) DataSource.cursor().FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id); else _text = value ?? "";
             return value;
         }
         public bool visible(bool value) => _visible = value;
@@ -149,6 +153,13 @@ namespace Dynamics.AX.Application
                 return true;
             }
             Common cursor = DataSource.cursor();
+            if (EditMethod != null)
+            {
+                EditMethod.Invoke(cursor, new object[] { true, value ?? "" });
+                DataSource.Dirty = true;
+                modified();
+                return true;
+            }
             object old = cursor.Field(FieldInfo.Id);
             cursor.FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id);
             if (!validate()) { cursor.FieldSet(old, FieldInfo.Id); return false; }
@@ -161,7 +172,9 @@ namespace Dynamics.AX.Application
         public virtual bool modified() => true;
         public virtual void clicked() { }
 
-        internal static string Show(object v) => v is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss") : CastHelper.ObjectToString(v);
+        internal static string Show(object v) => v is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss")
+            : v is Enum e ? Global.enum2Symbol(e.GetType(), Convert.ToInt32(e))   // the first name of a value that has several
+            : v is object[] c ? (c.Length == 0 ? "" : "(container)") : CastHelper.ObjectToString(v);
     }
 
     /// <summary>A form data source: the records of its query, a current record (the cursor), marks.</summary>
@@ -329,6 +342,9 @@ namespace Dynamics.AX.Application
                 .Select(t => (t, stem: t.Name.EndsWith("DataSource") ? t.Name.Substring(0, t.Name.Length - "DataSource".Length) : t.Name.EndsWith("_DS") ? t.Name.Substring(0, t.Name.Length - 3) : null))
                 .Where(x => x.stem != null && name.EndsWith(x.stem, StringComparison.OrdinalIgnoreCase))
                 .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault();
+            // else the type of the form's field NAME_ds, where that is a nested data-source class
+            Type declared = GetType().GetField(name + "_ds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.FieldType;
+            if (nested == null && declared != null && declared != typeof(FormDataSource) && typeof(FormDataSource).IsAssignableFrom(declared)) nested = declared;
             ds = nested != null ? (FormDataSource)Nested(nested) : new FormDataSource();
             ds.Name = name;
             ds.FormRun = this;
@@ -358,30 +374,35 @@ namespace Dynamics.AX.Application
             string name = controlNames[id - 1];
             if (controls.TryGetValue(name, out var c)) return c;
             Type nested = GetType().GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
-            if (nested != null && typeof(FormControl).IsAssignableFrom(nested))
+            if (nested != null && !typeof(FormControl).IsAssignableFrom(nested)) nested = null;
+            Type fieldType = GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .FirstOrDefault(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && typeof(FormControl).IsAssignableFrom(f.FieldType))?.FieldType;
+            FormControl Make(Type plain)
             {
-                c = (FormControl)Nested(nested);
+                c = nested != null ? (FormControl)Nested(nested) : (FormControl)Activator.CreateInstance(fieldType ?? plain);
                 c.Name = name;
                 return controls[name] = c;
             }
-            Type fieldType = GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-                .FirstOrDefault(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && typeof(FormControl).IsAssignableFrom(f.FieldType))?.FieldType;
+            // a control DataSource_Field is bound to that field (or edit method) of the data source's cursor
             foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
                 if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase))
                 {
                     var ds = dataSources[dsName];
                     string field = name.Substring(dsName.Length + 1);
+                    MethodInfo edit = ds.Table.Type?.GetMethod(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, new[] { typeof(bool), typeof(string) }, null);
+                    if (edit != null)
+                    {
+                        // an edit method of the table (a password, a key): the control reads and writes through it
+                        Make(typeof(FormStringControl));
+                        c.DataSource = ds; c.EditMethod = edit;
+                        return c;
+                    }
                     if (!ds.Table.FieldsByName.ContainsKey(field) && ds.Table.Type?.GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) == null) break;
-                    c = (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
-                    c.Name = name; c.DataSource = ds; c.FieldInfo = ds.Table.Field(field);
-                    return controls[name] = c;
+                    Make(typeof(FormStringControl));
+                    c.DataSource = ds; c.FieldInfo = ds.Table.Field(field);
+                    return c;
                 }
-            if (fieldType != null)
-            {
-                c = (FormControl)Activator.CreateInstance(fieldType);
-                c.Name = name;
-                return controls[name] = c;
-            }
+            if (nested != null || fieldType != null) return Make(null);
             throw new InvalidOperationException("No control " + name + " on form " + Name);
         }
 
@@ -405,8 +426,8 @@ namespace Dynamics.AX.Application
         }
 
         public bool closedOk() => _closedOk;
-        public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); }
-        public void closeCancel() { _closedOk = false; }
+        public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); Client.Closed(this); }
+        public void closeCancel() { _closedOk = false; Client.Closed(this); }
     }
 
     public enum MenuItemType { Display, Output, Action }
@@ -458,12 +479,22 @@ namespace Dynamics.AX.Application
         /// <summary>What the client does while code waits on a form (the host reads and runs commands until the form is closed).</summary>
         public static Action<FormRun> Wait;
         public static bool IsOpen(FormRun f) => forms.Contains(f);
+        /// <summary>A form that closed itself (its code called closeOk/closeCancel) leaves the client.</summary>
+        internal static void Closed(FormRun f)
+        {
+            if (!forms.Contains(f)) return;
+            var rest = forms.Where(x => x != f).Reverse().ToList();
+            forms.Clear();
+            foreach (var x in rest) forms.Push(x);
+        }
 
         /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
-        public static void Open(string name)
+        public static void Open(string name, OpenMode mode = OpenMode.Auto)
         {
             bool isForm = TypeFinder.FindApplicationType(name, x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms") != null;
-            Call(() => new MenuFunction(name, isForm ? MenuItemType.Display : MenuItemType.Action).run(new Args()));
+            var args = new Args();
+            args.openMode(mode);
+            Call(() => new MenuFunction(name, isForm ? MenuItemType.Display : MenuItemType.Action).run(args));
         }
 
         public static void Run(string className) => Call(() => new MenuFunction(className, MenuItemType.Action).run(new Args()));
@@ -495,7 +526,7 @@ namespace Dynamics.AX.Application
         public static void Close(bool ok)
         {
             FormRun f = Form();
-            if (Call(() => { if (ok) f.closeOk(); else f.closeCancel(); })) forms.Pop();
+            if (Call(() => { if (ok) f.closeOk(); else f.closeCancel(); })) Closed(f);
         }
 
         /// <summary>The current form: caption, data sources (records, current, marked) and controls with values.</summary>

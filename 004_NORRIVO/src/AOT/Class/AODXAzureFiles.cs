@@ -86,6 +86,7 @@ namespace Dynamics.AX.Application
                 {
                     AODXFileItem item = new AODXFileItem();
                     item.FileName = file.Name;
+                    item.FileSize = file.FileSize ?? 0;
                     _filesList.Add(item);
                 }
                 else if (file.IsDirectory == true)
@@ -146,7 +147,27 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
+            ShareDirectoryClient oldDir = GetCloudFileDirectory(_oldPath);
+            ShareDirectoryClient newDir = GetCloudFileDirectory(_newPath);
+            CopyDirectory(oldDir, newDir);
+            DeleteCloudDirectory(oldDir);
             return true;
+        }
+
+        public virtual void CopyDirectory(ShareDirectoryClient _sourceDir, ShareDirectoryClient _targetDir)
+        {
+            _targetDir.Create();
+            foreach (ShareFileItem item in _sourceDir.GetFilesAndDirectories())
+            {
+                if (item.IsDirectory)
+                {
+                    CopyDirectory(_sourceDir.GetSubdirectoryClient(item.Name), _targetDir.GetSubdirectoryClient(item.Name));
+                }
+                else
+                {
+                    StartCopy(_targetDir.GetFileClient(item.Name), _sourceDir.GetFileClient(item.Name));
+                }
+            }
         }
 
         public override bool DeleteDirectory(string _path)

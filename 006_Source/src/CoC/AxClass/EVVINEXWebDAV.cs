@@ -320,7 +320,18 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
-            return true;
+            // the collection is copied whole (Depth: infinity) to its new name, then the old one is deleted
+            string currentPath = path;
+            path = "";
+            bool copied = intCopyFile(stdPath(_oldPath), "", stdPath(_newPath));
+            path = currentPath;
+
+            if (copied)
+            {
+                intDelete("", stdPath(_oldPath));
+            }
+
+            return copied;
         }
 
         public override bool DeleteDirectory(string _path)

@@ -1061,6 +1061,7 @@ namespace Dynamics.AX.Application
                         _newPath = CastHelper.ObjectToString(args.getArg("_newPath"));
                     }
                 }
+                this.sftpClient.RenameFile(this.stdPath(_oldPath).TrimEnd('/'), this.stdPath(_newPath).TrimEnd('/'));
                 result = true;
                 if (null != AODXSFTP.postRenameDirectory)
                 {

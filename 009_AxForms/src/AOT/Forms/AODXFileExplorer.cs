@@ -2649,6 +2649,7 @@ namespace Dynamics.AX.Application.Forms
                     parmObj.opType = _opType;
                     parmObj.oldFileName = filesTmp.FileName;
                     parmObj.oldPath = path;
+                    parmObj.containerBucket = containerBucket;
                     
                     args.parmObject(parmObj);
                     args.@record(aodxRemoteHosts);
@@ -2831,6 +2832,7 @@ namespace Dynamics.AX.Application.Forms
                             fileServer.RenameDirectory(parmObj.oldFolderPath, parmObj.newFolderPath);
                             FormTreeItem treeItem = navigationTree.getItem(selectedTreeItem.idx());
                             treeItem.text(parmObj.newFolderName);
+                            navigationTree.setItem(treeItem);
                         }
                     }
                 }

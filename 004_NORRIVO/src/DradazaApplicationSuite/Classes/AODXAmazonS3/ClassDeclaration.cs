@@ -86,7 +86,29 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
-            return true;
+            string oldPrefix = this.intCheckPath(_oldPath);
+            string newPrefix = this.intCheckPath(_newPath);
+            string currentPath = this.path;
+            bool renamed = true;
+
+            System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+            xmlDoc.XmlResolver = null;
+            xmlDoc.LoadXml(this.intList(oldPrefix));
+
+            // each key under the old prefix is copied under the new one, then the old keys are deleted
+            this.path = oldPrefix;
+            foreach (System.Xml.XmlNode node in xmlDoc.GetElementsByTagName("Contents"))
+            {
+                string key = this.getNodeStr(node, "Key");
+                renamed = renamed && this.intCopyFile(key.Substring(oldPrefix.Length), newPrefix, key.Substring(oldPrefix.Length));
+            }
+            this.path = currentPath;
+
+            if (renamed)
+            {
+                this.DeleteDirectory(oldPrefix);
+            }
+            return renamed;
         }
 
         public override bool DeleteDirectory(string _path)

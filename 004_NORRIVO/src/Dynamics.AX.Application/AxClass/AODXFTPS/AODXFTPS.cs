@@ -133,6 +133,7 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
+            ftpClient.Rename(this.stdPath(_oldPath).TrimEnd('/'), this.stdPath(_newPath).TrimEnd('/'));
             return true;
         }
 

@@ -116,6 +116,8 @@ namespace Dynamics.AX.Application
                         }
                         else if (fileItem.FileName.Length > 0)
                         {
+                            fileItem.FileSize = blobItem.Properties.ContentLength ?? 0;
+                            fileItem.Modified = blobItem.Properties.LastModified?.UtcDateTime ?? default(System.DateTime);
                             files.Add(fileItem);
                         }
                     }
@@ -168,6 +170,22 @@ namespace Dynamics.AX.Application
 
         public override bool RenameDirectory(string _oldPath, string _newPath)
         {
+            string oldDirectoryPath = stdPath(_oldPath);
+            string newDirectoryPath = stdPath(_newPath);
+
+            foreach (BlobItem blobItem in blobContainerClient.GetBlobs(BlobTraits.None, BlobStates.None, null, default))
+            {
+                string name = blobItem.Name;
+
+                if (name.StartsWith(oldDirectoryPath))
+                {
+                    blobClient = blobContainerClient.GetBlobClient(name);
+                    BlobClient targetBlob = blobContainerClient.GetBlobClient(newDirectoryPath + name.Substring(oldDirectoryPath.Length));
+                    StartCopy(targetBlob, blobClient);
+                    DeleteCloudBlockBlob(blobClient);
+                }
+            }
+
             return true;
         }
 
