@@ -219,6 +219,18 @@ namespace Dynamics.AX.Application
 
         public virtual void DeleteCloudDirectory(ShareDirectoryClient _directoryToDelete)
         {
+            // Azure Files deletes only empty directories: its files and subdirectories go first
+            foreach (ShareFileItem item in _directoryToDelete.GetFilesAndDirectories())
+            {
+                if (item.IsDirectory)
+                {
+                    DeleteCloudDirectory(_directoryToDelete.GetSubdirectoryClient(item.Name));
+                }
+                else
+                {
+                    DeleteCloudFile(_directoryToDelete.GetFileClient(item.Name));
+                }
+            }
             _directoryToDelete.Delete();
         }
 

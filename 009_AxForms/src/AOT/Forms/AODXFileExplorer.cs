@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application.Forms
                             form.fileServer.SetPath("/");
                             element.path = element.getPath(_NewItem);
                             form.PathStringControl.text(element.path);
-                            
+                            element.path = "/";     // in the container, as below: the path without the container's name
                             element.readFiles("/", _NewItem.text());
                         }
                         else

@@ -130,6 +130,10 @@ namespace Dynamics.AX.Application
             long                                            streamSize;
 
             xmlStr = this.getDeleteMultipleXMLStr(_path);
+            if (!xmlStr.Contains("<Object>"))
+            {
+                return true;    // nothing under the path: S3 refuses a Delete without objects (MalformedXML)
+            }
             md5Str = createMD5(xmlStr);
             sha256 = createSHA256(xmlStr);
 
