@@ -15,6 +15,12 @@ Directory.CreateDirectory(Data.Root);
 app.MapIpEcho();
 app.MapS3();
 app.MapAzureFiles();
+app.MapGraph();
+app.MapGoogle();
+app.MapGoogleDrive();
+app.MapB2();
+app.MapDropbox();
+app.MapBox();
 
 app.Run();
 

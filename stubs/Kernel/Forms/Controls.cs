@@ -8,6 +8,9 @@ namespace Dynamics.AX.Application
 {
     public class FormStringControl : FormControl
     {
+        /// <summary>The value of an int, enum (combo box) or check box control.</summary>
+        public int value() => CastHelper.ObjectToInt(DataSource != null ? DataSource.cursor().Field(FieldInfo.Id) : (int.TryParse(text(), out int i) ? i : 0));
+        public int value(int v) { text(v.ToString()); return v; }
         public FormStringControl() { }
         public FormStringControl(IntPtr handle) { }
         public FormStringControl(IntPtr handle, object form) { }
@@ -58,8 +61,9 @@ namespace Dynamics.AX.Application
         public object data(object value) => _data = value;
         public object data() => _data;
         public int idx() => Idx;
-        public bool children(bool value) => _children = value;
-        public bool children() => _children;
+        public int children(int value) { _children = value != 0; return value; }
+        public int children(bool value) => children(value ? 1 : 0);
+        public int children() => _children ? 1 : 0;
         public bool stateExpanded(bool value) => expanded = value;
         public bool stateExpanded() => expanded;
         internal FormTreeItem Copy() => (FormTreeItem)MemberwiseClone();
@@ -85,7 +89,13 @@ namespace Dynamics.AX.Application
             return it.Idx;
         }
 
-        public FormTreeItem getItem(int idx) => items.FirstOrDefault(x => x.Idx == idx)?.Copy();
+        /// <summary>A copy of an item; its children flag tells whether the tree holds items under it.</summary>
+        public FormTreeItem getItem(int idx)
+        {
+            var it = items.FirstOrDefault(x => x.Idx == idx)?.Copy();
+            it?.children(Children(idx).Any());
+            return it;
+        }
         public void setItem(FormTreeItem item) { int i = items.FindIndex(x => x.Idx == item.Idx); if (i >= 0) { var it = item.Copy(); it.Parent = items[i].Parent; items[i] = it; } }
         public int getSelection() => selection;
         public int getParent(int idx) => items.FirstOrDefault(x => x.Idx == idx)?.Parent ?? 0;
@@ -173,7 +183,7 @@ namespace Dynamics.AX.Application
     /// (the last lookup is kept for the host's 'lookup' command), the user then types one of the offered values.</summary>
     public class SysTableLookup : XppObjectBase
     {
-        public static SysTableLookup Last { get; private set; }
+        public static SysTableLookup Last { get; internal set; }
         protected int tableId;
         protected FormControl control;
         private Query query;
@@ -212,4 +222,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string ObjectToString(object o) => CastHelper.ObjectToString(o);
         public static string Enum2Str(object value) => value is Enum e ? global::Dynamics.AX.Application.Global.enum2Symbol(e.GetType(), Convert.ToInt32(e)) : CastHelper.ObjectToString(value);
     }
+}
+
+namespace Dynamics.AX.Application
+{
+    // the design-time controls a form's code adds (addControlEx finds them by type name + "Build")
+    public class FormBuildIntControl : FormBuildControl { }
+    public class FormBuildGridControl : FormBuildControl { }
+    public class FormBuildCommandButtonControl : FormBuildControl { }
+    public class FormBuildActionPaneControl : FormBuildControl { }
+    public class FormBuildTabControl : FormBuildControl { }
+    public class FormBuildTabPageControl : FormBuildControl { }
+    public class HtmlViewerControlBuild : FormBuildControl { }
 }

@@ -66,6 +66,21 @@ namespace Dynamics.AX.Application
         internal readonly List<FormBuildControl> Controls = new List<FormBuildControl>();
         public string name(string value) => _name = value;
         public string name() => _name;
+        private readonly Dictionary<string, object> props = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private T Prop<T>(string key, T value) { props[key] = value; return value; }
+        public string caption(string value) => Prop("caption", value);
+        public string text(string value) => Prop("text", value);
+        public string label(string value) => Prop("label", value);
+        public int width(int value) => Prop("width", value);
+        public int width(int value, int mode) => Prop("width", value);
+        public int height(int value) => Prop("height", value);
+        public int height(int value, int mode) => Prop("height", value);
+        public bool autoDeclaration(bool value) => Prop("autoDeclaration", value);
+        public bool visible(bool value) => Prop("visible", value);
+        public bool enabled(bool value) => Prop("enabled", value);
+        public object dataSource(object value) => Prop("dataSource", value);
+        public string dataField(string value) => Prop("dataField", value);
+        public string dataMethod(string value) => Prop("dataMethod", value);
 
         /// <summary>Adds a control of a type (by its name) to this group.</summary>
         public object addControlEx(string typeName, string name, object unused, bool autoDeclare)
@@ -254,8 +269,24 @@ namespace Dynamics.AX.Application
             initValue();
             records.Add(c.makeRecord());
             Position = records.Count - 1;
-            Dirty = true;
             active();
+        }
+
+        /// <summary>Deletes the current record (validateDelete, then the table's delete) and moves to the next one.</summary>
+        public virtual void delete()
+        {
+            Common c = cursor();
+            if (c.RecId != 0)
+            {
+                if (!c.validateDelete()) return;
+                PredefinedFunctions.ttsbegin();
+                c.delete();
+                PredefinedFunctions.ttscommit();
+            }
+            Dirty = false;
+            records.RemoveAt(Position);
+            if (records.Count == 0) { Position = -1; c.SetNullCursor(); active(); }
+            else positionTo(Math.Min(Position, records.Count - 1));
         }
 
         /// <summary>Runs the query again, staying on the current record where it still is.</summary>
@@ -341,10 +372,8 @@ namespace Dynamics.AX.Application
                 .Where(t => typeof(FormDataSource).IsAssignableFrom(t))
                 .Select(t => (t, stem: t.Name.EndsWith("DataSource") ? t.Name.Substring(0, t.Name.Length - "DataSource".Length) : t.Name.EndsWith("_DS") ? t.Name.Substring(0, t.Name.Length - 3) : null))
                 .Where(x => x.stem != null && name.EndsWith(x.stem, StringComparison.OrdinalIgnoreCase))
-                .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault();
-            // else the type of the form's field NAME_ds, where that is a nested data-source class
-            Type declared = GetType().GetField(name + "_ds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.FieldType;
-            if (nested == null && declared != null && declared != typeof(FormDataSource) && typeof(FormDataSource).IsAssignableFrom(declared)) nested = declared;
+                .OrderByDescending(x => x.stem.Length).Select(x => x.t).FirstOrDefault()
+                ?? DeclaredType(name + "_ds");
             ds = nested != null ? (FormDataSource)Nested(nested) : new FormDataSource();
             ds.Name = name;
             ds.FormRun = this;
@@ -352,6 +381,13 @@ namespace Dynamics.AX.Application
             dataSources[name] = ds;
             form().dataSource(name);
             return ds;
+        }
+
+        /// <summary>The nested data-source class of a form field (name_ds) that declares it.</summary>
+        private Type DeclaredType(string field)
+        {
+            Type f = GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase)?.FieldType;
+            return f != null && f.IsNested && typeof(FormDataSource).IsAssignableFrom(f) ? f : null;
         }
 
         /// <summary>An instance of a nested element class of the form, made as the kernel makes it: (handle, form).</summary>
@@ -374,36 +410,51 @@ namespace Dynamics.AX.Application
             string name = controlNames[id - 1];
             if (controls.TryGetValue(name, out var c)) return c;
             Type nested = GetType().GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
-            if (nested != null && !typeof(FormControl).IsAssignableFrom(nested)) nested = null;
             Type fieldType = GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
                 .FirstOrDefault(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && typeof(FormControl).IsAssignableFrom(f.FieldType))?.FieldType;
-            FormControl Make(Type plain)
+            if (nested != null && typeof(FormControl).IsAssignableFrom(nested)) c = (FormControl)Nested(nested);
+            (FormDataSource ds, string field) = Binding(name);
+            MethodInfo edit = ds == null ? EditMethodOf(name, out ds) : null;
+            if (edit != null)
             {
-                c = nested != null ? (FormControl)Nested(nested) : (FormControl)Activator.CreateInstance(fieldType ?? plain);
-                c.Name = name;
+                // an edit method of the table (a password, a key): the control reads and writes through it
+                c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
+                c.Name = name; c.DataSource = ds; c.EditMethod = edit;
                 return controls[name] = c;
             }
-            // a control DataSource_Field is bound to that field (or edit method) of the data source's cursor
+            if (c == null && ds == null && fieldType == null) throw new InvalidOperationException("No control " + name + " on form " + Name);
+            c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
+            c.Name = name;
+            if (ds != null && (c is FormStringControl || c.GetType() == typeof(FormControl))) { c.DataSource = ds; c.FieldInfo = ds.Table.Field(field); }
+            return controls[name] = c;
+        }
+
+        /// <summary>The edit method (bool set, str value) of a data source's table that a control DataSource_method shows.</summary>
+        private MethodInfo EditMethodOf(string name, out FormDataSource ds)
+        {
             foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
-                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase))
+                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase)
+                    && dataSources[dsName].Table.Type?.GetMethod(name.Substring(dsName.Length + 1), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, new[] { typeof(bool), typeof(string) }, null) is MethodInfo m)
                 {
-                    var ds = dataSources[dsName];
-                    string field = name.Substring(dsName.Length + 1);
-                    MethodInfo edit = ds.Table.Type?.GetMethod(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, new[] { typeof(bool), typeof(string) }, null);
-                    if (edit != null)
-                    {
-                        // an edit method of the table (a password, a key): the control reads and writes through it
-                        Make(typeof(FormStringControl));
-                        c.DataSource = ds; c.EditMethod = edit;
-                        return c;
-                    }
-                    if (!ds.Table.FieldsByName.ContainsKey(field) && ds.Table.Type?.GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) == null) break;
-                    Make(typeof(FormStringControl));
-                    c.DataSource = ds; c.FieldInfo = ds.Table.Field(field);
-                    return c;
+                    ds = dataSources[dsName];
+                    return m;
                 }
-            if (nested != null || fieldType != null) return Make(null);
-            throw new InvalidOperationException("No control " + name + " on form " + Name);
+            ds = null;
+            return null;
+        }
+
+        /// <summary>The field a control named DataSource_Field (or Group_Field, a field of one of the form's data sources) shows.</summary>
+        private (FormDataSource, string) Binding(string name)
+        {
+            bool has(FormDataSource d, string f) => d.Table.FieldsByName.ContainsKey(f) || d.Table.Type?.GetProperty(f, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null;
+            foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
+                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase) && has(dataSources[dsName], name.Substring(dsName.Length + 1)))
+                    return (dataSources[dsName], name.Substring(dsName.Length + 1));
+            int u = name.LastIndexOf('_');
+            if (u < 0) return (null, null);
+            string field = name.Substring(u + 1);
+            var d = dataSources.Values.FirstOrDefault(x => has(x, field));
+            return d == null ? (null, null) : (d, field);
         }
 
         public virtual void init()
@@ -426,6 +477,7 @@ namespace Dynamics.AX.Application
         }
 
         public bool closedOk() => _closedOk;
+        /// <summary>Closes the form (its changed records saved first); the client's current form is the one below.</summary>
         public void closeOk() { _closedOk = true; foreach (var ds in dataSources.Values.Where(d => d.Dirty)) ds.write(); Client.Closed(this); }
         public void closeCancel() { _closedOk = false; Client.Closed(this); }
     }
@@ -473,20 +525,13 @@ namespace Dynamics.AX.Application
     /// <summary>The client: the forms the user has open (the last is current), and what the user does on them.</summary>
     public static class Client
     {
-        private static readonly Stack<FormRun> forms = new Stack<FormRun>();
-        public static FormRun Current => forms.Count > 0 ? forms.Peek() : null;
-        internal static void Opened(FormRun f) => forms.Push(f);
+        private static readonly List<FormRun> forms = new List<FormRun>();
+        public static FormRun Current => forms.Count > 0 ? forms[forms.Count - 1] : null;
         /// <summary>What the client does while code waits on a form (the host reads and runs commands until the form is closed).</summary>
         public static Action<FormRun> Wait;
         public static bool IsOpen(FormRun f) => forms.Contains(f);
-        /// <summary>A form that closed itself (its code called closeOk/closeCancel) leaves the client.</summary>
-        internal static void Closed(FormRun f)
-        {
-            if (!forms.Contains(f)) return;
-            var rest = forms.Where(x => x != f).Reverse().ToList();
-            forms.Clear();
-            foreach (var x in rest) forms.Push(x);
-        }
+        internal static void Opened(FormRun f) { if (!forms.Contains(f)) forms.Add(f); }
+        internal static void Closed(FormRun f) => forms.Remove(f);
 
         /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
         public static void Open(string name, OpenMode mode = OpenMode.Auto)
@@ -501,7 +546,14 @@ namespace Dynamics.AX.Application
 
         public static void Set(string control, string value) => Call(() => Form().control(Form().controlId(control)).Enter(value));
 
-        public static void Click(string control) => Call(() => Form().control(Form().controlId(control)).clicked());
+        /// <summary>Clicks a button: the current form's changed records are saved first (a button saves the record).</summary>
+        public static void Click(string control) => Call(() => { foreach (var ds in Form().DataSources.Where(d => d.Dirty).ToList()) ds.write(); Form().control(Form().controlId(control)).clicked(); });
+
+        /// <summary>The user's New on a data source: a new record with its initial values.</summary>
+        public static void New(string dataSource) => Call(() => DataSource(dataSource).create());
+
+        /// <summary>The user's Delete on a data source: the current record (through the table's delete).</summary>
+        public static void Delete(string dataSource) => Call(() => DataSource(dataSource).delete());
 
         /// <summary>A tree control's items, the selection marked.</summary>
         public static string Tree(string control) => ((FormTreeControl)Control(control)).Show().TrimEnd();
@@ -512,6 +564,7 @@ namespace Dynamics.AX.Application
         /// <summary>The candidates a control's lookup offers.</summary>
         public static string Lookup(string control)
         {
+            SysTableLookup.Last = null;
             Call(() => Control(control).lookup());
             return string.Join("\n", SysTableLookup.Last?.Lines() ?? Enumerable.Empty<string>());
         }
@@ -526,7 +579,7 @@ namespace Dynamics.AX.Application
         public static void Close(bool ok)
         {
             FormRun f = Form();
-            if (Call(() => { if (ok) f.closeOk(); else f.closeCancel(); })) Closed(f);
+            Call(() => { if (ok) f.closeOk(); else f.closeCancel(); });
         }
 
         /// <summary>The current form: caption, data sources (records, current, marked) and controls with values.</summary>
@@ -578,6 +631,7 @@ namespace Dynamics.AX.Application
             {
                 while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
                 Database.TtsAbort();
+                if (Environment.GetEnvironmentVariable("AX_TRACE") == "1") Console.Error.WriteLine(e);
                 Global.error(e.Message);
                 return false;
             }
