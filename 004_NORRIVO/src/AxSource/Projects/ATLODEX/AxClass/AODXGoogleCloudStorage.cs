@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
 
                         request.Content = RequestContent;
                         var HttpResponse = client.SendAsync(request).Result;
-                        if (HttpResponse.StatusCode != System.Net.HttpStatusCode.OK)
+                        if (HttpResponse.StatusCode != System.Net.HttpStatusCode.OK && HttpResponse.StatusCode != System.Net.HttpStatusCode.Created)
                         {
                             System.Int32 SwapOut = PredefinedFunctions.SwapOutRetryCount();
                             System.Int32 CLRExceptionHandlingCondition1 = PredefinedFunctions.TryStart(ref HttpResult);
