@@ -3,7 +3,11 @@
 // directories, create a file and put its ranges, get a file (or a range of it), delete a file.
 // Path style, reached with FileEndpoint=http://127.0.0.1:5080/ACCOUNT.file.core.windows.net in the connection string:
 // the SDK sends /ACCOUNT.file.core.windows.net/SHARE/DIR/FILE. Shares are folders under the data folder
-// (azurefiles/ACCOUNT/SHARE), files are real files. SharedKey signatures are not checked.
+// (azurefiles/ACCOUNT/SHARE), files are real files. Requests must be signed with the account's key (SharedKey), as
+// Azurite does: the account devstoreaccount1 with the well-known development key, or the accounts in AZURITE_ACCOUNTS
+// ("account:key;account2:key2").
+using System.Security.Cryptography;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
@@ -23,6 +27,7 @@ public static class AzureFiles
         var req = ctx.Request;
         var m = hostPattern.Match(req.Path.Value);
         string endpoint = $"{req.Scheme}://{req.Host}/{m.Groups[1].Value}";
+        if (!Authorized(ctx, m.Groups[2].Value)) { await Error(ctx, 403, "AuthenticationFailed"); return; }
         string root = Data.Folder("azurefiles", m.Groups[2].Value);
         string[] parts = req.Path.Value.Substring(m.Groups[1].Length + 1).Split('/', StringSplitOptions.RemoveEmptyEntries);
         string restype = req.Query["restype"], comp = req.Query["comp"];
@@ -142,6 +147,29 @@ public static class AzureFiles
             await fs.ReadExactlyAsync(buffer);
             await ctx.Response.Body.WriteAsync(buffer);
         }
+    }
+
+    /// <summary>Checks the SharedKey signature: HMAC-SHA256 with the account's key over the request's string to sign.</summary>
+    static bool Authorized(HttpContext ctx, string account)
+    {
+        var m = Regex.Match(ctx.Request.Headers.Authorization.ToString(), "^SharedKey ([^:]+):(.+)$");
+        string accounts = "devstoreaccount1:Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==;"
+            + Environment.GetEnvironmentVariable("AZURITE_ACCOUNTS");
+        if (!m.Success || m.Groups[1].Value != account) return false;
+        var h = ctx.Request.Headers;
+        var text = new StringBuilder(ctx.Request.Method + "\n");
+        foreach (string name in new[] { "Content-Encoding", "Content-Language", "Content-Length", "Content-MD5", "Content-Type", "Date",
+                     "If-Modified-Since", "If-Match", "If-None-Match", "If-Unmodified-Since", "Range" })
+            text.Append(name == "Content-Length" && h[name] == "0" ? "" : h[name].ToString()).Append('\n');
+        foreach (var x in h.Where(x => x.Key.StartsWith("x-ms-", StringComparison.OrdinalIgnoreCase)).OrderBy(x => x.Key.ToLowerInvariant(), StringComparer.Ordinal))
+            text.Append(x.Key.ToLowerInvariant()).Append(':').Append(x.Value.ToString().Trim()).Append('\n');
+        string target = ctx.Features.Get<Microsoft.AspNetCore.Http.Features.IHttpRequestFeature>().RawTarget;
+        text.Append('/').Append(account).Append(target.Split('?')[0]);
+        foreach (var q in ctx.Request.Query.OrderBy(q => q.Key.ToLowerInvariant(), StringComparer.Ordinal))
+            text.Append('\n').Append(q.Key.ToLowerInvariant()).Append(':').Append(string.Join(",", q.Value.ToArray()));
+        byte[] data = Encoding.UTF8.GetBytes(text.ToString());
+        return accounts.Split(';').Select(a => a.Split(':')).Where(a => a.Length > 1 && a[0] == account)
+            .SelectMany(a => a.Skip(1)).Any(key => Convert.ToBase64String(HMACSHA256.HashData(Convert.FromBase64String(key), data)) == m.Groups[2].Value);
     }
 
     /// <summary>"bytes=FROM-TO" (TO optional); without a range, the whole length.</summary>
