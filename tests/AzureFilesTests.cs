@@ -5,13 +5,15 @@ using System.Text;
 using Dynamics.AX.Application;
 using Xunit;
 
-/// <summary>The Azure Files driver against the local Azure Files stand-in (stubs/Services; bash stubs/services.sh).</summary>
+/// <summary>The Azure Files driver against the local Azure Files stand-in (stubs/Services).</summary>
 public class AzureFilesTests : AxTest
 {
+    public AzureFilesTests() => LocalServices.Ensure();
+
     static string ConnectionString() =>
         "DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==;"
         + "EndpointSuffix=core.windows.net;FileEndpoint="
-        + (Environment.GetEnvironmentVariable("AODX_SERVICES_URL") ?? "http://127.0.0.1:5080").TrimEnd('/') + "/devstoreaccount1.file.core.windows.net";
+        + Environment.GetEnvironmentVariable("AODX_SERVICES_URL").TrimEnd('/') + "/devstoreaccount1.file.core.windows.net";
 
     [Fact]
     public void Upload_rename_and_move_keep_the_file_content()
