@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         {
             AODXGCSBIBuckets buckets = null;
 
-            using (HttpClient client = new HttpClient())
+            using (HttpClient client = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate }))
             using (HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, serviceUrl("https://storage.googleapis.com/storage/v1/b/?project=" + projectId)))
             {
                 this.addRequestHeaders(request);
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
         {
             AODXGoogleCloudStorageBucket files = null;
 
-            using (HttpClient client = new HttpClient())
+            using (HttpClient client = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate }))
             {
                 string prefix = "";
                 if (_path != "")

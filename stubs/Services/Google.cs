@@ -112,7 +112,7 @@ public static class Google
         if (seg.Length == 3)
         {
             if (req.Method == "GET")
-                return Results.Json(new { kind = "storage#buckets", items = Directory.GetDirectories(root).Order().Select(d => new { kind = "storage#bucket", name = Path.GetFileName(d), id = Path.GetFileName(d), storageClass = "STANDARD" }) });
+                return Listing(req, new { kind = "storage#buckets", items = Directory.GetDirectories(root).Order().Select(d => new { kind = "storage#bucket", name = Path.GetFileName(d), id = Path.GetFileName(d), storageClass = "STANDARD" }) });
             if (req.Method == "POST")
             {
                 string name = (string)JsonNode.Parse(await Body(req))["name"];
@@ -135,7 +135,7 @@ public static class Google
             string prefix = req.Query["prefix"].ToString();
             var items = Directory.GetFiles(bucketPath).Select(f => Uri.UnescapeDataString(Path.GetFileName(f))).Where(n => n.StartsWith(prefix)).Order()
                 .Select(n => ObjectJson(root, seg[3], n));
-            return Results.Json(new { kind = "storage#objects", items });
+            return Listing(req, new { kind = "storage#objects", items });
         }
         if (seg.Length >= 6 && seg[4] == "o")
         {
@@ -152,6 +152,17 @@ public static class Google
             }
         }
         return Error(400, "Unsupported request");
+    }
+
+    /// <summary>A JSON listing, gzipped where the client accepts gzip (as Google answers a client whose User-Agent says gzip).</summary>
+    static IResult Listing(HttpRequest req, object listing)
+    {
+        byte[] json = System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(listing);
+        if (!req.Headers.AcceptEncoding.ToString().Contains("gzip")) return Results.Bytes(json, "application/json; charset=UTF-8");
+        var packed = new MemoryStream();
+        using (var gzip = new GZipStream(packed, CompressionMode.Compress, true)) gzip.Write(json);
+        req.HttpContext.Response.Headers.ContentEncoding = "gzip";
+        return Results.Bytes(packed.ToArray(), "application/json; charset=UTF-8");
     }
 
     static string ObjectFile(string root, string bucket, string name) => Path.Combine(root, Path.GetFileName(bucket), Uri.EscapeDataString(name));
