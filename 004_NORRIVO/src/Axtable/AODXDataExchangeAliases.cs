@@ -9,3 +9,5 @@ global using EVVINEXQueryBuilder = Dynamics.AX.Application.AODXQueryBuilder;
 global using EVVINEXSystemFields = Dynamics.AX.Application.AODXSystemFields;
 global using EVVINEXSystemElements = Dynamics.AX.Application.AODXSystemElements;
 global using AODXValidationUI = Dynamics.AX.Application.EVVINEXValidationUI;
+global using AODXDocuments = Dynamics.AX.Application.EVVINEXDocuments;
+global using EVVINEXDocumentVersions = Dynamics.AX.Application.AODXDocumentVersions;

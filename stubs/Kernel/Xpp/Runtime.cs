@@ -346,6 +346,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static string curext() => Database.CurrentCompany;
 
+        public static object qpeek(object container, int position) => qpeek(container as object[], position);
         public static object qpeek(object[] container, int position) =>
             container != null && position >= 1 && position <= container.Length ? container[position - 1] : null;
 

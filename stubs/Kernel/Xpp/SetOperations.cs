@@ -26,6 +26,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void CrossCompany(object[] companies, int flag) => crossCompanyNext = true;
 
         public void AggregationList(FieldList list) => aggregation = list;
+        /// <summary>group by the fields of the list.</summary>
+        public void Group(FieldList list) => GroupBy = list.Items.Select(i => i.field).ToList();
         public void ForUpdate() { }
         public bool skipDataMethods(bool skip) => skipData = skip;
         public bool skipDataMethods() => skipData;

@@ -4,3 +4,4 @@ global using AODXSystemEnums = Dynamics.AX.Application.EVVINEXSystemEnums;
 global using EVVINEXParameters = Dynamics.AX.Application.AODXParameters;
 global using EVVINEXInit = Dynamics.AX.Application.AODXInit;
 global using AODXGetModVersionClass = Dynamics.AX.Application.EVVINEXGetModVersionClass;
+global using EVVINEXLogTable = Dynamics.AX.Application.AODXLogTable;
