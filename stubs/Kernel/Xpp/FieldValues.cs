@@ -27,8 +27,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Sets a field by id, the value converted to the field's type.</summary>
         public void FieldSetNum(int fieldId, object value) => FieldSet(Values.ToType(value, Info?.Field(fieldId)?.Type), fieldId);
         public bool selectForUpdate() => false;
-        /// <summary>group by: one row per value of the fields.</summary>
-        public void Group(FieldList fields) => GroupBy = fields.Items.Select(i => i.field).ToList();
     }
 
     public static partial class Values
