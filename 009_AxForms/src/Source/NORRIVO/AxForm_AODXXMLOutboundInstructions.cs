@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
 			System.Boolean executionPipeline = false;
 			System.Text.StringBuilder xmloutput;
-			AODXXMLOutboundConfiguration config;
+			Dynamics.AX.Application.AODXXMLOutboundConfiguration config;
 			Microsoft.Dynamics.Ax.Xpp.NoYes singlefilecreate;
 			System.Xml.XmlWriterSettings setting;
 			System.Xml.XmlWriter instructions = null;
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 				xmloutput = new System.Text.StringBuilder(); 
-				config = new AODXXMLOutboundConfiguration(); 
+				config = new Dynamics.AX.Application.AODXXMLOutboundConfiguration(); 
 				singlefilecreate = EVVINEXFileSysOutboundDoc.individualFilePerRecord(insArgs.paramDocumentKey(), insArgs.paramDocumentVersion());
 				config = EVVINEXFileSysOutboundDoc.getXMLConfiguration(insArgs.paramDocumentKey(), insArgs.paramDocumentVersion());
 				setting = EVVINEXFileSysOutboundDoc.getXMLSettings(config); 

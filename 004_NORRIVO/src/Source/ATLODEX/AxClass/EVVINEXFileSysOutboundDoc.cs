@@ -866,7 +866,10 @@ namespace Dynamics.AX.Application
                         _AODXCSVOutboundConfiguration = __tmpVar_12;
                     }
                 }
-                __retVal = 0;
+                StreamWriter _streamWriter = new StreamWriter(_stream, EVVINEXUtility.getEncoding(_AODXCSVOutboundConfiguration.Encoding, _AODXCSVOutboundConfiguration.BigEndian, _AODXCSVOutboundConfiguration.ByteOrderMark, _AODXCSVOutboundConfiguration.AllowOptionals, _AODXCSVOutboundConfiguration.ByteOrderMark));
+                AODXCSVOutboundInstructionsIM _instructionsIM = AODXCSVOutboundInstructionsIM.construct(documentKey, documentVersion, _AODXCSVOutboundConfiguration);
+                __retVal = (int)_instructionsIM.run(_streamWriter);
+                _streamWriter.Flush();
                 if (EVVINEXFileSysOutboundDoc.postWriteToCSVFile != null)
                 {
                     __xppPrePostArgs.setArg(@"_stream", _stream);
@@ -946,7 +949,12 @@ namespace Dynamics.AX.Application
                         _AODXXMLOutboundConfiguration = __tmpVar_14;
                     }
                 }
-                __retVal = 0;
+                XmlWriter _xmlWriter = XmlWriter.Create(_stream, EVVINEXFileSysOutboundDoc.getXMLSettings(_AODXXMLOutboundConfiguration));
+                _xmlWriter.WriteStartDocument();
+                AODXXMLOutboundInstructionsIM _instructionsIM = AODXXMLOutboundInstructionsIM.construct(documentKey, documentVersion, _AODXXMLOutboundConfiguration);
+                __retVal = (int)_instructionsIM.run(_xmlWriter);
+                _xmlWriter.WriteEndDocument();
+                _xmlWriter.Flush();
                 if (EVVINEXFileSysOutboundDoc.postWriteToXMLFile != null)
                 {
                     __xppPrePostArgs.setArg(@"_stream", _stream);
@@ -1025,6 +1033,47 @@ namespace Dynamics.AX.Application
                         }
                         _AODXXMLOutboundConfiguration = __tmpVar_16;
                     }
+                }
+
+                AODXXMLOutboundInstructionsIM _instructionsIM = AODXXMLOutboundInstructionsIM.construct(documentKey, documentVersion, _AODXXMLOutboundConfiguration);
+                XmlWriterSettings _xmlWriterSettings = EVVINEXFileSysOutboundDoc.getXMLSettings(_AODXXMLOutboundConfiguration);
+                string _lastFileName = "";
+                _instructionsIM.initializeQuery();
+                while (_instructionsIM.queryNext())
+                {
+                    EVVINEXSendFileInfo _sendFileInfo = EVVINEXFileSysOutboundDoc.getSendFileInfo(documentKey, documentVersion);
+                    for (int _try = 0; _sendFileInfo.fileName == _lastFileName && _try < 10; _try++)
+                    {
+                        // the time stamp in the name tells the files apart: wait for the next one
+                        System.Threading.Thread.Sleep(1);
+                        _sendFileInfo = EVVINEXFileSysOutboundDoc.getSendFileInfo(documentKey, documentVersion);
+                    }
+                    _lastFileName = _sendFileInfo.fileName;
+                    using (Stream _stream = _sendFileInfo.parmCloudBlockBlob().OpenWriteAsync().GetAwaiter().GetResult())
+                    {
+                        XmlWriter _xmlWriter = XmlWriter.Create(_stream, _xmlWriterSettings);
+                        _xmlWriter.WriteStartDocument();
+                        if (PredefinedFunctions.Strlen(_instructionsIM.collectionName) > 0)
+                        {
+                            _xmlWriter.WriteStartElement(_instructionsIM.collectionName);
+                        }
+                        _xmlWriter.WriteStartElement(_instructionsIM.objectName);
+                        ListIterator _iterator = new ListIterator(_instructionsIM.parmChildrenInstructions());
+                        while (_iterator.More())
+                        {
+                            (_iterator.Value() as AODXXMLOutboundInstructionsIM).run(_xmlWriter);
+                            _iterator.Next();
+                        }
+                        _xmlWriter.WriteEndElement();
+                        if (PredefinedFunctions.Strlen(_instructionsIM.collectionName) > 0)
+                        {
+                            _xmlWriter.WriteEndElement();
+                        }
+                        _xmlWriter.WriteEndDocument();
+                        _xmlWriter.Flush();
+                    }
+                    this.sendFileHL(_sendFileInfo);
+                    EVVINEXUtility.insertIntoLogTable(_sendFileInfo.sysStorageAccountId, documentKey, documentVersion, _sendFileInfo.sysStorageContainer, _sendFileInfo.fileName, 1);
                 }
 
                 if (EVVINEXFileSysOutboundDoc.postWriteToMultipleXMLFiles != null)

@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                         {
                             returnValue = Global.checkFailed(LabelHelper.GetLabel("AODXUI", "AODXDocumentVersions_ValidateInboundClassNameFail"));
                         }
-                        else if (AODXDocuments.DocumentFlowDirection == ExtensibleEnumValues.AODXDocumentFlowDirection_Values.Outbound && (!EqualHelper.Equal(Global.classId2Name(dictClass.Extend()), "AODXFileSysOutboundDoc")))
+                        else if (AODXDocuments.DocumentFlowDirection == ExtensibleEnumValues.AODXDocumentFlowDirection_Values.Outbound && (!EqualHelper.Equal(Global.classId2Name(dictClass.Extend()), "EVVINEXFileSysOutboundDoc")))
                         {
                             returnValue = Global.checkFailed(LabelHelper.GetLabel("AODXUI", "AODXDocumentVersions_ValidateOutboundClassNameFail"));
                         }
