@@ -20,6 +20,34 @@ namespace Dynamics.AX.Application.Forms
         private EditVersionButton editVersionButton;
         public FormActionPaneControl AODXDocumentVersionsActionPane;
         public FormActionPaneControl AODXDocumentIOConfigurationActionPane;
+        public Form form;
+        public AODXDocuments element;
+        private xArgs formArgs;
+
+        public AODXDocuments()
+        {
+            Args formRunArgs = new Args();
+            ((xArgs)formRunArgs).name("AODXDocuments");
+            this.setupArgs(formRunArgs);
+        }
+
+        public AODXDocuments(xArgs _args)
+        {
+            this.setupArgs(_args);
+        }
+
+        private void setupArgs(xArgs _args)
+        {
+            formArgs = _args;
+            if (formArgs.@object() == null)
+            {
+                formArgs.name("AODXDocuments");
+            }
+            element = this;
+            base.@new(formArgs);
+            form = base.form();
+            base.RegisterXppILImplementation("Forms.AODXDocuments");
+        }
 
         public override void __InitMember()
         {
