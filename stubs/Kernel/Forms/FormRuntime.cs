@@ -133,10 +133,14 @@ namespace Dynamics.AX.Application
         private string _text = "", _label = "", _caption = "";
         private bool _visible = true, _enabled = true, _allowEdit = true, _mandatory;
 
-        public virtual string text() => DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : _text;
+        public MethodInfo EditMethod { get; internal set; }
+
+        public virtual string text() => EditMethod != null ? (string)EditMethod.Invoke(DataSource.cursor(), new object[] { false, "" })
+            : DataSource != null ? Show(DataSource.cursor().Field(FieldInfo.Id)) : _text;
         public virtual string text(string value)
         {
-            if (DataSource != null) DataSource.cursor().FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id); else _text = value ?? "";
+            if (EditMethod != null) EditMethod.Invoke(DataSource.cursor(), new object[] { true, value ?? "" });
+            else if (DataSource != null) DataSource.cursor().FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id); else _text = value ?? "";
             return value;
         }
         public bool visible(bool value) => _visible = value;
@@ -164,6 +168,13 @@ namespace Dynamics.AX.Application
                 return true;
             }
             Common cursor = DataSource.cursor();
+            if (EditMethod != null)
+            {
+                EditMethod.Invoke(cursor, new object[] { true, value ?? "" });
+                DataSource.Dirty = true;
+                modified();
+                return true;
+            }
             object old = cursor.Field(FieldInfo.Id);
             cursor.FieldSet(Values.FromText(value, FieldInfo.Type), FieldInfo.Id);
             if (!validate()) { cursor.FieldSet(old, FieldInfo.Id); return false; }
@@ -176,7 +187,9 @@ namespace Dynamics.AX.Application
         public virtual bool modified() => true;
         public virtual void clicked() { }
 
-        internal static string Show(object v) => v is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss") : CastHelper.ObjectToString(v);
+        internal static string Show(object v) => v is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss")
+            : v is Enum e ? Global.enum2Symbol(e.GetType(), Convert.ToInt32(e))   // the first name of a value that has several
+            : v is object[] c ? (c.Length == 0 ? "" : "(container)") : CastHelper.ObjectToString(v);
     }
 
     /// <summary>A form data source: the records of its query, a current record (the cursor), marks.</summary>
@@ -401,11 +414,33 @@ namespace Dynamics.AX.Application
                 .FirstOrDefault(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && typeof(FormControl).IsAssignableFrom(f.FieldType))?.FieldType;
             if (nested != null && typeof(FormControl).IsAssignableFrom(nested)) c = (FormControl)Nested(nested);
             (FormDataSource ds, string field) = Binding(name);
+            MethodInfo edit = ds == null ? EditMethodOf(name, out ds) : null;
+            if (edit != null)
+            {
+                // an edit method of the table (a password, a key): the control reads and writes through it
+                c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
+                c.Name = name; c.DataSource = ds; c.EditMethod = edit;
+                return controls[name] = c;
+            }
             if (c == null && ds == null && fieldType == null) throw new InvalidOperationException("No control " + name + " on form " + Name);
             c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
             c.Name = name;
             if (ds != null && (c is FormStringControl || c.GetType() == typeof(FormControl))) { c.DataSource = ds; c.FieldInfo = ds.Table.Field(field); }
             return controls[name] = c;
+        }
+
+        /// <summary>The edit method (bool set, str value) of a data source's table that a control DataSource_method shows.</summary>
+        private MethodInfo EditMethodOf(string name, out FormDataSource ds)
+        {
+            foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
+                if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase)
+                    && dataSources[dsName].Table.Type?.GetMethod(name.Substring(dsName.Length + 1), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, new[] { typeof(bool), typeof(string) }, null) is MethodInfo m)
+                {
+                    ds = dataSources[dsName];
+                    return m;
+                }
+            ds = null;
+            return null;
         }
 
         /// <summary>The field a control named DataSource_Field (or Group_Field, a field of one of the form's data sources) shows.</summary>
@@ -499,10 +534,12 @@ namespace Dynamics.AX.Application
         internal static void Closed(FormRun f) => forms.Remove(f);
 
         /// <summary>Opens a form or menu item by name: a form if one has that name, else a class's main.</summary>
-        public static void Open(string name)
+        public static void Open(string name, OpenMode mode = OpenMode.Auto)
         {
             bool isForm = TypeFinder.FindApplicationType(name, x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms") != null;
-            Call(() => new MenuFunction(name, isForm ? MenuItemType.Display : MenuItemType.Action).run(new Args()));
+            var args = new Args();
+            args.openMode(mode);
+            Call(() => new MenuFunction(name, isForm ? MenuItemType.Display : MenuItemType.Action).run(args));
         }
 
         public static void Run(string className) => Call(() => new MenuFunction(className, MenuItemType.Action).run(new Args()));
