@@ -330,6 +330,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private void RowDelete()
         {
             Database.Rows(tableId).RemoveAll(r => (long)r[Database.RecIdField] == RecId);
+            CascadeDelete();
         }
     }
 }

@@ -31,12 +31,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void ForUpdate() { }
         public bool skipDataMethods(bool skip) => skipData = skip;
         public bool skipDataMethods() => skipData;
-        // one session, no database log, events, AOS validation or data-source validation here: these skips change nothing
+        // one session, no database log, events, AOS validation or data-source validation here: these skips change nothing (but the delete actions)
         public bool skipDeleteMethod(bool skip) => skipData = skipData || skip;
         public bool skipDatabaseLog(bool skip) => skip;
         public bool skipAosValidation(bool skip) => skip;
         public bool skipEvents(bool skip) => skip;
-        public bool skipDeleteActions(bool skip) => skip;
+        public bool skipDeleteActions(bool skip) => skipCascades = skip;
         public bool skipDataSourceValidateDelete(bool skip) => skip;
 
         /// <summary>The company of the record (the X++ system field).</summary>
