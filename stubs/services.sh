@@ -8,7 +8,7 @@
 #   SFTP        127.0.0.1:22 (2222 when 22 is taken)  user axsftp / axsftp-pass, folder upload/
 #   FTP/FTPS    127.0.0.1:21, explicit TLS (plain FTP too), passive 30000-30100  user axftp / axftp-pass, folder upload/
 #   Azure Blob  Azurite 127.0.0.1:10000, account devstoreaccount1 (the well-known development key)
-#   Amazon S3   s3rver 127.0.0.1:4568 (reached through stubs/Services, which drops the signature)
+#   Amazon S3   s3rver 127.0.0.1:4568 (reached through stubs/Services, which checks the SigV4 signature of known keys)
 #   WebDAV      127.0.0.1:1900  user axdav / axdav-pass
 #   stubs/Services  http://127.0.0.1:5080  (AODX_SERVICES_URL); Azure Files at /devstoreaccount1.file.core.windows.net
 # Data, logs and pid files: .servicesdata/ under the repository (SERVICES_ROOT to change).
@@ -139,7 +139,7 @@ if ! up 10000; then
 fi
 wait_port 10000 Azurite && echo "Azure Blob  http://127.0.0.1:10000/devstoreaccount1  (Azurite, account devstoreaccount1, the well-known key)" || rc=1
 
-# --- Amazon S3: s3rver (SigV4 signatures are not checked; the access key id must exist, so stubs/Services drops the header) --
+# --- Amazon S3: s3rver (it checks no SigV4 signature and knows only its own key: stubs/Services checks and drops the header) --
 if ! up 4568; then
   mkdir -p "$root/s3"
   bg s3 node stubs/node_modules/s3rver/bin/s3rver.js -d "$root/s3" -a 127.0.0.1 -p 4568 --silent --allow-mismatched-signatures
