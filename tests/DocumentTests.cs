@@ -108,6 +108,39 @@ public class DocumentTests : AxTest
         Assert.Equal(new[] { "E_*.csv", "orders_*.csv" }, Rows<Dynamics.AX.Application.AODXCSVOutboundConfiguration>().Select(c => c.FileName).OrderBy(f => f));
     }
 
+    [Fact]
+    public void Documents_form_duplicates_a_version_and_a_deleted_document_takes_its_rows()
+    {
+        // each dialog the form waits on: what the user does there
+        var dialogs = new Queue<System.Action>(new System.Action[]
+        {
+            () => { Client.Set("AODXDocumentVersions_DocumentVersion", "1"); Client.Close(true); },
+            () => Client.Close(true),
+            () => { Client.Click("NewElementButton"); Client.Close(true); },
+            () => { Client.Set("DocumentVersion", "2"); Client.Click("OKButton"); },
+        });
+        Client.Wait = form => dialogs.Dequeue()();
+        try
+        {
+        Client.Open("AODXDocuments");
+        Client.New("AODXDocuments");
+        Client.Set("AODXDocuments_DocumentKey", "ORDERS");
+        Client.Set("AODXDocuments_DocumentFlowDirection", "Outbound");
+        Client.Set("AODXDocuments_DocumentType", "CSVDocument");
+        foreach (string button in new[] { "AddVersionButton", "ConfigurationButton", "EditInstructionsButton", "DuplicateVersionButton" }) Client.Click(button);
+        }
+        finally { Client.Wait = null; }
+        var instructions = Rows<Dynamics.AX.Application.AODXCSVOutboundInstructions>();
+        Assert.Equal(new[] { "1", "1", "2", "2" }, instructions.Select(i => i.DocumentVersion).OrderBy(v => v));
+        Assert.Single(Rows<Dynamics.AX.Application.AODXCSVOutboundConfiguration>());
+
+        Client.Delete("AODXDocuments");
+        Assert.Empty(Errors());
+        Assert.Empty(Rows<Dynamics.AX.Application.AODXDocumentVersions>());
+        Assert.Empty(Rows<Dynamics.AX.Application.AODXCSVOutboundInstructions>());
+        Assert.Empty(Rows<Dynamics.AX.Application.AODXCSVOutboundConfiguration>());
+    }
+
     private static List<T> Rows<T>() where T : Common, new()
     {
         var rows = new List<T>();
