@@ -118,6 +118,23 @@ public class FileServers2Tests : AxTest
         Assert.StartsWith("ya29.", gcs.token.accessToken());
     }
 
+    // A service account's JSON key file (as the remote-host dialog reads it) gives all the GCS sign-in needs.
+    [Fact]
+    public void Google_json_key_file_signs_in()
+    {
+        var key = RSA.Create(2048);
+        File.WriteAllText(Path.Combine(ServicesData("google", "keys"), "kid-4.pem"), key.ExportSubjectPublicKeyInfoPem());
+        string json = System.Text.Json.JsonSerializer.Serialize(new Dictionary<string, string>
+        {
+            ["type"] = "service_account", ["project_id"] = "proj-4", ["private_key_id"] = "kid-4", ["private_key"] = key.ExportPkcs8PrivateKeyPem(),
+            ["client_email"] = "sa@proj-4.iam.gserviceaccount.com", ["token_uri"] = "https://oauth2.googleapis.com/token",
+        });
+        var c = (EVVINEXGoogleCloudStorageCredentials)FormJsonSerializer.deserializeObject(EVVINEXGoogleCloudStorageCredentials.__k_EVVINEXGoogleCloudStorageCredentialsId, json);
+        var gcs = EVVINEXGoogleCloudStorage.Construct(c.gcType(), c.project_id(), c.private_key_id(), c.client_email(), c.private_key());
+        Assert.StartsWith("ya29.", gcs.token.accessToken());
+        Assert.Empty(Errors());
+    }
+
     [Theory]
     [InlineData("secret-1", "pw-1", null)]
     [InlineData("wrong", "pw-1", "invalid_client: The client credentials are invalid")]

@@ -105,16 +105,17 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never), 
-		OptionalParameterGeneratedMethodAttribute, 
-		DebuggerHidden(), 
-		Dynamics.AX.Application.Attributes.DataMemberAttribute(@"type")]
 		// the getter forms (the parameter defaults to the property's value)
 		public string gcType() => this.gcType(CastHelper.ObjectToString(gcTypeProperty.parmValue()), true);
 		public string project_id() => this.project_id(CastHelper.ObjectToString(project_idProperty.parmValue()), true);
 		public string private_key_id() => this.private_key_id(CastHelper.ObjectToString(private_key_idProperty.parmValue()), true);
 		public string private_key() => this.private_key(CastHelper.ObjectToString(private_keyProperty.parmValue()), true);
 		public string client_email() => this.client_email(CastHelper.ObjectToString(client_emailProperty.parmValue()), true);
+
+		[EditorBrowsable(EditorBrowsableState.Never), 
+		OptionalParameterGeneratedMethodAttribute, 
+		DebuggerHidden(), 
+		Dynamics.AX.Application.Attributes.DataMemberAttribute(@"type")]
 
 		virtual public string gcType([In]string _newValue, [In][DefaultParameterValue(true)]bool  _default)
 		{
