@@ -72,9 +72,25 @@ public class DataEntityTests : AxTest
         RoundTrip<EVVINEXRemoteHosts, AODXRemoteHostsEntity>("hosts.xml");
     }
 
-    [Fact]
-    public void Queries_and_query_tree_entities_round_trip()
+    private static void Document(string key, string version, string className)
     {
+        var d = new EVVINEXDocuments();
+        d.DocumentKey = key;
+        d.Description = "Invoices out";
+        d.DocumentType = AODXDocumentType.XMLDocument;
+        d.DocumentFlowDirection = AODXDocumentFlowDirection.Outbound;
+        d.insert();
+        var v = new AODXDocumentVersions();
+        v.DocumentKey = key;
+        v.DocumentVersion = version;
+        v.ClassName = className;
+        v.insert();
+    }
+
+    [Fact]
+    public void Documents_and_queries_entities_round_trip()
+    {
+        Document("INVOICE", "1.0", "");
         var q = new AODXQueries();
         q.QueryKey = "CUST";
         q.Description = "Customers";
@@ -91,7 +107,27 @@ public class DataEntityTests : AxTest
             n.QueryObjectType = i == 1 ? AODXQueryObjectType.DataSource : AODXQueryObjectType.Field;
             n.insert();
         }
+        RoundTrip<AODXDocumentVersions, EVVINEXDocumentVersionsEntity>("versions.csv");
+        RoundTrip<EVVINEXDocuments, EVVINEXDocumentsEntity>("documents.xml");
         RoundTrip<AODXQueries, EVVINEXQueriesEntity>("queries.csv");
         RoundTrip<EVVINEXQueryTree, EVVINEXQueryTreeEntity>("querytree.csv");
+    }
+
+    [Fact]
+    public void A_version_the_table_refuses_is_not_imported_and_its_staging_record_is_marked_error()
+    {
+        Document("INVOICE", "1.0", "");
+        string file = Path.Combine(Directory.CreateDirectory(Environment.GetEnvironmentVariable("AX_DATA")).FullName, "versions.csv");
+        System.IO.File.WriteAllLines(file, new[] { "DocumentKey,DocumentVersion,Description,ClassName", "INVOICE,2.0,custom,NoSuchClass", "INVOICE,3.0,plain," });
+
+        Assert.Equal(1, DMF.Import("EVVINEXDocumentVersionsEntity", file));
+
+        Assert.Equal(new[] { "1.0", "3.0" }, Records<AODXDocumentVersions, EVVINEXDocumentVersionsEntity>().Select(r => r.Split('|')[1].Split('=')[1]));
+        Assert.Single(Errors());
+        var staging = new EVVINEXDocumentVersionsStaging();
+        staging.Find(staging.__tablehandle());
+        var status = new List<(string, DMFTransferStatus)>();
+        for (staging.EndFind(); staging.RecId != 0; staging.Next()) status.Add((staging.DocumentVersion, staging.TransferStatus));
+        Assert.Equal(new[] { ("2.0", DMFTransferStatus.Error), ("3.0", DMFTransferStatus.Completed) }, status);
     }
 }
