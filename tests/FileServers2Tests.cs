@@ -77,21 +77,55 @@ public class FileServers2Tests : AxTest
         Assert.Empty(Errors());
     }
 
+    static EVVINEXRemoteHosts Host(AODXRemoteHostType _type)
+    {
+        var host = new EVVINEXRemoteHosts();
+        host.RemoteHostType = _type;
+        return host;
+    }
+
+    // Each type as the factory makes it from its remote host (the fields the remote-host dialog fills).
     [Fact]
-    public void Google_cloud_storage_explorer_jobs() =>
-        Explore(EVVINEXGoogleCloudStorage.Construct("service_account", "proj-1", "kid-1", "sa@proj-1.iam.gserviceaccount.com", RSA.Create(2048).ExportPkcs8PrivateKeyPem()), true);
+    public void Google_cloud_storage_explorer_jobs()
+    {
+        var host = Host(AODXRemoteHostType.GoogleCloudStorage);
+        host.GCType = "service_account";
+        host.GCProjectId = "proj-1";
+        host.GCPrivateKeyId = "kid-1";
+        host.GCClientEmail = "sa@proj-1.iam.gserviceaccount.com";
+        host.gcPrivateKeyEdit(true, RSA.Create(2048).ExportPkcs8PrivateKeyPem());
+        Explore(EVVINEXUtility.initFileServer(host), true);
+    }
 
     [Fact]
-    public void Backblaze_b2_explorer_jobs() => Explore(AODXBackblazeB2.Construct("key-1", "app-key-1"), true);
+    public void Backblaze_b2_explorer_jobs()
+    {
+        var host = Host(AODXRemoteHostType.BackblazeB2);
+        host.BBKeyId = "key-1";
+        host.bbApplicationKeyEdit(true, "app-key-1");
+        Explore(EVVINEXUtility.initFileServer(host), true);
+    }
 
     [Fact]
-    public void Dropbox_explorer_jobs() => Explore(AODXDropbox.Construct("sl.token-1"), false);
+    public void Dropbox_explorer_jobs()
+    {
+        var host = Host(AODXRemoteHostType.Dropbox);
+        host.dbOAuth2TokenEdit(true, "sl.token-1");
+        Explore(EVVINEXUtility.initFileServer(host), false);
+    }
 
+    // The Box key as pasted from the app's JSON config ("\n" for each line end).
     [Fact]
     public void Box_explorer_jobs()
     {
-        var key = RSA.Create(2048);
-        Explore(EVVINEXBox.Construct("client-1", "secret-1", "4711", BoxKey(key, "pw-1"), "pw-1", "pub-1"), false);
+        var host = Host(AODXRemoteHostType.Box);
+        host.BXClientId = "client-1";
+        host.bxClientSecretEdit(true, "secret-1");
+        host.BXEnterpriseId = "4711";
+        host.bxPrivateKeyEdit(true, BoxKey(RSA.Create(2048), "pw-1").Replace("\n", "\\n"));
+        host.bxPrivateKeyPasswordEdit(true, "pw-1");
+        host.BXPublicKeyId = "pub-1";
+        Explore(EVVINEXUtility.initFileServer(host), false);
     }
 
     static string BoxKey(RSA key, string password) =>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net.Http;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Parameters;
@@ -71,10 +72,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        /// <summary>The app's private key: an encrypted PEM opened with its password (or a plain one).</summary>
+        /// <summary>The app's private key: an encrypted PEM opened with its password (or a plain one). A key pasted from
+        /// the app's JSON config reaches here on one line (the remote host drops its "\\n"s): its lines are put back.</summary>
         protected RsaPrivateCrtKeyParameters rsaKey()
         {
-            object key = new PemReader(new StringReader(privateKey.Replace("\\n", "\n")), AODXBoxPasswordFinder.construct(privateKeyPassword)).ReadObject();
+            Match pem = Regex.Match(privateKey.Replace("\\n", "\n"), "-----BEGIN ([A-Z ]+)-----(.*?)-----END \\1-----", RegexOptions.Singleline);
+            string text = pem.Success ? "-----BEGIN " + pem.Groups[1].Value + "-----\n" + Regex.Replace(pem.Groups[2].Value, "\\s", "") + "\n-----END " + pem.Groups[1].Value + "-----\n" : privateKey;
+            object key = new PemReader(new StringReader(text), AODXBoxPasswordFinder.construct(privateKeyPassword)).ReadObject();
             return (RsaPrivateCrtKeyParameters)(key is AsymmetricCipherKeyPair pair ? pair.Private : key);
         }
 
