@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
                     headers.TryAddWithoutValidation("User-Agent", "OfficialDropboxDotNetSDKv2/1.0.0.0");
                     AODXDropboxCreateFolderArgs createFolderArgs = new AODXDropboxCreateFolderArgs();
-                    createFolderArgs.path(_newPath);
+                    createFolderArgs.path(stdPath(_newPath).TrimEnd('/'));
                     request.Content = new System.Net.Http.StringContent(FormJsonSerializer.serializeClass(createFolderArgs));
                     request.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/json");
                     System.Net.Http.HttpResponseMessage response = httpClient.SendAsync(request).Result;
@@ -268,8 +268,8 @@ namespace Dynamics.AX.Application
                     headers.TryAddWithoutValidation("Authorization", "Bearer " + oauth2Token);
                     headers.TryAddWithoutValidation("User-Agent", "OfficialDropboxDotNetSDKv2/1.0.0.0");
                     AODXDropboxCopyArgs moveArgs = new AODXDropboxCopyArgs();
-                    moveArgs.fromPath(_oldPath);
-                    moveArgs.toPath(_newPath);
+                    moveArgs.fromPath(stdPath(_oldPath).TrimEnd('/'));
+                    moveArgs.toPath(stdPath(_newPath).TrimEnd('/'));
                     request.Content = new System.Net.Http.StringContent(FormJsonSerializer.serializeClass(moveArgs));
                     request.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/json");
                     System.Net.Http.HttpResponseMessage response = httpClient.SendAsync(request).Result;
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 
         public override bool DeleteDirectory(string _path)
         {
-            intDeleteFile("", _path);
+            intDeleteFile("", stdPath(_path).TrimEnd('/'));
             return true;
         }
 
