@@ -13,16 +13,16 @@ namespace Dynamics.AX.Application.Forms
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getResourceStrPostHandler;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStates;
-        public Dynamics.AX.Application.Forms.HtmlViewerControl HtmlViewerControl1;
-        public Dynamics.AX.Application.Forms.HtmlViewerControl HtmlViewerControl2;
-        public Microsoft.Dynamics.Ax.Xpp.Form form = null;
+        public Dynamics.AX.Application.HtmlViewerControl HtmlViewerControl1;
+        public Dynamics.AX.Application.HtmlViewerControl HtmlViewerControl2;
+        public Form form = null;
         public Dynamics.AX.Application.Forms.AODXAbout element = null;
         private Microsoft.Dynamics.Ax.Xpp.xArgs xArgs = null;
         private static System.Action<Microsoft.Dynamics.Ax.Xpp.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
         public AODXAbout() : base()
         {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args _ = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Args _ = new Args();
             _.name("AODXAbout");
             __SetupArgs(_);
         }
@@ -108,11 +108,11 @@ namespace Dynamics.AX.Application.Forms
                             System.Object[] versions = AODXGetModVersionClass.getModelVersions();
                             ifVersion = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)(versions), (int)(1)));
                             inVersion = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)(versions), (int)(2)));
-                            var isHTML = GetResourceStr(_name: "aodxArieneLogoHTML");
+                            var isHTML = GetResourceStr("aodxArieneLogoHTML");
                             isHTML = isHTML.Replace("<!--ArieneVersion-->", ifVersion);
                             isHTML = isHTML.Replace("<!--ErrorLoggingVersion-->", inVersion);
-                            this.HtmlViewerControl1.parmHtml(strHTML: isHTML);
-                            this.HtmlViewerControl2.parmHtml(strHTML: GetResourceStr(_name: "aodxAOLogoHTML"));
+                            this.HtmlViewerControl1.parmHtml(isHTML);
+                            this.HtmlViewerControl2.parmHtml(GetResourceStr("aodxAOLogoHTML"));
                             if (Dynamics.AX.Application.Forms.AODXAbout.initPostHandler != null)
                             {
                                 prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
                 }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string GetResourceStr([System.Runtime.InteropServices.InAttribute()] string _name)
+        public string GetResourceStr([System.Runtime.InteropServices.InAttribute()] string _name)
         {
             if (Dynamics.AX.Application.Forms.AODXAbout.AODXAboutCoCHelper.GetResourceStrList.Count > 0)
             {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
                                 _name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((object)prePostArgs.getArg((string)("_name")));
                             }
                         }
-                        var res = Dynamics.AX.Application.SysResource.getResourceNode(_name: _name);
+                        var res = Dynamics.AX.Application.SysResource.getResourceNode(_name);
                         System.Object[] array = res.getResourceContent();
                         string retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)(array), (int)(1)));
                         GetResourceStr = retVal;
@@ -214,10 +214,10 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_AODXAbout.xpp", "Dynamics.AX.Application.Forms.AODXAbout::__InitMember", 0);
                     polarization_ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXAbout.__InitMember", 1, "DrameTo LLC");
                     int i64 = this.controlId((string)("HtmlViewerControl1"));
-                    Dynamics.AX.Application.Forms.HtmlViewerControl i252 = (Dynamics.AX.Application.Forms.HtmlViewerControl)this.control((int)(i64));
+                    Dynamics.AX.Application.HtmlViewerControl i252 = (Dynamics.AX.Application.HtmlViewerControl)this.control((int)(i64));
                     this.HtmlViewerControl1 = i252;
                     int i65 = this.controlId((string)("HtmlViewerControl2"));
-                    Dynamics.AX.Application.Forms.HtmlViewerControl i253 = (Dynamics.AX.Application.Forms.HtmlViewerControl)this.control((int)(i65));
+                    Dynamics.AX.Application.HtmlViewerControl i253 = (Dynamics.AX.Application.HtmlViewerControl)this.control((int)(i65));
                     this.HtmlViewerControl2 = i253;
                 }
                 finally
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
                 this.xArgs.name((string)("AODXAbout"));
             }
             element = this;
-            this.@new(_args: this.xArgs);
+            this.@new(this.xArgs);
             this.form = base.form();
             base.RegisterXppILImplementation((string)("Forms.AODXAbout"));
         }
@@ -299,31 +299,31 @@ namespace Dynamics.AX.Application.Forms
             this.__InitFields();
             this.__SetupArgs(_args);
         }
-        internal static Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
+        internal static Form __InitializeExtDesign([System.Runtime.InteropServices.InAttribute()] FormRun formRun)
         {
             bool polarization_ = false;
-            Microsoft.Dynamics.Ax.Xpp.Form Form;
+            Form Form;
                 {
                     try
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_AODXAbout.xpp", "Dynamics.AX.Application.Forms.AODXAbout::__InitializeExtDesign", 55);
                         polarization_ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXAbout.__InitializeExtDesign", 1, "DrameTo LLC");
-                        Microsoft.Dynamics.Ax.Xpp.Form __formDeclaration = ((Microsoft.Dynamics.Ax.Xpp.xFormRun)(formRun)).form();
-                        Microsoft.Dynamics.Ax.Xpp.FormBuildDesign __formBuildDesignDeclaration = null;
-                        Microsoft.Dynamics.Ax.Xpp.FormBuildControl ctrlGroup = null;
-                        Microsoft.Dynamics.Ax.Xpp.FormBuildWindowControl ctrlImageName = null;
-                        Dynamics.AX.Application.Forms.HtmlViewerControlBuild ctrlHtmlViewerBrowser = null;
-                        Microsoft.Dynamics.Ax.Xpp.FormBuildWindowControl ctrlImageName1 = null;
-                        Dynamics.AX.Application.Forms.HtmlViewerControlBuild ctrlHtmlViewerBrowser1 = null;
+                        Form __formDeclaration = ((Microsoft.Dynamics.Ax.Xpp.xFormRun)(formRun)).form();
+                        FormBuildDesign __formBuildDesignDeclaration = null;
+                        FormBuildControl ctrlGroup = null;
+                        FormBuildControl ctrlImageName = null;
+                        Dynamics.AX.Application.HtmlViewerControlBuild ctrlHtmlViewerBrowser = null;
+                        FormBuildControl ctrlImageName1 = null;
+                        Dynamics.AX.Application.HtmlViewerControlBuild ctrlHtmlViewerBrowser1 = null;
                         __formBuildDesignDeclaration = __formDeclaration.design();
-                        ctrlGroup = __formBuildDesignDeclaration.control((System.Object)("ContentSectionGroup")) as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
-                        ctrlImageName = (Microsoft.Dynamics.Ax.Xpp.FormBuildWindowControl)(__formBuildDesignDeclaration.control((System.Object)("ArieneImage")) as Microsoft.Dynamics.Ax.Xpp.FormBuildControl);
-                        ctrlHtmlViewerBrowser = (Dynamics.AX.Application.Forms.HtmlViewerControlBuild)ctrlGroup.addControlEx((System.String)("HtmlViewerControl"), (System.String)("HtmlViewerControl1"), ctrlImageName);
+                        ctrlGroup = __formBuildDesignDeclaration.control((System.Object)("ContentSectionGroup")) as FormBuildControl;
+                        ctrlImageName = __formBuildDesignDeclaration.control((System.Object)("ArieneImage")) as FormBuildControl;
+                        ctrlHtmlViewerBrowser = (Dynamics.AX.Application.HtmlViewerControlBuild)ctrlGroup.addControlEx((System.String)("HtmlViewerControl"), (System.String)("HtmlViewerControl1"), ctrlImageName);
                         ctrlHtmlViewerBrowser.autoDeclaration((System.Boolean)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((System.Int32)(1))));
                         ctrlHtmlViewerBrowser.name("HtmlViewerControl1");
-                        ctrlGroup = __formBuildDesignDeclaration.control((System.Object)("ContentSectionContactUsGroup")) as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
-                        ctrlImageName1 = (Microsoft.Dynamics.Ax.Xpp.FormBuildWindowControl)(__formBuildDesignDeclaration.control((System.Object)("DrameTomage")) as Microsoft.Dynamics.Ax.Xpp.FormBuildControl);
-                        ctrlHtmlViewerBrowser1 = (Dynamics.AX.Application.Forms.HtmlViewerControlBuild)ctrlGroup.addControlEx((System.String)("HtmlViewerControl"), (System.String)("HtmlViewerControl2"), ctrlImageName1);
+                        ctrlGroup = __formBuildDesignDeclaration.control((System.Object)("ContentSectionContactUsGroup")) as FormBuildControl;
+                        ctrlImageName1 = __formBuildDesignDeclaration.control((System.Object)("DrameTomage")) as FormBuildControl;
+                        ctrlHtmlViewerBrowser1 = (Dynamics.AX.Application.HtmlViewerControlBuild)ctrlGroup.addControlEx((System.String)("HtmlViewerControl"), (System.String)("HtmlViewerControl2"), ctrlImageName1);
                         ctrlHtmlViewerBrowser1.autoDeclaration((System.Boolean)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((System.Int32)(1))));
                         ctrlHtmlViewerBrowser1.name("HtmlViewerControl2");
                         Form = __formDeclaration;
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             return Form;
         }
-        private class OKButton : Microsoft.Dynamics.Ax.Xpp.FormButtonControl
+        private class OKButton : FormButtonControl
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.AODXAbout _form;

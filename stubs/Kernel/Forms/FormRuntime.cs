@@ -66,6 +66,10 @@ namespace Dynamics.AX.Application
         internal readonly List<FormBuildControl> Controls = new List<FormBuildControl>();
         public string name(string value) => _name = value;
         public string name() => _name;
+        /// <summary>What a part or tile shows (none for a plain control).</summary>
+        public virtual string Target => null;
+        /// <summary>This control and the controls added under it.</summary>
+        internal IEnumerable<FormBuildControl> Tree() => new[] { this }.Concat(Controls.SelectMany(c => c.Tree()));
         private readonly Dictionary<string, object> props = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private T Prop<T>(string key, T value) { props[key] = value; return value; }
         public string caption(string value) => Prop("caption", value);
@@ -83,9 +87,12 @@ namespace Dynamics.AX.Application
         public string dataMethod(string value) => Prop("dataMethod", value);
 
         /// <summary>Adds a control of a type (by its name) to this group.</summary>
+        public object addControlEx(string typeName, string name, object after) => addControlEx(typeName, name, after, false);
         public object addControlEx(string typeName, string name, object unused, bool autoDeclare)
         {
-            Type t = TypeFinder.Find("Dynamics.AX.Application." + typeName + "Build", x => typeof(FormBuildControl).IsAssignableFrom(x)) ?? typeof(FormBuildControl);
+            Type t = TypeFinder.Find("Dynamics.AX.Application." + typeName + "Build", x => typeof(FormBuildControl).IsAssignableFrom(x))
+                ?? (typeName.StartsWith("Form") ? TypeFinder.Find("Dynamics.AX.Application.FormBuild" + typeName.Substring(4), x => typeof(FormBuildControl).IsAssignableFrom(x)) : null)
+                ?? typeof(FormBuildControl);
             var c = (FormBuildControl)Activator.CreateInstance(t);
             c.name(name);
             Controls.Add(c);
@@ -105,6 +112,8 @@ namespace Dynamics.AX.Application
         public string caption(string value) => _caption = value ?? "";
         public string caption() => _caption;
         private readonly Dictionary<string, FormBuildControl> controls = new Dictionary<string, FormBuildControl>(StringComparer.OrdinalIgnoreCase);
+        internal IEnumerable<FormBuildControl> AllControls() => controls.Values.SelectMany(c => c.Tree()).Concat(Controls.SelectMany(c => c.Tree()));
+        public FormBuildControl control(object name) => control(CastHelper.ObjectToString(name));
         public FormBuildControl control(string name)
         {
             if (!controls.TryGetValue(name, out var c)) { c = new FormBuildControl(); c.name(name); controls[name] = c; }
@@ -595,6 +604,7 @@ namespace Dynamics.AX.Application
                     sb.AppendLine($"   {(i == ds.Position ? '>' : ' ')}{i + 1}: " + Record(i == ds.Position ? ds.cursor() : ds.Records[i]));
             }
             foreach (var c in f.Controls) sb.AppendLine($"  control {c.Name} = {c.text()}");
+            foreach (var p in f.design().AllControls().Where(p => p.Target != null)) sb.AppendLine($"  part {p.name()} -> {p.Target}");
             return sb.ToString().TrimEnd();
         }
 
