@@ -5,8 +5,8 @@
 #   bash stubs/services.sh         install and start all
 #   bash stubs/services.sh stop    stop what this script started
 # Settings (also in the README, section Services):
-#   SFTP        127.0.0.1:22 (2222 when 22 is taken)  user axsftp / axsftp-pass, folder upload/
-#   FTP/FTPS    127.0.0.1:21, explicit TLS (plain FTP too), passive 30000-30100  user axftp / axftp-pass, folder upload/
+#   SFTP        127.0.0.1:22 (2222 when 22 is taken)  user axsftp / axsftp-pass, its home as / (chroot), starting in upload/
+#   FTP/FTPS    127.0.0.1:21, explicit TLS (plain FTP too), passive 30000-30100  user axftp / axftp-pass, its home as / (chroot), folder upload/
 #   Azure Blob  Azurite 127.0.0.1:10000, account devstoreaccount1 (the well-known development key)
 #   Amazon S3   s3rver 127.0.0.1:4568 (reached through stubs/Services, which drops the signature)
 #   WebDAV      127.0.0.1:1900  user axdav / axdav-pass
@@ -71,6 +71,8 @@ else
   up 22 && sftp_port=2222
   if ! up $sftp_port; then
     user axsftp axsftp-pass
+    # the SFTP user sees its home as / (a chroot: owned by root) and starts in upload/
+    h=$(getent passwd axsftp | cut -d: -f6); chown root:root "$h" && chmod 755 "$h"
     ssh-keygen -A >/dev/null
     mkdir -p /run/sshd
     cat >"$root/run/sshd_config" <<EOF
@@ -83,6 +85,8 @@ KbdInteractiveAuthentication no
 PermitRootLogin no
 AllowUsers axsftp
 Subsystem sftp internal-sftp
+ChrootDirectory %h
+ForceCommand internal-sftp -d /upload
 EOF
     bg sftp /usr/sbin/sshd -D -f "$root/run/sshd_config" -E "$root/logs/sshd.log"
   fi
@@ -110,6 +114,8 @@ userlist_deny=NO
 userlist_file=$root/run/vsftpd.users
 pam_service_name=vsftpd
 secure_chroot_dir=/var/run/vsftpd/empty
+chroot_local_user=YES
+allow_writeable_chroot=YES
 seccomp_sandbox=NO
 pasv_enable=YES
 pasv_address=127.0.0.1

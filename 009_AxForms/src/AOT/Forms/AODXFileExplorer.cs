@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application.Forms
                             form.fileServer.SetContainerBucketFS(form.containerBucket);
                             
                             // On demand loading, if it hasnt been loaded
-                            if (_NewItem.children() == false){
+                            if (_NewItem.children() == 0){
                                 element.addPathToList("/", _NewItem.idx());
                                 element.readDirectoryStruct(form.fileServer, "/", _NewItem.idx());   
                             }

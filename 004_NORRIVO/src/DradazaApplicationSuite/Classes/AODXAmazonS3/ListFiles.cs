@@ -13,7 +13,8 @@ namespace Dynamics.AX.Application
         {
             System.Collections.Generic.List<AODXFileItem> files = new System.Collections.Generic.List<AODXFileItem>();
             System.Collections.Generic.List<string> directories = new System.Collections.Generic.List<string>();
-            string xmlStr = this.intList(path);
+            string prefix = path ?? "";
+            string xmlStr = this.intList(prefix);
 
             if (xmlStr == "")
                 return files;
@@ -29,7 +30,7 @@ namespace Dynamics.AX.Application
                 if ("Contents" != node.Name)
                     continue;
 
-                string relativeName = this.getNodeStr(node, "Key").Substring(path.Length);
+                string relativeName = this.getNodeStr(node, "Key").Substring(prefix.Length);
                 if (relativeName == "")
                     continue;   // the folder's own marker
 

@@ -35,6 +35,20 @@ namespace Dynamics.AX.Application
             ftpClient = new AODXFTP.FtpClient();
             ftpClient.Host = host;
             ftpClient.Credentials = new NetworkCredential(userName, password);
+            if (settings != null && settings.RecId != 0)
+            {
+                // the host's FTP settings profile (the converters below map its values onto the client's)
+                ftpClient.Port = settings.Port;
+                ftpClient.Config.EncryptionMode = conv2FtpEncryptionMode(settings.EncryptionMode);
+                ftpClient.Config.DataConnectionEncryption = settings.DataConnectionEncryption == NoYes.Yes;
+                ftpClient.Config.DataConnectionType = conv2FtpDataConnectionType(settings.DataConnectionType);
+                ftpClient.Config.ConnectTimeout = settings.ConnectTimeout;
+                ftpClient.Config.ReadTimeout = settings.ReadTimeout;
+                ftpClient.Config.DataConnectionConnectTimeout = settings.DataConnectionConnectTimeout;
+                ftpClient.Config.DataConnectionReadTimeout = settings.DataConnectionReadTimeout;
+                ftpClient.Config.RetryAttempts = settings.RetryAttempts;
+                ftpClient.Config.ValidateAnyCertificate = settings.CertificateValidation == AODXSFTPCertificateValidation.AlwaysTrue;
+            }
             ftpClient.Connect();
         }
 

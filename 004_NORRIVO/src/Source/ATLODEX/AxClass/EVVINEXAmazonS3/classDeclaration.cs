@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     headers.TryAddWithoutValidation("amz-sdk-invocation-id", System.Guid.NewGuid().ToString("D"));
                     headers.TryAddWithoutValidation("amz-sdk-request", "attempt=1; max=5");
                     headers.TryAddWithoutValidation("X-Amz-Date", signingResults.SignedAtLongStr);
-                    headers.TryAddWithoutValidation("X-Amz-Content-SHA256", "UNSIGNED-PAYLOAD");
+                    headers.TryAddWithoutValidation("X-Amz-Content-SHA256", signingResults.EmptyBodySha256);
                     headers.TryAddWithoutValidation("Authorization", "AWS4-HMAC-SHA256 Credential=" + this.accessKeyId + "/" + signingResults.SignedAtShortStr + "/" + this.regionEndpointStr + "/s3/aws4_request, SignedHeaders=host;user-agent;x-amz-content-sha256;x-amz-date, Signature=" + signingResults.Signature);
 
                     System.Net.Http.HttpResponseMessage response = httpClient.SendAsync(request).Result;
