@@ -7,7 +7,7 @@ using Xunit;
 /// <summary>Remote hosts reached through the factory and the connection test, against the local services (stubs/services.sh).</summary>
 public class FileServers1Tests : AxTest
 {
-    static FileServers1Tests() => Environment.SetEnvironmentVariable("AODX_SERVICES_URL", "http://127.0.0.1:5080");
+    public FileServers1Tests() => LocalServices.Ensure();
 
     static EVVINEXRemoteHosts Host(AODXRemoteHostType type, string password = null)
     {
@@ -26,7 +26,7 @@ public class FileServers1Tests : AxTest
             case AODXRemoteHostType.AzureBLOBStorage:
             case AODXRemoteHostType.AzureFiles:
                 h.Name = "devstoreaccount1"; h.DefaultEndPointsProtocol = AODXAzureStorageEndPointsProtocol.http;
-                h.EndPointSuffix = type == AODXRemoteHostType.AzureFiles ? "core.windows.net;FileEndpoint=http://127.0.0.1:5080/devstoreaccount1.file.core.windows.net"
+                h.EndPointSuffix = type == AODXRemoteHostType.AzureFiles ? "core.windows.net;FileEndpoint=" + Environment.GetEnvironmentVariable("AODX_SERVICES_URL").TrimEnd('/') + "/devstoreaccount1.file.core.windows.net"
                                                                          : "core.windows.net;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1";
                 h.keyEdit(true, password ?? "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw=="); break;
             case AODXRemoteHostType.AmazonS3:
