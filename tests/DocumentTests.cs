@@ -141,6 +141,35 @@ public class DocumentTests : AxTest
         Assert.Empty(Rows<Dynamics.AX.Application.AODXCSVOutboundConfiguration>());
     }
 
+    [Fact]
+    public void IO_configuration_dialog_picks_a_remote_host_and_a_folder_in_its_tree()
+    {
+        string folder = "in" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+        var host = new EVVINEXRemoteHosts { RemoteHostId = "DAV", RemoteHostType = AODXRemoteHostType.WebDAV, WDUrl = "http://127.0.0.1:1900/", WDUserName = "axdav" };
+        host.wdPasswordEdit(true, "axdav-pass");
+        host.insert();
+        Assert.True(EVVINEXWebDAV.Construct(host.WDUrl, host.WDUserName, "axdav-pass").CreateDirectory("/" + folder));
+        new EVVINEXDocuments { DocumentKey = "ORDERS", DocumentFlowDirection = AODXDocumentFlowDirection.Outbound, DocumentType = AODXDocumentType.CSVDocument }.insert();
+
+        Client.Wait = form =>
+        {
+            Client.Set("EVVINEXDocumentIOConfiguration_RemoteHostId", "DAV");
+            Client.Select("NavigationTree", Tree().Children(0).Single().text() + "/" + folder);
+            Client.Click("OKButton");
+        };
+        try
+        {
+            Client.Open("AODXDocuments");
+            Client.Click("AddDocumentOIButton");
+        }
+        finally { Client.Wait = null; }
+
+        Assert.Empty(Errors());
+        var io = Rows<Dynamics.AX.Application.AODXDocumentIOConfiguration>().Single();
+        Assert.Equal(("ORDERS", "DAV", NoYes.Yes), (io.DocumentKey, io.RemoteHostId, io.Active));
+        Assert.Contains(folder, io.FolderLocation);
+    }
+
     private static List<T> Rows<T>() where T : Common, new()
     {
         var rows = new List<T>();

@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application.Forms
                 base.clicked();
 
                 Args args = new Args("AODXDocumentVersions");
-                args.openMode(OpenMode.Edit);
+                args.openMode(OpenMode.View);
                 args.record(element.AODXDocumentVersions);
                 FormRun formRun = createFormRun(args);
                 formRun.init();
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 Args args = new Args("AODXDocumentIOConfiguration");
-                args.openMode(OpenMode.Edit);
+                args.openMode(OpenMode.View);
                 args.record(element.AODXDocumentIOConfiguration);
                 FormRun formRun = createFormRun(args);
                 formRun.init();

@@ -1602,7 +1602,7 @@ namespace Dynamics.AX.Application.Forms
                     Args dialogArgs = null;
                     FormRun dialogForm = null;
                     dialogArgs = (Args)new Args("AODXRemoteHostDialog").VerifyKernelClass();
-                    dialogArgs.openMode(OpenMode.View);
+                    dialogArgs.openMode(OpenMode.Edit);
                     dialogArgs.record(AODXRemoteHosts);
                     dialogForm = (FormRun)((ClassFactory)XppObjectBase.GetClassFactoryVar()).formRunClass(dialogArgs);
                     dialogForm.init();
