@@ -5,3 +5,4 @@ global using EVVINEXParameters = Dynamics.AX.Application.AODXParameters;
 global using EVVINEXInit = Dynamics.AX.Application.AODXInit;
 global using AODXGetModVersionClass = Dynamics.AX.Application.EVVINEXGetModVersionClass;
 global using EVVINEXLogTable = Dynamics.AX.Application.AODXLogTable;
+global using AODXTestRemoteHostConnection = Dynamics.AX.Application.EVVINEXTestRemoteHostConnection;
