@@ -74,20 +74,41 @@ public class FileServers3Tests : AxTest
         FilesAndFolders(EVVINEXGoogleDrive.Construct("exchange@contoso.iam.gserviceaccount.com", "user" + Unique() + "@contoso.com", key.ExportPkcs8PrivateKeyPem()));
     }
 
-    [Fact]
-    public void A_refused_sign_in_is_logged()
+    static EVVINEXRemoteHosts Host(AODXRemoteHostType type, string secret = "secret", string account = "exchange@contoso.iam.gserviceaccount.com")
     {
-        Assert.ThrowsAny<Exception>(() => EVVINEXMicrosoftOneDrive.Construct("client", "", "contoso.onmicrosoft.com", "user@contoso.com"));
-        Assert.Contains(Errors(), e => e.Contains("invalid_client"));
-        Assert.Contains(Rows(), r => r.ClassMethod == "EVVINEXMicrosoftOneDrive.GetAuthToken");
+        var h = new EVVINEXRemoteHosts();
+        h.RemoteHostId = type.ToString();
+        h.RemoteHostType = type;
+        h.CheckType = AODXRemoteHostCheckType.CompleteCheck;
+        h.ODClientId = "client"; h.odClientSecretEdit(true, secret); h.ODAuthority = "contoso.onmicrosoft.com";
+        h.ODUserId = "user" + Unique() + "@contoso.com";
+        h.SPSite = "contoso.sharepoint.com:/sites/team" + Unique();
+        using (RSA key = RSA.Create(2048)) h.gdPrivateKeyEdit(true, key.ExportPkcs8PrivateKeyPem());
+        h.GDServiceAccountEmail = account; h.GDUserEmail = h.ODUserId;
+        h.insert();
+        return h;
     }
 
-    [Fact]
-    public void A_refused_Google_sign_in_is_logged()
+    [Theory]
+    [InlineData(AODXRemoteHostType.MicrosoftOneDrive)]
+    [InlineData(AODXRemoteHostType.SharePoint)]
+    [InlineData(AODXRemoteHostType.GoogleDrive)]
+    public void Complete_check_passes(AODXRemoteHostType type)
     {
-        using RSA key = RSA.Create(2048);
-        Assert.ThrowsAny<Exception>(() => EVVINEXGoogleDrive.Construct("not-an-account", "user@contoso.com", key.ExportPkcs8PrivateKeyPem()));
-        Assert.Contains(Errors(), e => e.Contains("invalid_grant"));
+        Assert.True(new EVVINEXTestRemoteHostConnection(Host(type)).test(), string.Join("\n", Errors()));
+        Assert.Empty(Errors());
+    }
+
+    [Theory]
+    [InlineData(AODXRemoteHostType.MicrosoftOneDrive, "invalid_client")]
+    [InlineData(AODXRemoteHostType.SharePoint, "invalid_client")]
+    [InlineData(AODXRemoteHostType.GoogleDrive, "invalid_grant")]
+    public void A_refused_sign_in_is_a_logged_error(AODXRemoteHostType type, string error)
+    {
+        EVVINEXRemoteHosts h = Host(type, secret: "", account: "not-an-account");
+        h.CheckType = AODXRemoteHostCheckType.ConnectionCheck;
+        Assert.False(new EVVINEXTestRemoteHostConnection(h).test());
+        Assert.Contains(Rows(), r => r.ExceptionMessage.Contains(error));
     }
 }
 

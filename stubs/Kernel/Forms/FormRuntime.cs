@@ -438,12 +438,15 @@ namespace Dynamics.AX.Application
             return controls[name] = c;
         }
 
-        /// <summary>The edit method (bool set, str value) of a data source's table that a control DataSource_method shows.</summary>
+        /// <summary>
+        /// The edit method (bool set, str value) of a data source's table that a control DataSource_method shows
+        /// (a second control on the same method carries the designer's number: DataSource_method1).
+        /// </summary>
         private MethodInfo EditMethodOf(string name, out FormDataSource ds)
         {
             foreach (var dsName in dataSources.Keys.OrderByDescending(k => k.Length))
                 if (name.StartsWith(dsName + "_", StringComparison.OrdinalIgnoreCase)
-                    && dataSources[dsName].Table.Type?.GetMethod(name.Substring(dsName.Length + 1), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, new[] { typeof(bool), typeof(string) }, null) is MethodInfo m)
+                    && dataSources[dsName].Table.Type?.GetMethod(name.Substring(dsName.Length + 1).TrimEnd("0123456789".ToCharArray()), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, new[] { typeof(bool), typeof(string) }, null) is MethodInfo m)
                 {
                     ds = dataSources[dsName];
                     return m;
