@@ -38,15 +38,18 @@ public class FileServers1Tests : AxTest
         return h;
     }
 
+    // the factory picks the file server of the host's type; the complete check passes on it
     [Theory]
-    [InlineData(AODXRemoteHostType.SFTP)]
-    [InlineData(AODXRemoteHostType.FTP)]
-    [InlineData(AODXRemoteHostType.AzureBLOBStorage)]
-    [InlineData(AODXRemoteHostType.AzureFiles)]
-    [InlineData(AODXRemoteHostType.AmazonS3)]
-    [InlineData(AODXRemoteHostType.WebDAV)]
-    public void Complete_check_passes(AODXRemoteHostType type)
+    [InlineData(AODXRemoteHostType.SFTP, typeof(AODXSFTP))]
+    [InlineData(AODXRemoteHostType.FTP, typeof(AODXFTPS))]
+    [InlineData(AODXRemoteHostType.AzureBLOBStorage, typeof(AODXAzureBlobStorage))]
+    [InlineData(AODXRemoteHostType.AzureFiles, typeof(AODXAzureFiles))]
+    [InlineData(AODXRemoteHostType.AmazonS3, typeof(AODXAmazonS3))]
+    [InlineData(AODXRemoteHostType.WebDAV, typeof(EVVINEXWebDAV))]
+    public void Complete_check_passes(AODXRemoteHostType type, Type driver)
     {
+        using (var fileServer = EVVINEXUtility.initFileServer(Host(type))) Assert.IsType(driver, fileServer);
+        Database.Reset();
         Assert.True(new EVVINEXTestRemoteHostConnection(Host(type)).test(), string.Join("\n", Errors()));
         Assert.Empty(Errors());
     }
@@ -60,5 +63,24 @@ public class FileServers1Tests : AxTest
         h.CheckType = AODXRemoteHostCheckType.ConnectionCheck;
         Assert.False(new EVVINEXTestRemoteHostConnection(h).test());
         Assert.NotEmpty(Rows());
+    }
+
+    // in a container the explorer's path leaves out the container's name, which the path shown starts with
+    [Fact]
+    public void Explorer_paths_in_a_container_leave_out_its_name()
+    {
+        EVVINEXRemoteHosts h = Host(AODXRemoteHostType.AzureBLOBStorage);
+        string container = "fs1paths" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        using (var fs = EVVINEXUtility.initFileServer(h)) { fs.CreateContainerBucket(container); fs.SetContainerBucketFS(container); fs.CreateDirectory("/sub"); }
+        var args = new Args("AODXFileExplorer");
+        args.record(h);
+        new MenuFunction("AODXFileExplorer", MenuItemType.Display).run(args);
+        var explorer = (Dynamics.AX.Application.Forms.AODXFileExplorer)Client.Current;
+        Client.Select("NavigationTree", h.RemoteHostId + " ()/" + container);
+        Assert.Equal(("/", "/" + container), (explorer.path, explorer.PathStringControl.text()));
+        Client.Select("NavigationTree", h.RemoteHostId + " ()/" + container + "/sub");
+        Assert.Equal(("/sub", "/" + container + "/sub"), (explorer.path, explorer.PathStringControl.text()));
+        explorer.getFileServer().DeleteContainerBucket(container);
+        Assert.Empty(Errors());
     }
 }
