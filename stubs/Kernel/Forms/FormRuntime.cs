@@ -256,10 +256,17 @@ namespace Dynamics.AX.Application
                 records.Add(c);
             }
             Position = -1;
-            if (records.Count > 0) positionTo(0); else { cursor().SetNullCursor(); active(); }
+            if (records.Count > 0) positionTo(0); else { cursor().SetNullCursor(); Activate(); }
         }
 
         public virtual int active() => 1;
+
+        /// <summary>The kernel calls active when the current record changes; an error there is shown in the infolog and the form stays open.</summary>
+        private void Activate()
+        {
+            try { active(); }
+            catch (Exception e) { while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException; Global.error(e.Message); }
+        }
         /// <summary>The data source's active body (the kernel's part).</summary>
         public virtual int __nc17c2e91d92137fa308bd418() => 1;
         public virtual void initValue() => cursor().initValue();
@@ -278,7 +285,7 @@ namespace Dynamics.AX.Application
             initValue();
             records.Add(c.makeRecord());
             Position = records.Count - 1;
-            active();
+            Activate();
         }
 
         /// <summary>Deletes the current record (validateDelete, then the table's delete) and moves to the next one.</summary>
@@ -294,7 +301,7 @@ namespace Dynamics.AX.Application
             }
             Dirty = false;
             records.RemoveAt(Position);
-            if (records.Count == 0) { Position = -1; c.SetNullCursor(); active(); }
+            if (records.Count == 0) { Position = -1; c.SetNullCursor(); Activate(); }
             else positionTo(Math.Min(Position, records.Count - 1));
         }
 
@@ -338,7 +345,7 @@ namespace Dynamics.AX.Application
             Position = index;
             cursor().Load(records[index].FieldValues);
             Dirty = false;
-            active();
+            Activate();
         }
 
         public void mark(int index) => marked.Add(index);
