@@ -175,6 +175,25 @@ public class RunTests : AxTest
         Run("BARE");
         Assert.NotEmpty(Errors());
     }
+
+    [Fact]
+    public void File_names_and_storage_fall_back_from_the_version_to_the_document_to_the_general_configuration()
+    {
+        new EVVINEXDocuments { DocumentKey = "NAMES", DocumentType = AODXDocumentType.CSVDocument, DocumentFlowDirection = AODXDocumentFlowDirection.Outbound }.insert();
+        new AODXCSVOutboundConfiguration { DocumentKey = "NAMES", FileName = "%DOCKEY%-%DOCVER%-*.txt", FileNameTimeStampFormat = "yyyy" }.insert();
+        Assert.Equal("NAMES-2-" + DateTime.Now.ToString("yyyy") + ".txt", EVVINEXDocConfUtility.getFilename("NAMES", "2", AODXDocumentType.CSVDocument));
+
+        var general = new AODXCSVOutboundConfiguration();
+        general.selectForUpdate(true);
+        general.Find(general.__tablehandle());
+        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(general, AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18), general);
+        general.EndFind();
+        general.SysStorageAccountId = "GENERAL";
+        general.SysStorageAccountContainer = "shared";
+        general.update();
+        object[] parms = EVVINEXDocConfUtility.getSysAzureStorageParms("NAMES", "2");
+        Assert.Equal(new[] { "GENERAL", "shared" }, new[] { CastHelper.ObjectToString(PredefinedFunctions.qpeek(parms, 1)), CastHelper.ObjectToString(PredefinedFunctions.qpeek(parms, 2)) });
+    }
 }
 
 namespace Dynamics.AX.Application

@@ -890,7 +890,7 @@ namespace Dynamics.AX.Application
                 fieldList.Add(AODXXMLInboundConfiguration.__k_SysStorageAccountContainer_ID, 0);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)AODXXMLInboundConfiguration).AggregationList(fieldList);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)AODXXMLInboundConfiguration).FirstOnly();
-                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXXMLInboundConfiguration, AODXXMLInboundConfiguration.__k_DocumentKey_ID), new valueNode(_documentKey), 18);
+                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXXMLInboundConfiguration, AODXXMLInboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXXMLInboundConfiguration, AODXXMLInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), AODXXMLInboundConfiguration);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)AODXXMLInboundConfiguration).EndFind();
                 _SysStorageAccountIdParms = AODXXMLInboundConfiguration.SysStorageAccountId;
@@ -1089,7 +1089,7 @@ namespace Dynamics.AX.Application
                 fieldList.Add(AODXXMLOutboundConfiguration.__k_SysStorageAccountContainer_ID, 0);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)AODXXMLOutboundConfiguration).AggregationList(fieldList);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)AODXXMLOutboundConfiguration).FirstOnly();
-                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXXMLOutboundConfiguration, AODXXMLOutboundConfiguration.__k_DocumentKey_ID), new valueNode(_documentKey), 18);
+                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXXMLOutboundConfiguration, AODXXMLOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXXMLOutboundConfiguration, AODXXMLOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), AODXXMLOutboundConfiguration);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)AODXXMLOutboundConfiguration).EndFind();
                 _SysStorageAccountIdParms = AODXXMLOutboundConfiguration.SysStorageAccountId;
@@ -1288,7 +1288,7 @@ namespace Dynamics.AX.Application
                 fieldList.Add(AODXCSVInboundConfiguration.__k_SysStorageAccountContainer_ID, 0);
                 AODXCSVInboundConfiguration.AggregationList(fieldList);
                 AODXCSVInboundConfiguration.FirstOnly();
-                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXCSVInboundConfiguration, AODXCSVInboundConfiguration.__k_DocumentKey_ID), new valueNode(_documentKey), 18);
+                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXCSVInboundConfiguration, AODXCSVInboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXCSVInboundConfiguration, AODXCSVInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), AODXCSVInboundConfiguration);
                 AODXCSVInboundConfiguration.EndFind();
                 _SysStorageAccountIdParms = AODXCSVInboundConfiguration.SysStorageAccountId;
@@ -1487,7 +1487,7 @@ namespace Dynamics.AX.Application
                 fieldList.Add(AODXCSVOutboundConfiguration.__k_SysStorageAccountContainer_ID, 0);
                 AODXCSVOutboundConfiguration.AggregationList(fieldList);
                 AODXCSVOutboundConfiguration.FirstOnly();
-                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXCSVOutboundConfiguration, AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(_documentKey), 18);
+                keyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXCSVOutboundConfiguration, AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(keyCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(AODXCSVOutboundConfiguration, AODXCSVOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), AODXCSVOutboundConfiguration);
                 AODXCSVOutboundConfiguration.EndFind();
                 _SysStorageAccountIdParms = AODXCSVOutboundConfiguration.SysStorageAccountId;
