@@ -548,6 +548,9 @@ namespace Dynamics.AX.Application
             bool isForm = TypeFinder.FindApplicationType(name, x => typeof(FormRun).IsAssignableFrom(x), "Dynamics.AX.Application.Forms") != null;
             var args = new Args();
             args.openMode(mode);
+            // a menu item on a form: the form's current record goes with it
+            FormDataSource current = Current?.DataSources.FirstOrDefault(d => d.Position >= 0);
+            if (current != null) { args.record(current.cursor()); args.caller(Current); }
             Call(() => new MenuFunction(name, isForm ? MenuItemType.Display : MenuItemType.Action).run(args));
         }
 

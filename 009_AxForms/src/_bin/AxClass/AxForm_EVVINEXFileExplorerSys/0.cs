@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
                 item.text(evvinexRemoteHosts.RemoteHostId);
                 item.stateExpanded(true);
                 parentIndex = navigationTree.addItem(0, 0, item);
-                var remoteHostContainers = blobClient.ListContainers();
+                var remoteHostContainers = blobClient.ListContainersSegmentedAsync(null).Result.Results;
                 foreach (Microsoft.WindowsAzure.Storage.Blob.CloudBlobContainer container in remoteHostContainers)
                 {
                     item = new FormTreeItem().VerifyKernelClass() as FormTreeItem;
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
                 var container = blobClient.GetContainerReference(containerName);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)EVVINEXFilesTmpBuffer).Find(EVVINEXFilesTmpBuffer.__tablehandle());
                 ((Microsoft.Dynamics.Ax.Xpp.Common)EVVINEXFilesTmpBuffer).DeleteAll();
-                var containerBlobs = container.ListBlobs(null, false);
+                var containerBlobs = container.ListBlobsSegmentedAsync(null, false, Microsoft.WindowsAzure.Storage.Blob.BlobListingDetails.None, null, null, null, null).Result.Results;
                 foreach (Microsoft.WindowsAzure.Storage.Blob.IListBlobItem blobItem in containerBlobs)
                 {
                     var blob = blobItem as Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob;
