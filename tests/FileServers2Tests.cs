@@ -80,53 +80,83 @@ public class FileServers2Tests : AxTest
     static EVVINEXRemoteHosts Host(AODXRemoteHostType _type)
     {
         var host = new EVVINEXRemoteHosts();
+        host.RemoteHostId = _type.ToString();
         host.RemoteHostType = _type;
+        host.CheckType = AODXRemoteHostCheckType.CompleteCheck;
         return host;
     }
 
+    /// <summary>A remote host of each type with what its sign-in needs, as the remote-host dialog fills it.</summary>
+    static EVVINEXRemoteHosts Host(string _type, string _secret = null)
+    {
+        switch (_type)
+        {
+            case "GCS":
+                var gcs = Host(AODXRemoteHostType.GoogleCloudStorage);
+                gcs.GCType = "service_account";
+                gcs.GCProjectId = "proj-1";
+                gcs.GCPrivateKeyId = "kid-1";
+                gcs.GCClientEmail = "sa@proj-1.iam.gserviceaccount.com";
+                gcs.gcPrivateKeyEdit(true, RSA.Create(2048).ExportPkcs8PrivateKeyPem());
+                return gcs;
+            case "B2":
+                var b2 = Host(AODXRemoteHostType.BackblazeB2);
+                b2.BBKeyId = "key-1";
+                b2.bbApplicationKeyEdit(true, _secret ?? "app-key-1");
+                return b2;
+            case "Dropbox":
+                var dropbox = Host(AODXRemoteHostType.Dropbox);
+                dropbox.dbOAuth2TokenEdit(true, _secret ?? "sl.token-1");
+                return dropbox;
+            default:
+                // the Box key as pasted from the app's JSON config ("\n" for each line end)
+                var box = Host(AODXRemoteHostType.Box);
+                box.BXClientId = "client-1";
+                box.bxClientSecretEdit(true, _secret ?? "secret-1");
+                box.BXEnterpriseId = "4711";
+                box.bxPrivateKeyEdit(true, BoxKey(RSA.Create(2048), "pw-1").Replace("\n", "\\n"));
+                box.bxPrivateKeyPasswordEdit(true, "pw-1");
+                box.BXPublicKeyId = "pub-1";
+                return box;
+        }
+    }
+
+    // The remote-host dialog's complete check: bucket or folder, a file up, listed, down, compared, all deleted.
+    [Theory]
+    [InlineData("GCS")]
+    [InlineData("B2")]
+    [InlineData("Dropbox")]
+    [InlineData("Box")]
+    public void Complete_connection_check_passes(string type) =>
+        Assert.True(new EVVINEXTestRemoteHostConnection(Host(type)).test(), string.Join("\n", Errors()));
+
+    // A refused key, token or secret fails the check with the service's answer logged, not an exception.
+    [Theory]
+    [InlineData("B2", "b2/keys/key-1", "app-key-1", "unauthorized: Invalid application key")]
+    [InlineData("Dropbox", "dropbox/tokens", "sl.token-1", "invalid_access_token: invalid_access_token/")]
+    [InlineData("Box", "box/apps/client-1.json", null, "invalid_client: The client credentials are invalid")]
+    public void Wrong_secret_fails_the_check_with_a_logged_error(string type, string registration, string good, string error)
+    {
+        string file = Path.Combine(ServicesData(Path.GetDirectoryName(registration).Split('/')), Path.GetFileName(registration));
+        File.WriteAllText(file, good ?? System.Text.Json.JsonSerializer.Serialize(new { secret = "secret-1", publicKey = RSA.Create(2048).ExportSubjectPublicKeyInfoPem() }));
+        try
+        {
+            Assert.False(new EVVINEXTestRemoteHostConnection(Host(type, "wrong")).test());
+            Assert.Contains(error, Rows().Select(r => r.ExceptionMessage));
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
     // Each type as the factory makes it from its remote host (the fields the remote-host dialog fills).
-    [Fact]
-    public void Google_cloud_storage_explorer_jobs()
-    {
-        var host = Host(AODXRemoteHostType.GoogleCloudStorage);
-        host.GCType = "service_account";
-        host.GCProjectId = "proj-1";
-        host.GCPrivateKeyId = "kid-1";
-        host.GCClientEmail = "sa@proj-1.iam.gserviceaccount.com";
-        host.gcPrivateKeyEdit(true, RSA.Create(2048).ExportPkcs8PrivateKeyPem());
-        Explore(EVVINEXUtility.initFileServer(host), true);
-    }
-
-    [Fact]
-    public void Backblaze_b2_explorer_jobs()
-    {
-        var host = Host(AODXRemoteHostType.BackblazeB2);
-        host.BBKeyId = "key-1";
-        host.bbApplicationKeyEdit(true, "app-key-1");
-        Explore(EVVINEXUtility.initFileServer(host), true);
-    }
-
-    [Fact]
-    public void Dropbox_explorer_jobs()
-    {
-        var host = Host(AODXRemoteHostType.Dropbox);
-        host.dbOAuth2TokenEdit(true, "sl.token-1");
-        Explore(EVVINEXUtility.initFileServer(host), false);
-    }
-
-    // The Box key as pasted from the app's JSON config ("\n" for each line end).
-    [Fact]
-    public void Box_explorer_jobs()
-    {
-        var host = Host(AODXRemoteHostType.Box);
-        host.BXClientId = "client-1";
-        host.bxClientSecretEdit(true, "secret-1");
-        host.BXEnterpriseId = "4711";
-        host.bxPrivateKeyEdit(true, BoxKey(RSA.Create(2048), "pw-1").Replace("\n", "\\n"));
-        host.bxPrivateKeyPasswordEdit(true, "pw-1");
-        host.BXPublicKeyId = "pub-1";
-        Explore(EVVINEXUtility.initFileServer(host), false);
-    }
+    [Theory]
+    [InlineData("GCS", true)]
+    [InlineData("B2", true)]
+    [InlineData("Dropbox", false)]
+    [InlineData("Box", false)]
+    public void File_explorer_jobs(string type, bool buckets) => Explore(EVVINEXUtility.initFileServer(Host(type)), buckets);
 
     static string BoxKey(RSA key, string password) =>
         key.ExportEncryptedPkcs8PrivateKeyPem(password, new PbeParameters(PbeEncryptionAlgorithm.Aes256Cbc, HashAlgorithmName.SHA256, 10000));
