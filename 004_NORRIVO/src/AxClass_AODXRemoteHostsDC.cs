@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    public partial class AODXRemoteHostsDC : FormDataContract
+    public partial class EVVINEXRemoteHostsDC : FormDataContract
     {
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Description")]
         [DebuggerHidden]
@@ -28,20 +28,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.descriptionProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.descriptionList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.descriptionList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("description");
+                    interceptorStack = stackForName("description");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgt(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgt(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("description");
+                        removeStack("description");
                 }
             }
             else
@@ -61,36 +61,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::description", 177U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.description", 1, "DrameTo LLC");
-                if (arb != null || arc != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::description", 177U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.description", 1, "DrameTo LLC");
+                if (descriptionPreHandler != null || descriptionPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (arb != null)
+                    if (descriptionPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        arb(prePostArgs);
+                        descriptionPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.descriptionProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arc != null)
+                if (descriptionPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arc(prePostArgs);
+                    descriptionPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::description", 177U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::description", 177U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.description", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.description", 1, "DrameTo LLC");
             }
         }
 
@@ -107,20 +107,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.nameProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.nameList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.nameList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("name");
+                    interceptorStack = stackForName("name");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgu(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgu(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("name");
+                        removeStack("name");
                 }
             }
             else
@@ -140,36 +140,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::name", 192U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.name", 1, "DrameTo LLC");
-                if (ard != null || are != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::name", 192U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.name", 1, "DrameTo LLC");
+                if (namePreHandler != null || namePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (ard != null)
+                    if (namePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        ard(prePostArgs);
+                        namePreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.nameProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (are != null)
+                if (namePostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    are(prePostArgs);
+                    namePostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::name", 192U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::name", 192U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.name", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.name", 1, "DrameTo LLC");
             }
         }
 
@@ -186,20 +186,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.keyProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.keyList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.keyList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("key");
+                    interceptorStack = stackForName("key");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgv(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgv(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("key");
+                        removeStack("key");
                 }
             }
             else
@@ -219,36 +219,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::key", 207U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.key", 1, "DrameTo LLC");
-                if (arf != null || arh != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::key", 207U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.key", 1, "DrameTo LLC");
+                if (keyPreHandler != null || keyPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (arf != null)
+                    if (keyPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        arf(prePostArgs);
+                        keyPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.keyProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arh != null)
+                if (keyPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arh(prePostArgs);
+                    keyPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::key", 207U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::key", 207U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.key", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.key", 1, "DrameTo LLC");
             }
         }
 
@@ -265,20 +265,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.endPointSuffixProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.endPointSuffixList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.endPointSuffixList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("endPointSuffix");
+                    interceptorStack = stackForName("endPointSuffix");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgw(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgw(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("endPointSuffix");
+                        removeStack("endPointSuffix");
                 }
             }
             else
@@ -298,36 +298,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::endPointSuffix", 222U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.endPointSuffix", 1, "DrameTo LLC");
-                if (ari != null || arj != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::endPointSuffix", 222U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.endPointSuffix", 1, "DrameTo LLC");
+                if (endPointSuffixPreHandler != null || endPointSuffixPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (ari != null)
+                    if (endPointSuffixPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        ari(prePostArgs);
+                        endPointSuffixPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.endPointSuffixProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arj != null)
+                if (endPointSuffixPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arj(prePostArgs);
+                    endPointSuffixPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::endPointSuffix", 222U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::endPointSuffix", 222U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.endPointSuffix", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.endPointSuffix", 1, "DrameTo LLC");
             }
         }
 
@@ -344,20 +344,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.hostProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.hostList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.hostList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("host");
+                    interceptorStack = stackForName("host");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgx(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgx(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("host");
+                        removeStack("host");
                 }
             }
             else
@@ -377,36 +377,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::host", 237U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.host", 1, "DrameTo LLC");
-                if (ark != null || arl != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::host", 237U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.host", 1, "DrameTo LLC");
+                if (hostPreHandler != null || hostPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (ark != null)
+                    if (hostPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        ark(prePostArgs);
+                        hostPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.hostProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arl != null)
+                if (hostPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arl(prePostArgs);
+                    hostPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::host", 237U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::host", 237U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.host", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.host", 1, "DrameTo LLC");
             }
         }
 
@@ -423,20 +423,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.usernameProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.usernameList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.usernameList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("username");
+                    interceptorStack = stackForName("username");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgy(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgy(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("username");
+                        removeStack("username");
                 }
             }
             else
@@ -456,36 +456,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::username", 252U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.username", 1, "DrameTo LLC");
-                if (arm != null || arn != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::username", 252U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.username", 1, "DrameTo LLC");
+                if (usernamePreHandler != null || usernamePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (arm != null)
+                    if (usernamePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        arm(prePostArgs);
+                        usernamePreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.usernameProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arn != null)
+                if (usernamePostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arn(prePostArgs);
+                    usernamePostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::username", 252U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::username", 252U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.username", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.username", 1, "DrameTo LLC");
             }
         }
 
@@ -502,20 +502,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.passwordProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.passwordList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.passwordList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("password");
+                    interceptorStack = stackForName("password");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fgz(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fgz(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("password");
+                        removeStack("password");
                 }
             }
             else
@@ -535,36 +535,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::password", 267U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.password", 1, "DrameTo LLC");
-                if (aro != null || arp != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::password", 267U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.password", 1, "DrameTo LLC");
+                if (passwordPreHandler != null || passwordPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (aro != null)
+                    if (passwordPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        aro(prePostArgs);
+                        passwordPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.passwordProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arp != null)
+                if (passwordPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arp(prePostArgs);
+                    passwordPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::password", 267U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::password", 267U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.password", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.password", 1, "DrameTo LLC");
             }
         }
 
@@ -581,20 +581,20 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToString(this.asAccessKeyIdProperty.parmValue());
             }
-            if (AODXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count > 0)
+            if (EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> interceptorStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    interceptorStack = avw("asAccessKeyId");
+                    interceptorStack = stackForName("asAccessKeyId");
                     interceptorStack.Push(0);
-                    return Dynamics.AX.Application.AODXRemoteHostsDC.AODXRemoteHostsDCCoCHelper.fha(this, _newValue, n);
+                    return Dynamics.AX.Application.EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fha(this, _newValue, n);
                 }
                 finally
                 {
                     interceptorStack.Pop();
                     if (interceptorStack.Count <= 0)
-                        avx("asAccessKeyId");
+                        removeStack("asAccessKeyId");
                 }
             }
             else
@@ -614,36 +614,36 @@ namespace Dynamics.AX.Application
             bool inPublisherScope = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::asAccessKeyId", 282U);
-                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXRemoteHostsDC.asAccessKeyId", 1, "DrameTo LLC");
-                if (arq != null || arr != null)
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::asAccessKeyId", 282U);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.asAccessKeyId", 1, "DrameTo LLC");
+                if (asAccessKeyIdPreHandler != null || asAccessKeyIdPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (arq != null)
+                    if (asAccessKeyIdPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        arq(prePostArgs);
+                        asAccessKeyIdPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!n)
                     this.asAccessKeyIdProperty.parmValue(_newValue);
                 string result = _newValue;
-                if (arr != null)
+                if (asAccessKeyIdPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    arr(prePostArgs);
+                    asAccessKeyIdPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
                 return result;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.AODXRemoteHostsDC::asAccessKeyId", 282U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_AODXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::asAccessKeyId", 282U);
                 if (inPublisherScope)
-                    ManagedSessionState.LeavePublisherScope("class:AODXRemoteHostsDC.asAccessKeyId", 1, "DrameTo LLC");
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.asAccessKeyId", 1, "DrameTo LLC");
             }
         }
     }

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int asRegionEndPointEnum([In] int _newValue, [In] [DefaultParameterValue(true)] bool _newValueDefaulted)
+        public int avv([In] int _newValue, [In] [DefaultParameterValue(true)] bool _newValueDefaulted)
         {
             XppPrePostArgs xppPrePostArg = null;
             bool flag = false;
@@ -36,13 +36,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::asRegionEndPointEnum", 762);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.asRegionEndPointEnum", 1, "Harbor Pine Ltd");
-                if (EVVINEXRemoteHostsDC.auc != null || EVVINEXRemoteHostsDC.aud != null)
+                if (EVVINEXRemoteHostsDC.asRegionEndPointEnumPreHandler != null || EVVINEXRemoteHostsDC.asRegionEndPointEnumPostHandler != null)
                 {
                     xppPrePostArg = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.auc != null)
+                    if (EVVINEXRemoteHostsDC.asRegionEndPointEnumPreHandler != null)
                     {
                         xppPrePostArg.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.auc(xppPrePostArg);
+                        EVVINEXRemoteHostsDC.asRegionEndPointEnumPreHandler(xppPrePostArg);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArg.getArg("_newValue"));
                     }
                 }
@@ -54,12 +54,12 @@ namespace Dynamics.AX.Application
 
                 num = _newValue;
 
-                if (EVVINEXRemoteHostsDC.aud != null)
+                if (EVVINEXRemoteHostsDC.asRegionEndPointEnumPostHandler != null)
                 {
                     xppPrePostArg.setArg("_newValue", _newValue);
                     xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArg.setReturnValue(num);
-                    EVVINEXRemoteHostsDC.aud(xppPrePostArg);
+                    EVVINEXRemoteHostsDC.asRegionEndPointEnumPostHandler(xppPrePostArg);
                     num = CastHelper.ObjectToInt(xppPrePostArg.getReturnValue());
                 }
             }

@@ -4,21 +4,21 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-    public partial class AODXRemoteHostsDC : FormDataContract
+    public partial class EVVINEXRemoteHostsDC : FormDataContract
     {
-        public partial class AODXRemoteHostsDCCoCHelper
+        public partial class EVVINEXRemoteHostsDCCoCHelper
         {
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bk> constructList = new System.Collections.Generic.List<AODXRemoteHostsDC.bk>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bk> constructList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bk>(4);
             [DebuggerHidden]
-            public static AODXRemoteHostsDC fgq(AODXRemoteHostsDC instance, AODXRemoteHosts arg0)
+            public static EVVINEXRemoteHostsDC fgq(EVVINEXRemoteHostsDC instance, AODXRemoteHosts arg0)
             {
-                var stackEntry = AODXRemoteHostsDC.constructStackPeekOrDefault();
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.constructList != null && stackEntry.Count != 0)
+                var stackEntry = EVVINEXRemoteHostsDC.getSessionStack();
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.constructList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.constructList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.constructList.Count)
                     {
-                        var _this = AODXRemoteHostsDCCoCHelper.constructList[i];
+                        var _this = EVVINEXRemoteHostsDCCoCHelper.constructList[i];
                         var _arg0 = arg0;
                         var _stackEntry = stackEntry;
                         _stackEntry.Pop();
@@ -26,31 +26,31 @@ namespace Dynamics.AX.Application
                         return _this(_arg0);
                     }
                 }
-                return AODXRemoteHostsDC.construct(arg0);
+                return EVVINEXRemoteHostsDC.construct(arg0);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bl> toBase64List = new System.Collections.Generic.List<AODXRemoteHostsDC.bl>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bl> toBase64List = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bl>(4);
             
             public static System.Collections.Generic.List<System.Type> toBase64TypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgr(AODXRemoteHostsDC instance, string arg0)
+            public static string fgr(EVVINEXRemoteHostsDC instance, string arg0)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("toBase64");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.toBase64List != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("toBase64");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.toBase64List != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.toBase64List.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.toBase64List.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.toBase64TypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.toBase64TypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.toBase64TypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.toBase64TypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.toBase64TypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.toBase64TypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.toBase64List.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.toBase64List.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.toBase64List[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.toBase64List[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -63,29 +63,29 @@ namespace Dynamics.AX.Application
                 return instance.toBase64(arg0);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bm> remoteHostIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.bm>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bm> remoteHostIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bm>(4);
             
             public static System.Collections.Generic.List<System.Type> remoteHostIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgs(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgs(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("remoteHostId");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.remoteHostIdList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("remoteHostId");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.remoteHostIdList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.remoteHostIdList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.remoteHostIdList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.remoteHostIdTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.remoteHostIdTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.remoteHostIdTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.remoteHostIdTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.remoteHostIdTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.remoteHostIdTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.remoteHostIdList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.remoteHostIdList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.remoteHostIdList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.remoteHostIdList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -95,33 +95,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmRemoteHostId(arg0
+                return instance.remoteHostId(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bn> descriptionList = new System.Collections.Generic.List<AODXRemoteHostsDC.bn>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bn> descriptionList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bn>(4);
             
             public static System.Collections.Generic.List<System.Type> descriptionTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgt(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgt(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("description");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.descriptionList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("description");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.descriptionList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.descriptionList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.descriptionList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.descriptionTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.descriptionTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.descriptionTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.descriptionTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.descriptionTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.descriptionTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.descriptionList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.descriptionList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.descriptionList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.descriptionList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -131,33 +131,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmDescription(arg0
+                return instance.aui(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bo> nameList = new System.Collections.Generic.List<AODXRemoteHostsDC.bo>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bo> nameList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bo>(4);
             
             public static System.Collections.Generic.List<System.Type> nameTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgu(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgu(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("name");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.nameList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("name");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.nameList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.nameList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.nameList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.nameTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.nameTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.nameTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.nameTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.nameTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.nameTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.nameList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.nameList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.nameList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.nameList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -167,33 +167,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmName(arg0
+                return instance.auj(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bp> keyList = new System.Collections.Generic.List<AODXRemoteHostsDC.bp>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bp> keyList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bp>(4);
             
             public static System.Collections.Generic.List<System.Type> keyTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgv(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgv(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("key");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.keyList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("key");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.keyList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.keyList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.keyList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.keyTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.keyTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.keyTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.keyTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.keyTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.keyTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.keyList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.keyList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.keyList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.keyList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -203,33 +203,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmKey(arg0
+                return instance.auk(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bq> endPointSuffixList = new System.Collections.Generic.List<AODXRemoteHostsDC.bq>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bq> endPointSuffixList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bq>(4);
             
             public static System.Collections.Generic.List<System.Type> endPointSuffixTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgw(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgw(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("endPointSuffix");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.endPointSuffixList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("endPointSuffix");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.endPointSuffixList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.endPointSuffixList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.endPointSuffixList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.endPointSuffixTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.endPointSuffixTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.endPointSuffixTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.endPointSuffixTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.endPointSuffixTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.endPointSuffixTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.endPointSuffixList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.endPointSuffixList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.endPointSuffixList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.endPointSuffixList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -239,33 +239,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmEndPointSuffix(arg0
+                return instance.aul(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.br> hostList = new System.Collections.Generic.List<AODXRemoteHostsDC.br>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.br> hostList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.br>(4);
             
             public static System.Collections.Generic.List<System.Type> hostTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgx(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgx(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("host");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.hostList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("host");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.hostList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.hostList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.hostList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.hostTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.hostTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.hostTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.hostTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.hostTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.hostTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.hostList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.hostList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.hostList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.hostList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -275,33 +275,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmHost(arg0
+                return instance.aum(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bs> usernameList = new System.Collections.Generic.List<AODXRemoteHostsDC.bs>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bs> usernameList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bs>(4);
             
             public static System.Collections.Generic.List<System.Type> usernameTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgy(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgy(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("username");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.usernameList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("username");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.usernameList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.usernameList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.usernameList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.usernameTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.usernameTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.usernameTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.usernameTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.usernameTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.usernameTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.usernameList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.usernameList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.usernameList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.usernameList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -311,33 +311,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmUsername(arg0
+                return instance.aun(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bt> passwordList = new System.Collections.Generic.List<AODXRemoteHostsDC.bt>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bt> passwordList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bt>(4);
             
             public static System.Collections.Generic.List<System.Type> passwordTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fgz(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fgz(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("password");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.passwordList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("password");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.passwordList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.passwordList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.passwordList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.passwordTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.passwordTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.passwordTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.passwordTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.passwordTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.passwordTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.passwordList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.passwordList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.passwordList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.passwordList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -347,33 +347,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmPassword(arg0
+                return instance.auo(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bu> asAccessKeyIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.bu>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bu> asAccessKeyIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bu>(4);
             
             public static System.Collections.Generic.List<System.Type> asAccessKeyIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fha(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fha(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("asAccessKeyId");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.asAccessKeyIdList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("asAccessKeyId");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.asAccessKeyIdTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.asAccessKeyIdTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.asAccessKeyIdTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.asAccessKeyIdList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -383,33 +383,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmAsAccessKeyId(arg0
+                return instance.aup(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bv> asSecretKeyList = new System.Collections.Generic.List<AODXRemoteHostsDC.bv>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bv> asSecretKeyList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bv>(4);
             
             public static System.Collections.Generic.List<System.Type> asSecretKeyTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fhb(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fhb(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("asSecretKey");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.asSecretKeyList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("asSecretKey");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.asSecretKeyList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.asSecretKeyTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.asSecretKeyTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.asSecretKeyTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.asSecretKeyTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.asSecretKeyTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.asSecretKeyTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.asSecretKeyList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.asSecretKeyList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -419,33 +419,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmAsSecretKey(arg0
+                return instance.asSecretKeyTarget(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bw> bbKeyIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.bw>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bw> bbKeyIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bw>(4);
             
             public static System.Collections.Generic.List<System.Type> bbKeyIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fhc(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fhc(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("bbKeyId");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.bbKeyIdList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("bbKeyId");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.bbKeyIdList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.bbKeyIdTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.bbKeyIdTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.bbKeyIdTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.bbKeyIdTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.bbKeyIdTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.bbKeyIdTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.bbKeyIdList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.bbKeyIdList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -455,33 +455,33 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmBbKeyId(arg0
+                return instance.bbKeyIdTarget(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bx> bbApplicationKeyList = new System.Collections.Generic.List<AODXRemoteHostsDC.bx>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bx> bbApplicationKeyList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bx>(4);
             
             public static System.Collections.Generic.List<System.Type> bbApplicationKeyTypeList = new System.Collections.Generic.List<System.Type>(4);
             [DebuggerHidden]
-            public static string fhd(AODXRemoteHostsDC instance, string arg0, bool 
+            public static string fhd(EVVINEXRemoteHostsDC instance, string arg0, bool 
             _call)
             {
-                var stackEntry = instance.AccessCheckPeekOrDefault("bbApplicationKey");
-                if(stackEntry != null && AODXRemoteHostsDCCoCHelper.bbApplicationKeyList != null && stackEntry.Count != 0)
+                var stackEntry = instance.stackForName("bbApplicationKey");
+                if(stackEntry != null && EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList != null && stackEntry.Count != 0)
                 {
                     int i;
-                    if((i = stackEntry.Peek()) < AODXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count)
+                    if((i = stackEntry.Peek()) < EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count)
                     {
-                        while(i < AODXRemoteHostsDCCoCHelper.bbApplicationKeyTypeList.Count && (!((object)instance).GetType().Equals(AODXRemoteHostsDCCoCHelper.bbApplicationKeyTypeList[i]) && !((object)instance).GetType().IsSubclassOf(AODXRemoteHostsDCCoCHelper.bbApplicationKeyTypeList[i])))
+                        while(i < EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyTypeList.Count && (!((object)instance).GetType().Equals(EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyTypeList[i]) && !((object)instance).GetType().IsSubclassOf(EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyTypeList[i])))
                             ++i;
-                        if (i >= AODXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count)
+                        if (i >= EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count)
                         {
                             stackEntry.Pop();
                             stackEntry.Push(i);
                         }
                         else
                         {
-                            var _this = AODXRemoteHostsDCCoCHelper.bbApplicationKeyList[i];
+                            var _this = EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList[i];
                             var _instance = instance;
                             var _arg0 = arg0;
                             var _stackEntry = stackEntry;
@@ -491,123 +491,123 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmBbApplicationKey(arg0
+                return instance.bbApplicationKeyTarget(arg0
                 , _call);
             }
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.bz> bxClientIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.bz>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.bz> bxClientIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.bz>(4);
             
             public static System.Collections.Generic.List<System.Type> bxClientIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.ca> bxEnterpriseIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.ca>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.ca> bxEnterpriseIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.ca>(4);
             
             public static System.Collections.Generic.List<System.Type> bxEnterpriseIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cb> bxPublicKeyIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.cb>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cb> bxPublicKeyIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cb>(4);
             
             public static System.Collections.Generic.List<System.Type> bxPublicKeyIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cc> bxClientSecretList = new System.Collections.Generic.List<AODXRemoteHostsDC.cc>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cc> bxClientSecretList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cc>(4);
             
             public static System.Collections.Generic.List<System.Type> bxClientSecretTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cd> bxPrivateKeyList = new System.Collections.Generic.List<AODXRemoteHostsDC.cd>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cd> bxPrivateKeyList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cd>(4);
             
             public static System.Collections.Generic.List<System.Type> bxPrivateKeyTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.ce> bxPrivateKeyPasswordList = new System.Collections.Generic.List<AODXRemoteHostsDC.ce>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.ce> bxPrivateKeyPasswordList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.ce>(4);
             
             public static System.Collections.Generic.List<System.Type> bxPrivateKeyPasswordTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cf> dbOAuth2TokenList = new System.Collections.Generic.List<AODXRemoteHostsDC.cf>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cf> dbOAuth2TokenList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cf>(4);
             
             public static System.Collections.Generic.List<System.Type> dbOAuth2TokenTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cg> gcTypeList = new System.Collections.Generic.List<AODXRemoteHostsDC.cg>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cg> gcTypeList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cg>(4);
             
             public static System.Collections.Generic.List<System.Type> gcTypeTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.ch> gcProjectIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.ch>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.ch> gcProjectIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.ch>(4);
             
             public static System.Collections.Generic.List<System.Type> gcProjectIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.ci> gcPrivateKeyIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.ci>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.ci> gcPrivateKeyIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.ci>(4);
             
             public static System.Collections.Generic.List<System.Type> gcPrivateKeyIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cj> gcClientEmailList = new System.Collections.Generic.List<AODXRemoteHostsDC.cj>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cj> gcClientEmailList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cj>(4);
             
             public static System.Collections.Generic.List<System.Type> gcClientEmailTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.ck> gcPrivateKeyList = new System.Collections.Generic.List<AODXRemoteHostsDC.ck>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.ck> gcPrivateKeyList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.ck>(4);
             
             public static System.Collections.Generic.List<System.Type> gcPrivateKeyTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cl> gdServiceAccountEmailList = new System.Collections.Generic.List<AODXRemoteHostsDC.cl>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cl> gdServiceAccountEmailList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cl>(4);
             
             public static System.Collections.Generic.List<System.Type> gdServiceAccountEmailTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cm> gdUserEmailList = new System.Collections.Generic.List<AODXRemoteHostsDC.cm>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cm> gdUserEmailList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cm>(4);
             
             public static System.Collections.Generic.List<System.Type> gdUserEmailTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cn> gdPrivateKeyList = new System.Collections.Generic.List<AODXRemoteHostsDC.cn>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cn> gdPrivateKeyList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cn>(4);
             
             public static System.Collections.Generic.List<System.Type> gdPrivateKeyTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.co> odAuthorityList = new System.Collections.Generic.List<AODXRemoteHostsDC.co>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.co> odAuthorityList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.co>(4);
             
             public static System.Collections.Generic.List<System.Type> odAuthorityTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cp> odClientIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.cp>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cp> odClientIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cp>(4);
             
             public static System.Collections.Generic.List<System.Type> odClientIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cq> odUserIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.cq>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cq> odUserIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cq>(4);
             
             public static System.Collections.Generic.List<System.Type> odUserIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cr> odClientSecretList = new System.Collections.Generic.List<AODXRemoteHostsDC.cr>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cr> odClientSecretList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cr>(4);
             
             public static System.Collections.Generic.List<System.Type> odClientSecretTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cs> osContainerIdList = new System.Collections.Generic.List<AODXRemoteHostsDC.cs>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cs> osContainerIdList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cs>(4);
             
             public static System.Collections.Generic.List<System.Type> osContainerIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.ct> osEndpointsList = new System.Collections.Generic.List<AODXRemoteHostsDC.ct>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.ct> osEndpointsList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.ct>(4);
             
             public static System.Collections.Generic.List<System.Type> osEndpointsTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cu> osUserNameList = new System.Collections.Generic.List<AODXRemoteHostsDC.cu>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cu> osUserNameList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cu>(4);
             
             public static System.Collections.Generic.List<System.Type> osUserNameTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cv> osPasswordList = new System.Collections.Generic.List<AODXRemoteHostsDC.cv>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cv> osPasswordList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cv>(4);
             
             public static System.Collections.Generic.List<System.Type> osPasswordTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cw> wdUrlList = new System.Collections.Generic.List<AODXRemoteHostsDC.cw>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cw> wdUrlList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cw>(4);
             
             public static System.Collections.Generic.List<System.Type> wdUrlTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cx> wdUserNameList = new System.Collections.Generic.List<AODXRemoteHostsDC.cx>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cx> wdUserNameList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cx>(4);
             
             public static System.Collections.Generic.List<System.Type> wdUserNameTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cy> wdPasswordList = new System.Collections.Generic.List<AODXRemoteHostsDC.cy>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cy> wdPasswordList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cy>(4);
             
             public static System.Collections.Generic.List<System.Type> wdPasswordTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.cz> remoteHostTypeList = new System.Collections.Generic.List<AODXRemoteHostsDC.cz>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.cz> remoteHostTypeList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.cz>(4);
             
             public static System.Collections.Generic.List<System.Type> remoteHostTypeTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.da> defaultEndPointsProtocolList = new System.Collections.Generic.List<AODXRemoteHostsDC.da>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.da> defaultEndPointsProtocolList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.da>(4);
             
             public static System.Collections.Generic.List<System.Type> defaultEndPointsProtocolTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<AODXRemoteHostsDC.db> asRegionEndPointEnumList = new System.Collections.Generic.List<AODXRemoteHostsDC.db>(4);
+            public static System.Collections.Generic.List<EVVINEXRemoteHostsDC.db> asRegionEndPointEnumList = new System.Collections.Generic.List<EVVINEXRemoteHostsDC.db>(4);
             
             public static System.Collections.Generic.List<System.Type> asRegionEndPointEnumTypeList = new System.Collections.Generic.List<System.Type>(4);
         }

@@ -20,13 +20,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdPrivateKey", 0x228);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdPrivateKey", 1, "DrameTo LLC");
-                if ((ata != null) || (atb != null))
+                if ((gdPrivateKeyPreHandler != null) || (gdPrivateKeyPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ata != null)
+                    if (gdPrivateKeyPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        ata(args);
+                        gdPrivateKeyPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -34,12 +34,12 @@ namespace Dynamics.AX.Application
                 {
                     this.gdPrivateKeyProperty.parmValue(_newValue);
                 }
-                if (atb != null)
+                if (gdPrivateKeyPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    atb(args);
+                    gdPrivateKeyPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -66,16 +66,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("gdPrivateKey");
+                    stack = this.stackForName("gdPrivateKey");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.gdPrivateKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhs(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("gdPrivateKey");
+                        this.removeStack("gdPrivateKey");
                     }
                 }
             }
@@ -91,13 +91,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdServiceAccountEmail", 0x20a);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdServiceAccountEmail", 1, "DrameTo LLC");
-                if ((asw != null) || (asx != null))
+                if ((gdServiceAccountEmailPreHandler != null) || (gdServiceAccountEmailPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (asw != null)
+                    if (gdServiceAccountEmailPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        asw(args);
+                        gdServiceAccountEmailPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -105,12 +105,12 @@ namespace Dynamics.AX.Application
                 {
                     this.gdServiceAccountEmailProperty.parmValue(_newValue);
                 }
-                if (asx != null)
+                if (gdServiceAccountEmailPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    asx(args);
+                    gdServiceAccountEmailPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -137,16 +137,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("gdUserEmail");
+                    stack = this.stackForName("gdUserEmail");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.gdUserEmail(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhr(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("gdUserEmail");
+                        this.removeStack("gdUserEmail");
                     }
                 }
             }
@@ -162,13 +162,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdUserEmail", 0x219);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdUserEmail", 1, "DrameTo LLC");
-                if ((asy != null) || (asz != null))
+                if ((gdUserEmailPreHandler != null) || (gdUserEmailPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (asy != null)
+                    if (gdUserEmailPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        asy(args);
+                        gdUserEmailPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -176,12 +176,12 @@ namespace Dynamics.AX.Application
                 {
                     this.gdUserEmailProperty.parmValue(_newValue);
                 }
-                if (asz != null)
+                if (gdUserEmailPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    asz(args);
+                    gdUserEmailPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -208,16 +208,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("odAuthority");
+                    stack = this.stackForName("odAuthority");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.odAuthority(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fht(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("odAuthority");
+                        this.removeStack("odAuthority");
                     }
                 }
             }
@@ -233,13 +233,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odAuthority", 0x237);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odAuthority", 1, "DrameTo LLC");
-                if ((atc != null) || (atd != null))
+                if ((odAuthorityPreHandler != null) || (odAuthorityPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (atc != null)
+                    if (odAuthorityPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atc(args);
+                        odAuthorityPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -247,12 +247,12 @@ namespace Dynamics.AX.Application
                 {
                     this.odAuthorityProperty.parmValue(_newValue);
                 }
-                if (atd != null)
+                if (odAuthorityPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    atd(args);
+                    odAuthorityPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -276,13 +276,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odClientId", 0x246);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odClientId", 1, "DrameTo LLC");
-                if ((ate != null) || (atf != null))
+                if ((odClientIdPreHandler != null) || (odClientIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ate != null)
+                    if (odClientIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        ate(args);
+                        odClientIdPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -290,12 +290,12 @@ namespace Dynamics.AX.Application
                 {
                     this.odClientIdProperty.parmValue(_newValue);
                 }
-                if (atf != null)
+                if (odClientIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    atf(args);
+                    odClientIdPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -322,16 +322,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("odClientId");
+                    stack = this.stackForName("odClientId");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.odClientId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhu(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("odClientId");
+                        this.removeStack("odClientId");
                     }
                 }
             }
@@ -350,16 +350,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("odClientSecret");
+                    stack = this.stackForName("odClientSecret");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.odClientSecret(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhw(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("odClientSecret");
+                        this.removeStack("odClientSecret");
                     }
                 }
             }
@@ -375,13 +375,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odClientSecret", 0x264);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odClientSecret", 1, "DrameTo LLC");
-                if ((ati != null) || (atj != null))
+                if ((odClientSecretPreHandler != null) || (odClientSecretPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (ati != null)
+                    if (odClientSecretPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        ati(args);
+                        odClientSecretPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -389,12 +389,12 @@ namespace Dynamics.AX.Application
                 {
                     this.odClientSecretProperty.parmValue(_newValue);
                 }
-                if (atj != null)
+                if (odClientSecretPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    atj(args);
+                    odClientSecretPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -421,16 +421,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("odUserId");
+                    stack = this.stackForName("odUserId");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.odUserId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhv(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("odUserId");
+                        this.removeStack("odUserId");
                     }
                 }
             }
@@ -446,13 +446,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odUserId", 0x255);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odUserId", 1, "DrameTo LLC");
-                if ((atg != null) || (ath != null))
+                if ((odUserIdPreHandler != null) || (odUserIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (atg != null)
+                    if (odUserIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atg(args);
+                        odUserIdPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -460,12 +460,12 @@ namespace Dynamics.AX.Application
                 {
                     this.odUserIdProperty.parmValue(_newValue);
                 }
-                if (ath != null)
+                if (odUserIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    ath(args);
+                    odUserIdPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -492,16 +492,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("osContainerId");
+                    stack = this.stackForName("osContainerId");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.osContainerId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhx(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("osContainerId");
+                        this.removeStack("osContainerId");
                     }
                 }
             }
@@ -517,13 +517,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::osContainerId", 0x273);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.osContainerId", 1, "DrameTo LLC");
-                if ((atk != null) || (atl != null))
+                if ((osContainerIdPreHandler != null) || (osContainerIdPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (atk != null)
+                    if (osContainerIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atk(args);
+                        osContainerIdPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -531,12 +531,12 @@ namespace Dynamics.AX.Application
                 {
                     this.osContainerIdProperty.parmValue(_newValue);
                 }
-                if (atl != null)
+                if (osContainerIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_newValue);
-                    atl(args);
+                    osContainerIdPostHandler(args);
                     return CastHelper.ObjectToString(args.getReturnValue());
                 }
                 return _newValue;
@@ -563,16 +563,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.CoCReentrancyGuard("osEndpoints");
+                    stack = this.stackForName("osEndpoints");
                     stack.Push(0);
-                    return EVVINEXRemoteHostsDCCoCHelper.osEndpoints(this, _newValue, n);
+                    return EVVINEXRemoteHostsDCCoCHelper.fhy(this, _newValue, n);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.CoCReentrancyRelease("osEndpoints");
+                        this.removeStack("osEndpoints");
                     }
                 }
             }

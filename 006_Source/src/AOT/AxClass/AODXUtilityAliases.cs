@@ -6,3 +6,4 @@ global using EVVINEXInit = Dynamics.AX.Application.AODXInit;
 global using AODXGetModVersionClass = Dynamics.AX.Application.EVVINEXGetModVersionClass;
 global using EVVINEXLogTable = Dynamics.AX.Application.AODXLogTable;
 global using AODXTestRemoteHostConnection = Dynamics.AX.Application.EVVINEXTestRemoteHostConnection;
+global using AODXRemoteHostsDC = Dynamics.AX.Application.EVVINEXRemoteHostsDC;

@@ -5,15 +5,15 @@ using System.Linq;
 
 namespace Dynamics.AX.Application
 {
-    public partial class AODXRemoteHostsDC 
+    public partial class EVVINEXRemoteHostsDC 
     {
-        public partial class AODXRemoteHostsDCCoCHelper
+        public partial class EVVINEXRemoteHostsDCCoCHelper
         {
             [DebuggerHidden]
-            public static string fhe(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhe(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> bxClientIdIndex = instance.GetIndexerStack("bxClientId");
+                    Stack<int> bxClientIdIndex = instance.stackForName("bxClientId");
                     if (bxClientIdIndex != null &&
                         bxClientIdList != null &&
                         bxClientIdIndex.Count > 0)
@@ -40,13 +40,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.bxClientId_pre_CoC(_value, _raise);
+                return instance.bxClientIdTarget(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhf(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhf(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> bxEnterpriseIdIndex = instance.GetIndexerStack("bxEnterpriseId");
+                    Stack<int> bxEnterpriseIdIndex = instance.stackForName("bxEnterpriseId");
                     if (bxEnterpriseIdIndex != null &&
                         bxEnterpriseIdList != null &&
                         bxEnterpriseIdIndex.Count > 0)
@@ -73,13 +73,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.bxEnterpriseId_pre_CoC(_value, _raise);
+                return instance.bxEnterpriseIdTarget(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhg(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhg(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> bxPublicKeyIdIndex = instance.GetIndexerStack("bxPublicKeyId");
+                    Stack<int> bxPublicKeyIdIndex = instance.stackForName("bxPublicKeyId");
                     if (bxPublicKeyIdIndex != null &&
                         bxPublicKeyIdList != null &&
                         bxPublicKeyIdIndex.Count > 0)
@@ -106,13 +106,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.bxPublicKeyId_pre_CoC(_value, _raise);
+                return instance.bxPublicKeyIdTarget(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhh(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhh(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> bxClientSecretIndex = instance.GetIndexerStack("bxClientSecret");
+                    Stack<int> bxClientSecretIndex = instance.stackForName("bxClientSecret");
                     if (bxClientSecretIndex != null &&
                         bxClientSecretList != null &&
                         bxClientSecretIndex.Count > 0)
@@ -139,13 +139,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.bxClientSecret_pre_CoC(_value, _raise);
+                return instance.bxClientSecretTarget(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhi(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhi(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> bxPrivateKeyIndex = instance.GetIndexerStack("bxPrivateKey");
+                    Stack<int> bxPrivateKeyIndex = instance.stackForName("bxPrivateKey");
                     if (bxPrivateKeyIndex != null &&
                         bxPrivateKeyList != null &&
                         bxPrivateKeyIndex.Count > 0)
@@ -172,13 +172,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.bxPrivateKey_pre_CoC(_value, _raise);
+                return instance.bxPrivateKeyTarget(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhj(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhj(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> bxPrivateKeyPasswordIndex = instance.GetIndexerStack("bxPrivateKeyPassword");
+                    Stack<int> bxPrivateKeyPasswordIndex = instance.stackForName("bxPrivateKeyPassword");
                     if (bxPrivateKeyPasswordIndex != null &&
                         bxPrivateKeyPasswordList != null &&
                         bxPrivateKeyPasswordIndex.Count > 0)
@@ -205,13 +205,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.bxPrivateKeyPassword_pre_CoC(_value, _raise);
+                return instance.auy(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhk(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhk(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> dbOAuth2TokenIndex = instance.GetIndexerStack("dbOAuth2Token");
+                    Stack<int> dbOAuth2TokenIndex = instance.stackForName("dbOAuth2Token");
                     if (dbOAuth2TokenIndex != null &&
                         dbOAuth2TokenList != null &&
                         dbOAuth2TokenIndex.Count > 0)
@@ -238,13 +238,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.dbOAuth2Token_pre_CoC(_value, _raise);
+                return instance.auz(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhl(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhl(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gcTypeIndex = instance.GetIndexerStack("gcType");
+                    Stack<int> gcTypeIndex = instance.stackForName("gcType");
                     if (gcTypeIndex != null &&
                         gcTypeList != null &&
                         gcTypeIndex.Count > 0)
@@ -271,13 +271,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gcType_pre_CoC(_value, _raise);
+                return instance.ava(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhm(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhm(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gcProjectIdIndex = instance.GetIndexerStack("gcProjectId");
+                    Stack<int> gcProjectIdIndex = instance.stackForName("gcProjectId");
                     if (gcProjectIdIndex != null &&
                         gcProjectIdList != null &&
                         gcProjectIdIndex.Count > 0)
@@ -304,13 +304,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gcProjectId_pre_CoC(_value, _raise);
+                return instance.avb(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhn(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhn(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gcPrivateKeyIdIndex = instance.GetIndexerStack("gcPrivateKeyId");
+                    Stack<int> gcPrivateKeyIdIndex = instance.stackForName("gcPrivateKeyId");
                     if (gcPrivateKeyIdIndex != null &&
                         gcPrivateKeyIdList != null &&
                         gcPrivateKeyIdIndex.Count > 0)
@@ -337,13 +337,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gcPrivateKeyId_pre_CoC(_value, _raise);
+                return instance.avc(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fho(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fho(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gcClientEmailIndex = instance.GetIndexerStack("gcClientEmail");
+                    Stack<int> gcClientEmailIndex = instance.stackForName("gcClientEmail");
                     if (gcClientEmailIndex != null &&
                         gcClientEmailList != null &&
                         gcClientEmailIndex.Count > 0)
@@ -370,13 +370,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gcClientEmail_pre_CoC(_value, _raise);
+                return instance.avd(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhp(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhp(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gcPrivateKeyIndex = instance.GetIndexerStack("gcPrivateKey");
+                    Stack<int> gcPrivateKeyIndex = instance.stackForName("gcPrivateKey");
                     if (gcPrivateKeyIndex != null &&
                         gcPrivateKeyList != null &&
                         gcPrivateKeyIndex.Count > 0)
@@ -403,13 +403,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gcPrivateKey_pre_CoC(_value, _raise);
+                return instance.ave(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhq(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhq(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gdServiceAccountEmailIndex = instance.GetIndexerStack("gdServiceAccountEmail");
+                    Stack<int> gdServiceAccountEmailIndex = instance.stackForName("gdServiceAccountEmail");
                     if (gdServiceAccountEmailIndex != null &&
                         gdServiceAccountEmailList != null &&
                         gdServiceAccountEmailIndex.Count > 0)
@@ -436,13 +436,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gdServiceAccountEmail_pre_CoC(_value, _raise);
+                return instance.gdServiceAccountEmailImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhr(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhr(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gdUserEmailIndex = instance.GetIndexerStack("gdUserEmail");
+                    Stack<int> gdUserEmailIndex = instance.stackForName("gdUserEmail");
                     if (gdUserEmailIndex != null &&
                         gdUserEmailList != null &&
                         gdUserEmailIndex.Count > 0)
@@ -469,13 +469,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gdUserEmail_pre_CoC(_value, _raise);
+                return instance.gdUserEmailImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhs(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhs(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> gdPrivateKeyIndex = instance.GetIndexerStack("gdPrivateKey");
+                    Stack<int> gdPrivateKeyIndex = instance.stackForName("gdPrivateKey");
                     if (gdPrivateKeyIndex != null &&
                         gdPrivateKeyList != null &&
                         gdPrivateKeyIndex.Count > 0)
@@ -502,13 +502,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gdPrivateKey_pre_CoC(_value, _raise);
+                return instance.gdPrivateKeyImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fht(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fht(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> odAuthorityIndex = instance.GetIndexerStack("odAuthority");
+                    Stack<int> odAuthorityIndex = instance.stackForName("odAuthority");
                     if (odAuthorityIndex != null &&
                         odAuthorityList != null &&
                         odAuthorityIndex.Count > 0)
@@ -535,13 +535,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.odAuthority_pre_CoC(_value, _raise);
+                return instance.odAuthorityImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhu(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhu(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> odClientIdIndex = instance.GetIndexerStack("odClientId");
+                    Stack<int> odClientIdIndex = instance.stackForName("odClientId");
                     if (odClientIdIndex != null &&
                         odClientIdList != null &&
                         odClientIdIndex.Count > 0)
@@ -568,13 +568,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.odClientId_pre_CoC(_value, _raise);
+                return instance.odClientIdImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhv(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhv(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> odUserIdIndex = instance.GetIndexerStack("odUserId");
+                    Stack<int> odUserIdIndex = instance.stackForName("odUserId");
                     if (odUserIdIndex != null &&
                         odUserIdList != null &&
                         odUserIdIndex.Count > 0)
@@ -601,13 +601,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.odUserId_pre_CoC(_value, _raise);
+                return instance.odUserIdImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhw(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhw(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> odClientSecretIndex = instance.GetIndexerStack("odClientSecret");
+                    Stack<int> odClientSecretIndex = instance.stackForName("odClientSecret");
                     if (odClientSecretIndex != null &&
                         odClientSecretList != null &&
                         odClientSecretIndex.Count > 0)
@@ -634,13 +634,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.odClientSecret_pre_CoC(_value, _raise);
+                return instance.odClientSecretImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhx(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhx(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> osContainerIdIndex = instance.GetIndexerStack("osContainerId");
+                    Stack<int> osContainerIdIndex = instance.stackForName("osContainerId");
                     if (osContainerIdIndex != null &&
                         osContainerIdList != null &&
                         osContainerIdIndex.Count > 0)
@@ -667,13 +667,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.osContainerId_pre_CoC(_value, _raise);
+                return instance.osContainerIdImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhy(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhy(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> osEndpointsIndex = instance.GetIndexerStack("osEndpoints");
+                    Stack<int> osEndpointsIndex = instance.stackForName("osEndpoints");
                     if (osEndpointsIndex != null &&
                         osEndpointsList != null &&
                         osEndpointsIndex.Count > 0)
@@ -700,13 +700,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.osEndpoints_pre_CoC(_value, _raise);
+                return instance.osEndpointsImpl(_value, _raise);
             }
             [DebuggerHidden]
-            public static string fhz(AODXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
+            public static string fhz(EVVINEXRemoteHostsDC instance, System.String _value, System.Boolean _raise)
             {
                 {
-                    Stack<int> osUserNameIndex = instance.GetIndexerStack("osUserName");
+                    Stack<int> osUserNameIndex = instance.stackForName("osUserName");
                     if (osUserNameIndex != null &&
                         osUserNameList != null &&
                         osUserNameIndex.Count > 0)
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.osUserName_pre_CoC(_value, _raise);
+                return instance.osUserNameImpl(_value, _raise);
             }
         }
     }

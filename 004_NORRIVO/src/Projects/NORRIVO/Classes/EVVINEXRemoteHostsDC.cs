@@ -25,13 +25,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.osEndpoints", 1, "Example Publisher Inc");
-                if (atm != null || atn != null)
+                if (osEndpointsPreHandler != null || osEndpointsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (atm != null)
+                    if (osEndpointsPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atm(args);
+                        osEndpointsPreHandler(args);
                         _newValue =
                             (string)
                             CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -42,14 +42,14 @@ namespace Dynamics.AX.Application
                     this.osEndpointsProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (atn != null)
+                if (osEndpointsPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    atn(args);
+                    osEndpointsPostHandler(args);
                     result =
                         (string)
                         CastHelper.ObjectToString(args.getReturnValue());
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("osUserName");
+                _stack = this.stackForName("osUserName");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fhz(this, _newValue, n);
             }
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("osUserName");
+                    this.removeStack("osUserName");
                 }
             }
         }
@@ -119,13 +119,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.osUserName", 1, "Example Publisher Inc");
-                if (ato != null || atp != null)
+                if (osUserNamePreHandler != null || osUserNamePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ato != null)
+                    if (osUserNamePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        ato(args);
+                        osUserNamePreHandler(args);
                         _newValue =
                             (string)
                             CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -136,14 +136,14 @@ namespace Dynamics.AX.Application
                     this.osUserNameProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (atp != null)
+                if (osUserNamePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    atp(args);
+                    osUserNamePostHandler(args);
                     result =
                         (string)
                         CastHelper.ObjectToString(args.getReturnValue());
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("osPassword");
+                _stack = this.stackForName("osPassword");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fia(this, _newValue, n);
             }
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("osPassword");
+                    this.removeStack("osPassword");
                 }
             }
         }
@@ -213,13 +213,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.osPassword", 1, "Example Publisher Inc");
-                if (atq != null || atr != null)
+                if (osPasswordPreHandler != null || osPasswordPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (atq != null)
+                    if (osPasswordPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atq(args);
+                        osPasswordPreHandler(args);
                         _newValue =
                             (string)
                             CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -230,14 +230,14 @@ namespace Dynamics.AX.Application
                     this.osPasswordProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (atr != null)
+                if (osPasswordPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    atr(args);
+                    osPasswordPostHandler(args);
                     result =
                         (string)
                         CastHelper.ObjectToString(args.getReturnValue());
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("wdUrl");
+                _stack = this.stackForName("wdUrl");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fib(this, _newValue, n);
             }
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("wdUrl");
+                    this.removeStack("wdUrl");
                 }
             }
         }
@@ -307,13 +307,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.wdUrl", 1, "Example Publisher Inc");
-                if (ats != null || att != null)
+                if (wdUrlPreHandler != null || wdUrlPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (ats != null)
+                    if (wdUrlPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        ats(args);
+                        wdUrlPreHandler(args);
                         _newValue =
                             (string)
                             CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -324,14 +324,14 @@ namespace Dynamics.AX.Application
                     this.wdUrlProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (att != null)
+                if (wdUrlPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    att(args);
+                    wdUrlPostHandler(args);
                     result =
                         (string)
                         CastHelper.ObjectToString(args.getReturnValue());
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("wdUserName");
+                _stack = this.stackForName("wdUserName");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fic(this, _newValue, n);
             }
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("wdUserName");
+                    this.removeStack("wdUserName");
                 }
             }
         }
@@ -399,13 +399,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.wdUserName", 1, "Example Publisher Inc");
-                if (atu != null || atv != null)
+                if (wdUserNamePreHandler != null || wdUserNamePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (atu != null)
+                    if (wdUserNamePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atu(args);
+                        wdUserNamePreHandler(args);
                         _newValue =
                             (string)
                             CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -416,14 +416,14 @@ namespace Dynamics.AX.Application
                     this.wdUserNameProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (atv != null)
+                if (wdUserNamePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    atv(args);
+                    wdUserNamePostHandler(args);
                     result =
                         (string)
                         CastHelper.ObjectToString(args.getReturnValue());
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("wdPassword");
+                _stack = this.stackForName("wdPassword");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fid(this, _newValue, n);
             }
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("wdPassword");
+                    this.removeStack("wdPassword");
                 }
             }
         }
@@ -491,13 +491,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.wdPassword", 1, "Example Publisher Inc");
-                if (atw != null || atx != null)
+                if (wdPasswordPreHandler != null || wdPasswordPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (atw != null)
+                    if (wdPasswordPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        atw(args);
+                        wdPasswordPreHandler(args);
                         _newValue =
                             (string)
                             CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -508,14 +508,14 @@ namespace Dynamics.AX.Application
                     this.wdPasswordProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (atx != null)
+                if (wdPasswordPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    atx(args);
+                    wdPasswordPostHandler(args);
                     result =
                         (string)
                         CastHelper.ObjectToString(args.getReturnValue());
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("remoteHostType");
+                _stack = this.stackForName("remoteHostType");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fie(this, _newValue, n);
             }
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("remoteHostType");
+                    this.removeStack("remoteHostType");
                 }
             }
         }
@@ -582,13 +582,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.remoteHostType", 1, "Example Publisher Inc");
-                if (aty != null || atz != null)
+                if (remoteHostTypePreHandler != null || remoteHostTypePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (aty != null)
+                    if (remoteHostTypePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        aty(args);
+                        remoteHostTypePreHandler(args);
                         _newValue =
                             (int)
                             CastHelper.ObjectToInt(args.getArg("_newValue"));
@@ -599,14 +599,14 @@ namespace Dynamics.AX.Application
                     this.remoteHostTypeProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (atz != null)
+                if (remoteHostTypePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    atz(args);
+                    remoteHostTypePostHandler(args);
                     result =
                         (int)
                         CastHelper.ObjectToInt(args.getReturnValue());
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("defaultEndPointsProtocol");
+                _stack = this.stackForName("defaultEndPointsProtocol");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fif(this, _newValue, n);
             }
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("defaultEndPointsProtocol");
+                    this.removeStack("defaultEndPointsProtocol");
                 }
             }
         }
@@ -676,13 +676,13 @@ namespace Dynamics.AX.Application
                     EnterPublisherScope(
                         "class:EVVINEXRemoteHostsDC.defaultEndPointsProtocol", 1,
                         "Example Publisher Inc");
-                if (aua != null || aub != null)
+                if (defaultEndPointsProtocolPreHandler != null || defaultEndPointsProtocolPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (aua != null)
+                    if (defaultEndPointsProtocolPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        aua(args);
+                        defaultEndPointsProtocolPreHandler(args);
                         _newValue =
                             (int)
                             CastHelper.ObjectToInt(args.getArg("_newValue"));
@@ -693,14 +693,14 @@ namespace Dynamics.AX.Application
                     this.defaultEndPointsProtocolProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (aub != null)
+                if (defaultEndPointsProtocolPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(
                         XppEventHandlerCalledWhen.
                             Post);
                     args.setReturnValue(result);
-                    aub(args);
+                    defaultEndPointsProtocolPostHandler(args);
                     result =
                         (int)
                         CastHelper.ObjectToInt(args.getReturnValue());
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _stack = null;
             try
             {
-                _stack = this.avw("asRegionEndPointEnum");
+                _stack = this.stackForName("asRegionEndPointEnum");
                 _stack.Push(0);
                 return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fig(this, _newValue, n);
             }
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
                 _stack.Pop();
                 if (_stack.Count <= 0)
                 {
-                    this.avx("asRegionEndPointEnum");
+                    this.removeStack("asRegionEndPointEnum");
                 }
             }
         }

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class EVVINEXRemoteHostsDC : Microsoft.Dynamics.Ax.Xpp.FormDataContract
+    public partial class EVVINEXRemoteHostsDC : FormDataContract
     {
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ASSecretKey")]
@@ -43,16 +43,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("asSecretKey");
+                coreF = stackForName("asSecretKey");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.asSecretKey((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhb((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("asSecretKey");
+                    removeStack("asSecretKey");
                 }
             }
         }
@@ -132,16 +132,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bbKeyId");
+                coreF = stackForName("bbKeyId");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bbKeyId((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhc((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bbKeyId");
+                    removeStack("bbKeyId");
                 }
             }
         }
@@ -221,16 +221,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bbApplicationKey");
+                coreF = stackForName("bbApplicationKey");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bbApplicationKey((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhd((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bbApplicationKey");
+                    removeStack("bbApplicationKey");
                 }
             }
         }
@@ -310,16 +310,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bxClientId");
+                coreF = stackForName("bxClientId");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bxClientId((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhe((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bxClientId");
+                    removeStack("bxClientId");
                 }
             }
         }
@@ -399,16 +399,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bxEnterpriseId");
+                coreF = stackForName("bxEnterpriseId");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseId((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhf((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bxEnterpriseId");
+                    removeStack("bxEnterpriseId");
                 }
             }
         }
@@ -488,16 +488,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bxPublicKeyId");
+                coreF = stackForName("bxPublicKeyId");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyId((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhg((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bxPublicKeyId");
+                    removeStack("bxPublicKeyId");
                 }
             }
         }
@@ -577,16 +577,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bxClientSecret");
+                coreF = stackForName("bxClientSecret");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bxClientSecret((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhh((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bxClientSecret");
+                    removeStack("bxClientSecret");
                 }
             }
         }
@@ -666,16 +666,16 @@ namespace Dynamics.AX.Application
             Stack<int> coreF = null;
             try
             {
-                coreF = enterDynamicScope("bxPrivateKey");
+                coreF = stackForName("bxPrivateKey");
                 coreF.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.bxPrivateKey((EVVINEXRemoteHostsDC)(this), _newValue, n);
+                return EVVINEXRemoteHostsDCCoCHelper.fhi((EVVINEXRemoteHostsDC)(this), _newValue, n);
             }
             finally
             {
                 coreF.Pop();
                 if ((coreF.Count <= 0))
                 {
-                    leaveDynamicScope("bxPrivateKey");
+                    removeStack("bxPrivateKey");
                 }
             }
         }

@@ -5,14 +5,14 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public partial class AODXRemoteHostsDC : FormDataContract
+    public partial class EVVINEXRemoteHostsDC : FormDataContract
     {
-        public partial class AODXRemoteHostsDCCoCHelper
+        public partial class EVVINEXRemoteHostsDCCoCHelper
         {
             [DebuggerHidden()]
-            public static string fia(AODXRemoteHostsDC instance, string arg0, bool n)
+            public static string fia(EVVINEXRemoteHostsDC instance, string arg0, bool n)
             {
-                Stack<int> stack = instance.avw("osPassword");
+                Stack<int> stack = instance.stackForName("osPassword");
                 if (stack != null && osPasswordList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = osPasswordList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             string _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -39,13 +39,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.avp(arg0, n);
+                return instance.osPasswordImpl(arg0, n);
             }
 
             [DebuggerHidden()]
-            public static string fib(AODXRemoteHostsDC instance, string arg0, bool n)
+            public static string fib(EVVINEXRemoteHostsDC instance, string arg0, bool n)
             {
-                Stack<int> stack = instance.avw("wdUrl");
+                Stack<int> stack = instance.stackForName("wdUrl");
                 if (stack != null && wdUrlList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = wdUrlList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             string _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -72,13 +72,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.avq(arg0, n);
+                return instance.wdUrlImpl(arg0, n);
             }
 
             [DebuggerHidden()]
-            public static string fic(AODXRemoteHostsDC instance, string arg0, bool n)
+            public static string fic(EVVINEXRemoteHostsDC instance, string arg0, bool n)
             {
-                Stack<int> stack = instance.avw("wdUserName");
+                Stack<int> stack = instance.stackForName("wdUserName");
                 if (stack != null && wdUserNameList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = wdUserNameList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             string _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.avr(arg0, n);
+                return instance.wdUserNameImpl(arg0, n);
             }
 
             [DebuggerHidden()]
-            public static string fid(AODXRemoteHostsDC instance, string arg0, bool n)
+            public static string fid(EVVINEXRemoteHostsDC instance, string arg0, bool n)
             {
-                Stack<int> stack = instance.avw("wdPassword");
+                Stack<int> stack = instance.stackForName("wdPassword");
                 if (stack != null && wdPasswordList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = wdPasswordList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             string _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -138,13 +138,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.avs(arg0, n);
+                return instance.wdPasswordImpl(arg0, n);
             }
 
             [DebuggerHidden()]
-            public static int fie(AODXRemoteHostsDC instance, int arg0, bool n)
+            public static int fie(EVVINEXRemoteHostsDC instance, int arg0, bool n)
             {
-                Stack<int> stack = instance.avw("remoteHostType");
+                Stack<int> stack = instance.stackForName("remoteHostType");
                 if (stack != null && remoteHostTypeList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = remoteHostTypeList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             int _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -171,13 +171,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.avt(arg0, n);
+                return instance.remoteHostTypeImpl(arg0, n);
             }
 
             [DebuggerHidden()]
-            public static int fif(AODXRemoteHostsDC instance, int arg0, bool n)
+            public static int fif(EVVINEXRemoteHostsDC instance, int arg0, bool n)
             {
-                Stack<int> stack = instance.avw("defaultEndPointsProtocol");
+                Stack<int> stack = instance.stackForName("defaultEndPointsProtocol");
                 if (stack != null && defaultEndPointsProtocolList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = defaultEndPointsProtocolList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             int _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -204,13 +204,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.avu(arg0, n);
+                return instance.defaultEndPointsProtocolImpl(arg0, n);
             }
 
             [DebuggerHidden()]
-            public static int fig(AODXRemoteHostsDC instance, int arg0, bool n)
+            public static int fig(EVVINEXRemoteHostsDC instance, int arg0, bool n)
             {
-                Stack<int> stack = instance.avw("asRegionEndPointEnum");
+                Stack<int> stack = instance.stackForName("asRegionEndPointEnum");
                 if (stack != null && asRegionEndPointEnumList != null && stack.Count > 0)
                 {
                     int position = stack.Peek();
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var @delegate = asRegionEndPointEnumList[position];
-                            AODXRemoteHostsDC _instance = instance;
+                            EVVINEXRemoteHostsDC _instance = instance;
                             int _arg0 = arg0;
                             var localStack = stack;
                             localStack.Pop();
@@ -241,48 +241,48 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate string bu(AODXRemoteHostsDC p0, string p1);
-        public delegate int db(AODXRemoteHostsDC p0, int p1);
-        public delegate string bv(AODXRemoteHostsDC p0, string p1);
-        public delegate string bx(AODXRemoteHostsDC p0, string p1);
-        public delegate string bw(AODXRemoteHostsDC p0, string p1);
-        public delegate string bz(AODXRemoteHostsDC p0, string p1);
-        public delegate string cc(AODXRemoteHostsDC p0, string p1);
-        public delegate string ca(AODXRemoteHostsDC p0, string p1);
-        public delegate string cd(AODXRemoteHostsDC p0, string p1);
-        public delegate string ce(AODXRemoteHostsDC p0, string p1);
-        public delegate string cb(AODXRemoteHostsDC p0, string p1);
-        public delegate AODXRemoteHostsDC bk(AODXRemoteHosts p0);
-        public delegate string cf(AODXRemoteHostsDC p0, string p1);
-        public delegate int da(AODXRemoteHostsDC p0, int p1);
-        public delegate string bn(AODXRemoteHostsDC p0, string p1);
-        public delegate string bq(AODXRemoteHostsDC p0, string p1);
-        public delegate string cj(AODXRemoteHostsDC p0, string p1);
-        public delegate string ck(AODXRemoteHostsDC p0, string p1);
-        public delegate string ci(AODXRemoteHostsDC p0, string p1);
-        public delegate string ch(AODXRemoteHostsDC p0, string p1);
-        public delegate string cg(AODXRemoteHostsDC p0, string p1);
-        public delegate string cn(AODXRemoteHostsDC p0, string p1);
-        public delegate string cl(AODXRemoteHostsDC p0, string p1);
-        public delegate string cm(AODXRemoteHostsDC p0, string p1);
-        public delegate string br(AODXRemoteHostsDC p0, string p1);
-        public delegate string bp(AODXRemoteHostsDC p0, string p1);
-        public delegate string bo(AODXRemoteHostsDC p0, string p1);
-        public delegate string co(AODXRemoteHostsDC p0, string p1);
-        public delegate string cp(AODXRemoteHostsDC p0, string p1);
-        public delegate string cr(AODXRemoteHostsDC p0, string p1);
-        public delegate string cq(AODXRemoteHostsDC p0, string p1);
-        public delegate string cs(AODXRemoteHostsDC p0, string p1);
-        public delegate string ct(AODXRemoteHostsDC p0, string p1);
-        public delegate string cv(AODXRemoteHostsDC p0, string p1);
-        public delegate string cu(AODXRemoteHostsDC p0, string p1);
-        public delegate string bt(AODXRemoteHostsDC p0, string p1);
-        public delegate string bm(AODXRemoteHostsDC p0, string p1);
-        public delegate int cz(AODXRemoteHostsDC p0, int p1);
-        public delegate string bl(AODXRemoteHostsDC p0, string p1);
-        public delegate string bs(AODXRemoteHostsDC p0, string p1);
-        public delegate string cy(AODXRemoteHostsDC p0, string p1);
-        public delegate string cw(AODXRemoteHostsDC p0, string p1);
-        public delegate string cx(AODXRemoteHostsDC p0, string p1);
+        public delegate string bu(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate int db(EVVINEXRemoteHostsDC p0, int p1);
+        public delegate string bv(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bx(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bw(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bz(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cc(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string ca(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cd(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string ce(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cb(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate EVVINEXRemoteHostsDC bk(AODXRemoteHosts p0);
+        public delegate string cf(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate int da(EVVINEXRemoteHostsDC p0, int p1);
+        public delegate string bn(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bq(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cj(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string ck(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string ci(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string ch(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cg(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cn(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cl(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cm(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string br(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bp(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bo(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string co(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cp(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cr(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cq(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cs(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string ct(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cv(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cu(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bt(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bm(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate int cz(EVVINEXRemoteHostsDC p0, int p1);
+        public delegate string bl(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string bs(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cy(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cw(EVVINEXRemoteHostsDC p0, string p1);
+        public delegate string cx(EVVINEXRemoteHostsDC p0, string p1);
     }
 }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("bxPrivateKeyPassword");
+                System.Collections.Generic.Stack<int> context = this.stackForName("bxPrivateKeyPassword");
                 try
                 {
                     context.Push(0);
@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("bxPrivateKeyPassword");
+                        this.removeStack("bxPrivateKeyPassword");
                     }
                 }
             }
@@ -48,13 +48,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKeyPassword", 417);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPrivateKeyPassword", 1, "DrameTo LLC");
-                if ((asi != null) || (asj != null))
+                if ((bxPrivateKeyPasswordPreHandler != null) || (bxPrivateKeyPasswordPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (asi != null)
+                    if (bxPrivateKeyPasswordPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        asi(xppPrePostArgs);
+                        bxPrivateKeyPasswordPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -62,12 +62,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.bxPrivateKeyPasswordProperty.parmValue(_newValue);
                 }
-                if (asj != null)
+                if (bxPrivateKeyPasswordPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    asj(xppPrePostArgs);
+                    bxPrivateKeyPasswordPostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("dbOAuth2Token");
+                System.Collections.Generic.Stack<int> context = this.stackForName("dbOAuth2Token");
                 try
                 {
                     context.Push(0);
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("dbOAuth2Token");
+                        this.removeStack("dbOAuth2Token");
                     }
                 }
             }
@@ -119,13 +119,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::dbOAuth2Token", 432);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.dbOAuth2Token", 1, "DrameTo LLC");
-                if ((ask != null) || (asl != null))
+                if ((dbOAuth2TokenPreHandler != null) || (dbOAuth2TokenPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (ask != null)
+                    if (dbOAuth2TokenPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        ask(xppPrePostArgs);
+                        dbOAuth2TokenPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -133,12 +133,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.dbOAuth2TokenProperty.parmValue(_newValue);
                 }
-                if (asl != null)
+                if (dbOAuth2TokenPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    asl(xppPrePostArgs);
+                    dbOAuth2TokenPostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.gcTypeList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("gcType");
+                System.Collections.Generic.Stack<int> context = this.stackForName("gcType");
                 try
                 {
                     context.Push(0);
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("gcType");
+                        this.removeStack("gcType");
                     }
                 }
             }
@@ -190,13 +190,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcType", 447);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gcType", 1, "DrameTo LLC");
-                if ((asm != null) || (asn != null))
+                if ((gcTypePreHandler != null) || (gcTypePostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (asm != null)
+                    if (gcTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        asm(xppPrePostArgs);
+                        gcTypePreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -204,12 +204,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.gcTypeProperty.parmValue(_newValue);
                 }
-                if (asn != null)
+                if (gcTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    asn(xppPrePostArgs);
+                    gcTypePostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.gcProjectIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("gcProjectId");
+                System.Collections.Generic.Stack<int> context = this.stackForName("gcProjectId");
                 try
                 {
                     context.Push(0);
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("gcProjectId");
+                        this.removeStack("gcProjectId");
                     }
                 }
             }
@@ -261,13 +261,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcProjectId", 462);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gcProjectId", 1, "DrameTo LLC");
-                if ((aso != null) || (asp != null))
+                if ((gcProjectIdPreHandler != null) || (gcProjectIdPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aso != null)
+                    if (gcProjectIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        aso(xppPrePostArgs);
+                        gcProjectIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -275,12 +275,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.gcProjectIdProperty.parmValue(_newValue);
                 }
-                if (asp != null)
+                if (gcProjectIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    asp(xppPrePostArgs);
+                    gcProjectIdPostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("gcPrivateKeyId");
+                System.Collections.Generic.Stack<int> context = this.stackForName("gcPrivateKeyId");
                 try
                 {
                     context.Push(0);
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("gcPrivateKeyId");
+                        this.removeStack("gcPrivateKeyId");
                     }
                 }
             }
@@ -332,13 +332,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcPrivateKeyId", 477);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gcPrivateKeyId", 1, "DrameTo LLC");
-                if ((asq != null) || (asr != null))
+                if ((gcPrivateKeyIdPreHandler != null) || (gcPrivateKeyIdPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (asq != null)
+                    if (gcPrivateKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        asq(xppPrePostArgs);
+                        gcPrivateKeyIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -346,12 +346,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.gcPrivateKeyIdProperty.parmValue(_newValue);
                 }
-                if (asr != null)
+                if (gcPrivateKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    asr(xppPrePostArgs);
+                    gcPrivateKeyIdPostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.gcClientEmailList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("gcClientEmail");
+                System.Collections.Generic.Stack<int> context = this.stackForName("gcClientEmail");
                 try
                 {
                     context.Push(0);
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("gcClientEmail");
+                        this.removeStack("gcClientEmail");
                     }
                 }
             }
@@ -403,13 +403,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcClientEmail", 492);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gcClientEmail", 1, "DrameTo LLC");
-                if ((ass != null) || (ast != null))
+                if ((gcClientEmailPreHandler != null) || (gcClientEmailPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (ass != null)
+                    if (gcClientEmailPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        ass(xppPrePostArgs);
+                        gcClientEmailPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -417,12 +417,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.gcClientEmailProperty.parmValue(_newValue);
                 }
-                if (ast != null)
+                if (gcClientEmailPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    ast(xppPrePostArgs);
+                    gcClientEmailPostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("gcPrivateKey");
+                System.Collections.Generic.Stack<int> context = this.stackForName("gcPrivateKey");
                 try
                 {
                     context.Push(0);
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("gcPrivateKey");
+                        this.removeStack("gcPrivateKey");
                     }
                 }
             }
@@ -474,13 +474,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcPrivateKey", 507);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gcPrivateKey", 1, "DrameTo LLC");
-                if ((asu != null) || (asv != null))
+                if ((gcPrivateKeyPreHandler != null) || (gcPrivateKeyPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (asu != null)
+                    if (gcPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        asu(xppPrePostArgs);
+                        gcPrivateKeyPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -488,12 +488,12 @@ namespace Dynamics.AX.Application
                 {
                     aodxremoteHostsDC.gcPrivateKeyProperty.parmValue(_newValue);
                 }
-                if (asv != null)
+                if (gcPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_newValue);
-                    asv(xppPrePostArgs);
+                    gcPrivateKeyPostHandler(xppPrePostArgs);
                     _newValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> context = this.GetContext("gdServiceAccountEmail");
+                System.Collections.Generic.Stack<int> context = this.stackForName("gdServiceAccountEmail");
                 try
                 {
                     context.Push(0);
@@ -528,11 +528,11 @@ namespace Dynamics.AX.Application
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        this.RemoveContext("gdServiceAccountEmail");
+                        this.removeStack("gdServiceAccountEmail");
                     }
                 }
             }
-            return this.avf(_newValue, n);
+            return this.gdServiceAccountEmailImpl(_newValue, n);
         }
     }
 }
