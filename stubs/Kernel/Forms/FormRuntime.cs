@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A form data source: the records of its query, a current record (the cursor), marks.</summary>
-    public class FormDataSource : FormObjectSet
+    public partial class FormDataSource : FormObjectSet
     {
         public string Name { get; internal set; }
         public TableInfo Table { get; internal set; }
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
             {
                 Common c = cursor().makeRecord();
                 c.Load(row);
-                records.Add(c);
+                if (Joined(c)) records.Add(c);
             }
             Position = -1;
             if (records.Count > 0) positionTo(0); else { cursor().SetNullCursor(); Activate(); }
@@ -264,6 +264,7 @@ namespace Dynamics.AX.Application
         /// <summary>The kernel calls active when the current record changes; an error there is shown in the infolog and the form stays open.</summary>
         private void Activate()
         {
+            RefreshJoined();
             try { active(); }
             catch (Exception e) { while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException; Global.error(e.Message); }
         }
@@ -281,6 +282,7 @@ namespace Dynamics.AX.Application
             if (Dirty) write();
             Common c = cursor();
             c.SetNullCursor();
+            InitJoinFields();
             c.initValue();
             initValue();
             records.Add(c.makeRecord());
