@@ -30,6 +30,11 @@ public static class S3
                     + "<Message>The request signature we calculated does not match the signature you provided.</Message></Error>");
                 return;
             }
+            if (req.Method == "POST" && req.Query.ContainsKey("delete"))
+            {
+                await DeleteObjects(ctx, target + rest.TrimEnd('/'), host);
+                return;
+            }
             var msg = new HttpRequestMessage(new HttpMethod(req.Method), target + rest + req.QueryString);
             if (req.ContentLength > 0 || req.Headers.TransferEncoding.Count > 0)
                 msg.Content = new StreamContent(req.Body);
@@ -46,6 +51,24 @@ public static class S3
                 if (h.Key is not ("Transfer-Encoding" or "Connection")) ctx.Response.Headers[h.Key] = h.Value.ToArray();
             await res.Content.CopyToAsync(ctx.Response.Body);
         }));
+    }
+
+    /// <summary>DeleteObjects (POST /?delete): each key is deleted on its own, as s3rver fails a multiple delete
+    /// that holds a folder marker (KEY/) together with keys under it.</summary>
+    static async Task DeleteObjects(HttpContext ctx, string bucketUrl, string host)
+    {
+        var keys = (await System.Xml.Linq.XDocument.LoadAsync(ctx.Request.Body, System.Xml.Linq.LoadOptions.None, ctx.RequestAborted)).Descendants().Where(e => e.Name.LocalName == "Key").Select(e => e.Value).ToList();
+        var deleted = new List<string>();
+        foreach (string key in keys.OrderByDescending(k => k.Length))
+        {
+            var msg = new HttpRequestMessage(HttpMethod.Delete, bucketUrl + "/" + string.Join("/", key.Split('/').Select(Uri.EscapeDataString)));
+            msg.Headers.Host = host;
+            using var res = await client.SendAsync(msg);
+            if (res.IsSuccessStatusCode) deleted.Add(key);
+        }
+        ctx.Response.ContentType = "application/xml";
+        await ctx.Response.WriteAsync("<?xml version=\"1.0\" encoding=\"UTF-8\"?><DeleteResult xmlns=\"http://s3.amazonaws.com/doc/2006-03-01/\">"
+            + string.Concat(deleted.Select(k => "<Deleted><Key>" + System.Security.SecurityElement.Escape(k) + "</Key></Deleted>")) + "</DeleteResult>");
     }
 
     /// <summary>AWS Signature Version 4 of the request, with the real host, against the secret of a known access key.</summary>
