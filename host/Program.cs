@@ -56,6 +56,7 @@ static class Program
                         string[] e = arg(2).Split(' ', 2);
                         if (arg(1) == "export") DMF.Export(e[0], e[1]); else if (arg(1) == "import") DMF.Import(e[0], e[1]); else goto default;
                         break;
+                    case "batch": Batch.RunWaiting(); break;
                     case "new": Client.New(arg(1)); break;
                     case "delete": Client.Delete(arg(1)); break;
                     case "quit": Environment.Exit(0); break;

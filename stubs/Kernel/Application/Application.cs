@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
     public enum InfoLevel { Info = 0, Warning = 1, Error = 3 }
 
     /// <summary>The infolog: the lines the session has shown.</summary>
-    public class Info : XppObjectBase
+    public partial class Info : XppObjectBase
     {
         public static readonly Info Current = new Info();
         private readonly List<(InfoLevel level, string text)> lines = new List<(InfoLevel, string)>();
@@ -63,8 +63,9 @@ namespace Dynamics.AX.Application
 
         internal int Add(InfoLevel level, string text)
         {
-            lines.Add((level, text ?? ""));
-            Added?.Invoke(level, text ?? "");
+            text = string.Concat(Prefixes.Select(p => p + "\t")) + (text ?? "");
+            lines.Add((level, text));
+            Added?.Invoke(level, text);
             return (int)level;
         }
     }

@@ -1,6 +1,6 @@
 // Stand-in of the D365 host: the SysOperation framework (controller, service base, its attributes), execute
-// permission and DictClass.callStatic. Not the product's code. A controller runs its service operation synchronously
-// here; the execution mode is kept so that a controller can be queued as a batch task later.
+// permission and DictClass.callStatic. Not the product's code. A controller runs its service operation synchronously,
+// or, when the user answers its dialog's batch question with yes, goes into batch (Batch.cs) and runs at 'batch'.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -50,8 +50,14 @@ namespace Dynamics.AX.Application
         public virtual string caption() => defaultCaption();
         protected virtual string defaultCaption() => className;
 
-        /// <summary>Starts the operation: here it runs at once (the dialog is accepted as it stands).</summary>
-        public virtual void startOperation() => run();
+        /// <summary>Starts the operation: the dialog asks whether to run it in batch (default no: it runs at once).</summary>
+        public virtual void startOperation()
+        {
+            if (showDialog && Box.yesNo(caption() + ": batch processing?", DialogButton.No) == DialogButton.Yes)
+                Batch.Add(this);
+            else
+                run();
+        }
 
         public virtual void run()
         {

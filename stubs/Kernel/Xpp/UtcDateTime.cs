@@ -18,7 +18,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
 
 namespace Dynamics.AX.Application
 {
-    public static class DateTimeUtil
+    public static partial class DateTimeUtil
     {
         public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime utcNow() => DateTime.UtcNow;
     }

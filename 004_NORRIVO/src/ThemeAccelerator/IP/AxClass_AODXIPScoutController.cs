@@ -8,6 +8,21 @@ namespace Dynamics.AX.Application
     [SysOperationJournaledParametersAttribute(true)]
     public class AODXIPScoutController : SysOperationServiceController
     {
+        public static readonly int __k_AODXIPScoutControllerId;
+
+        static AODXIPScoutController()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType(nameof(AODXIPScoutController));
+                __k_AODXIPScoutControllerId = PredefinedFunctions.ClassName2Id(nameof(AODXIPScoutController));
+            }
+            catch (Exception exception)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+
         protected AODXIPScoutController()
         {
             if (__shouldCallNew(typeof(AODXIPScoutController)))

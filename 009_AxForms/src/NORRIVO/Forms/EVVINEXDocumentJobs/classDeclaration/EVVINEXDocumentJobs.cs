@@ -26,6 +26,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _BatchJob_qr;
         public FormFunctionButtonControl ChangeStatus;
+        private BatchJobDataSource BatchJob_ds;
+        private LogButton logButtonControl;
         public Form form;
         public EVVINEXDocumentJobs element;
         private xArgs xArgs;

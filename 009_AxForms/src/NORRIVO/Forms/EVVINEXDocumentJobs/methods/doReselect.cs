@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     {
         
         [DebuggerHidden]
-        public override void doReselect()
+        public void doReselect()
         {
             if (EVVINEXDocumentJobsCoCHelper.doReselectList.Count > 0)
             {
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void updateStatus([In] bool _enabled)
+        public void updateStatus([In] bool _enabled)
         {
             if (EVVINEXDocumentJobsCoCHelper.updateStatusList.Count > 0)
             {
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void showLog()
+        public void showLog()
         {
             if (EVVINEXDocumentJobsCoCHelper.showLogList.Count > 0)
             {

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application.Forms
 {
     using System;
+    using Microsoft.Dynamics.Ax.Xpp;
 
     public class EVVINEXLogTable : FormRun
     {
@@ -80,18 +81,18 @@ namespace Dynamics.AX.Application.Forms
             registerExtensionDataMethods.Invoke(this);
         }
 
-        private static Dynamics.AX.Application.EVVINEXLogTable asLogTable(Microsoft.Dynamics.Ax.Xpp.Common record)
+        private static Dynamics.AX.Application.AODXLogTable asLogTable(Microsoft.Dynamics.Ax.Xpp.Common record)
         {
-            Dynamics.AX.Application.EVVINEXLogTable logTable = null;
+            Dynamics.AX.Application.AODXLogTable logTable = null;
 
             if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                logTable = record.GetMapTable() as Dynamics.AX.Application.EVVINEXLogTable;
+                logTable = record.GetMapTable() as Dynamics.AX.Application.AODXLogTable;
             }
 
             if (logTable == null)
             {
-                logTable = new Dynamics.AX.Application.EVVINEXLogTable();
+                logTable = new Dynamics.AX.Application.AODXLogTable();
                 logTable.SetNullCursor();
             }
 
@@ -123,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 base.init();
 
-                query().dataSourceTable(Dynamics.AX.Application.EVVINEXLogTable.__k_EVVINEXLogTableId).addSortField(61444, Microsoft.Dynamics.Ax.Xpp.SortOrder.Descending);
+                query().dataSourceTable(Dynamics.AX.Application.AODXLogTable.__k_AODXLogTableId).addSortField(61444, Microsoft.Dynamics.Ax.Xpp.SortOrder.Descending);
             }
         }
 
@@ -150,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void clicked()
             {
-                Dynamics.AX.Application.EVVINEXLogTable logTable = EVVINEXLogTable.asLogTable(form.EVVINEXLogTable_ds.getFirst(1));
+                Dynamics.AX.Application.AODXLogTable logTable = EVVINEXLogTable.asLogTable(form.EVVINEXLogTable_ds.getFirst(1));
 
                 if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(logTable))
                 {

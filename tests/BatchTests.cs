@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.WindowsAzure.Storage;
+using Microsoft.WindowsAzure.Storage.Blob;
+using Xunit;
+
+/// <summary>Batch: a controller put in batch runs at the batch server's turn with its log kept; the file cleanup job's retention rule.</summary>
+public class BatchTests : AxTest
+{
+    private const string Suffix = "core.windows.net;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1";
+    private const string AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
+
+    public BatchTests()
+    {
+        LocalServices.Ensure();
+        AODXInit.initData();
+        var h = new EVVINEXRemoteHosts { RemoteHostId = "SYS", RemoteHostType = AODXRemoteHostType.AzureBlobStorage, Name = "devstoreaccount1", DefaultEndPointsProtocol = AODXAzureStorageEndPointsProtocol.http, EndPointSuffix = Suffix };
+        h.keyEdit(true, AccountKey);
+        h.insert();
+        AODXParameters p = AODXParameters.find(true, false);
+        p.DefaultSysStorageAccountId = "SYS";
+        p.update();
+    }
+
+    private static CloudBlobContainer Container(string name) =>
+        CloudStorageAccount.Parse("DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=" + AccountKey + ";EndpointSuffix=" + Suffix).CreateCloudBlobClient().GetContainerReference(name);
+
+    private static string Text(string container, string name) =>
+        Container(container).GetBlockBlobReference(name).ExistsAsync().Result ? Container(container).GetBlockBlobReference(name).DownloadTextAsync().Result : null;
+
+    private static void RunDocument(bool inBatch)
+    {
+        Box.Answer = (text, defaultButton) => inBatch ? DialogButton.Yes : DialogButton.No;
+        var contract = new AODXDocumentDataContract();
+        contract.parmDocumentKey("CSVOUT");
+        contract.parmDocumentVersion("1");
+        var args = new Args();
+        args.parmObject(contract);
+        try { new MenuFunction("AODXDocumentController", MenuItemType.Action).run(args); } finally { Box.Answer = null; }
+    }
+
+    [Fact]
+    public void A_document_run_in_batch_waits_for_the_batch_server_then_writes_the_file_of_a_direct_run_and_keeps_its_log()
+    {
+        foreach (string k in new[] { "B", "A" }) new AODXQueries { QueryKey = k, Description = "query " + k }.insert();
+        new EVVINEXQueryTree { QueryKey = "Q", AutoNum = 1, QueryObjectType = AODXQueryObjectType.DataSource, TableName = "AODXQueries" }.insert();
+        new EVVINEXDocuments { DocumentKey = "CSVOUT", DocumentType = AODXDocumentType.CSVDocument, DocumentFlowDirection = AODXDocumentFlowDirection.Outbound }.insert();
+        new AODXDocumentVersions { DocumentKey = "CSVOUT", DocumentVersion = "1" }.insert();
+        new AODXCSVOutboundConfiguration { DocumentKey = "CSVOUT", DocumentVersion = "1", Separator = ";", HeaderVisible = NoYes.Yes, FileName = "%DOCKEY%.csv" }.insert();
+        new Dynamics.AX.Application.AODXCSVOutboundInstructions { DocumentKey = "CSVOUT", DocumentVersion = "1", AutoNum = 1, InstructionType = AODXCSVOutboundInstructionType.Query, QueryKey = "Q" }.insert();
+        new Dynamics.AX.Application.AODXCSVOutboundInstructions { DocumentKey = "CSVOUT", DocumentVersion = "1", AutoNum = 2, InstructionParent = 1, ListOrder = 1, InstructionType = AODXCSVOutboundInstructionType.Element, TableName = "AODXQueries", FieldName = "QueryKey", HeaderElementText = "Key" }.insert();
+        RunDocument(false);
+        string direct = Text("csvout-1", "CSVOUT.csv");
+        Container("csvout-1").GetBlockBlobReference("CSVOUT.csv").DeleteAsync().Wait();
+
+        RunDocument(true);
+        Assert.Null(Text("csvout-1", "CSVOUT.csv"));
+        Assert.Equal(1, Batch.RunWaiting());
+
+        Assert.Empty(Errors());
+        Assert.Equal(direct, Text("csvout-1", "CSVOUT.csv"));
+        Client.Open("EVVINEXDocumentJobs");
+        var job = (BatchJob)Client.Current.DataSources.Single().Records.Single();
+        Assert.Equal(BatchStatus.Finished, job.Status);
+        Assert.Equal(0, Batch.RunWaiting());
+    }
+
+    [Fact]
+    public void Cleanup_deletes_the_logged_files_older_than_the_retention_period_and_their_rows_and_nothing_without_a_period()
+    {
+        string c = "cleanup" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        Container(c).CreateIfNotExistsAsync().Wait();
+        foreach (string f in new[] { "old.csv", "new.csv" })
+        {
+            Container(c).GetBlockBlobReference(f).UploadTextAsync(f).Wait();
+            EVVINEXUtility.insertIntoLogTable("SYS", "DOC", "1", c, f, 1);
+        }
+        var old = new AODXLogTable();
+        old.Find(old.__tablehandle());
+        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(old, AODXLogTable.__k_FileName_ID), new valueNode("old.csv"), binNode.Equal), old);
+        old.EndFind();
+        old.FieldSet(DateTime.UtcNow.AddDays(-3), Database.CreatedDateTimeField);
+        old.update();
+
+        new MenuFunction("EVVINEXFileCleanupController", MenuItemType.Action).run(new Args());   // no retention period: all kept
+        Assert.Equal("old.csv", Text(c, "old.csv"));
+
+        AODXParameters p = AODXParameters.find(true, false);
+        p.FileRetentionPeriod = 2;
+        p.update();
+        new MenuFunction("EVVINEXFileCleanupController", MenuItemType.Action).run(new Args());
+
+        Assert.Empty(Errors());
+        Assert.Null(Text(c, "old.csv"));
+        Assert.Equal("new.csv", Text(c, "new.csv"));
+        var rows = new AODXLogTable();
+        rows.Search(rows.__tablehandle());
+        Assert.True(rows.NextRec());
+        Assert.Equal("new.csv", rows.FileName);
+        Assert.False(rows.NextRec());
+    }
+}
