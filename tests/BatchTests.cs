@@ -34,7 +34,7 @@ public class BatchTests : AxTest
     {
         Box.Answer = (text, defaultButton) => inBatch ? DialogButton.Yes : DialogButton.No;
         var contract = new AODXDocumentDataContract();
-        contract.parmDocumentKey("CSVOUT");
+        contract.parmDocumentKey("BATCHOUT");
         contract.parmDocumentVersion("1");
         var args = new Args();
         args.parmObject(contract);
@@ -46,21 +46,21 @@ public class BatchTests : AxTest
     {
         foreach (string k in new[] { "B", "A" }) new AODXQueries { QueryKey = k, Description = "query " + k }.insert();
         new EVVINEXQueryTree { QueryKey = "Q", AutoNum = 1, QueryObjectType = AODXQueryObjectType.DataSource, TableName = "AODXQueries" }.insert();
-        new EVVINEXDocuments { DocumentKey = "CSVOUT", DocumentType = AODXDocumentType.CSVDocument, DocumentFlowDirection = AODXDocumentFlowDirection.Outbound }.insert();
-        new AODXDocumentVersions { DocumentKey = "CSVOUT", DocumentVersion = "1" }.insert();
-        new AODXCSVOutboundConfiguration { DocumentKey = "CSVOUT", DocumentVersion = "1", Separator = ";", HeaderVisible = NoYes.Yes, FileName = "%DOCKEY%.csv" }.insert();
-        new Dynamics.AX.Application.AODXCSVOutboundInstructions { DocumentKey = "CSVOUT", DocumentVersion = "1", AutoNum = 1, InstructionType = AODXCSVOutboundInstructionType.Query, QueryKey = "Q" }.insert();
-        new Dynamics.AX.Application.AODXCSVOutboundInstructions { DocumentKey = "CSVOUT", DocumentVersion = "1", AutoNum = 2, InstructionParent = 1, ListOrder = 1, InstructionType = AODXCSVOutboundInstructionType.Element, TableName = "AODXQueries", FieldName = "QueryKey", HeaderElementText = "Key" }.insert();
+        new EVVINEXDocuments { DocumentKey = "BATCHOUT", DocumentType = AODXDocumentType.CSVDocument, DocumentFlowDirection = AODXDocumentFlowDirection.Outbound }.insert();
+        new AODXDocumentVersions { DocumentKey = "BATCHOUT", DocumentVersion = "1" }.insert();
+        new AODXCSVOutboundConfiguration { DocumentKey = "BATCHOUT", DocumentVersion = "1", Separator = ";", HeaderVisible = NoYes.Yes, FileName = "%DOCKEY%.csv" }.insert();
+        new Dynamics.AX.Application.AODXCSVOutboundInstructions { DocumentKey = "BATCHOUT", DocumentVersion = "1", AutoNum = 1, InstructionType = AODXCSVOutboundInstructionType.Query, QueryKey = "Q" }.insert();
+        new Dynamics.AX.Application.AODXCSVOutboundInstructions { DocumentKey = "BATCHOUT", DocumentVersion = "1", AutoNum = 2, InstructionParent = 1, ListOrder = 1, InstructionType = AODXCSVOutboundInstructionType.Element, TableName = "AODXQueries", FieldName = "QueryKey", HeaderElementText = "Key" }.insert();
         RunDocument(false);
-        string direct = Text("csvout-1", "CSVOUT.csv");
-        Container("csvout-1").GetBlockBlobReference("CSVOUT.csv").DeleteAsync().Wait();
+        string direct = Text("batchout-1", "BATCHOUT.csv");
+        Container("batchout-1").GetBlockBlobReference("BATCHOUT.csv").DeleteAsync().Wait();
 
         RunDocument(true);
-        Assert.Null(Text("csvout-1", "CSVOUT.csv"));
+        Assert.Null(Text("batchout-1", "BATCHOUT.csv"));
         Assert.Equal(1, Batch.RunWaiting());
 
         Assert.Empty(Errors());
-        Assert.Equal(direct, Text("csvout-1", "CSVOUT.csv"));
+        Assert.Equal(direct, Text("batchout-1", "BATCHOUT.csv"));
         Client.Open("EVVINEXDocumentJobs");
         var job = (BatchJob)Client.Current.DataSources.Single().Records.Single();
         Assert.Equal(BatchStatus.Finished, job.Status);
