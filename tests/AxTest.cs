@@ -19,6 +19,7 @@ public abstract class AxTest : IDisposable
         while (Client.Current != null) Client.Close(false);
         Database.Reset();
         Info.Current.clear();
+        Box.Answer = null;   // no prompt answered ahead (a SysOperation dialog answered yes goes into batch)
         Environment.SetEnvironmentVariable("AX_DATA", data);
     }
 
