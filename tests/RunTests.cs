@@ -12,11 +12,12 @@ public class RunTests : AxTest
 {
     private const string Suffix = "core.windows.net;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1";
     private const string AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
-    private readonly string io = "io" + Guid.NewGuid().ToString("N").Substring(0, 8);
+    private const string io = "runtests";
 
     public RunTests()
     {
         LocalServices.Ensure();
+        Container(io).DeleteIfExistsAsync().Wait();   // the IO folders of an earlier run
         Setup();
     }
 

@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application
                         _AODXCSVOutboundConfiguration = __tmpVar_12;
                     }
                 }
-                StreamWriter _streamWriter = new StreamWriter(_stream, EVVINEXUtility.getEncoding(_AODXCSVOutboundConfiguration.Encoding, _AODXCSVOutboundConfiguration.BigEndian, _AODXCSVOutboundConfiguration.ByteOrderMark, _AODXCSVOutboundConfiguration.AllowOptionals, _AODXCSVOutboundConfiguration.ByteOrderMark));
+                StreamWriter _streamWriter = new StreamWriter(_stream, EVVINEXUtility.getEncoding(_AODXCSVOutboundConfiguration.Encoding, _AODXCSVOutboundConfiguration.BigEndian, _AODXCSVOutboundConfiguration.ByteOrderMark, _AODXCSVOutboundConfiguration.AllowOptionals, _AODXCSVOutboundConfiguration.EmitUTF8Identifier));
                 AODXCSVOutboundInstructionsIM _instructionsIM = AODXCSVOutboundInstructionsIM.construct(documentKey, documentVersion, _AODXCSVOutboundConfiguration);
                 __retVal = (int)_instructionsIM.run(_streamWriter);
                 _streamWriter.Flush();
