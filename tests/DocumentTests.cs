@@ -168,6 +168,7 @@ public class DocumentTests : AxTest
         var io = Rows<Dynamics.AX.Application.AODXDocumentIOConfiguration>().Single();
         Assert.Equal(("ORDERS", "DAV", NoYes.Yes), (io.DocumentKey, io.RemoteHostId, io.Active));
         Assert.Contains(folder, io.FolderLocation);
+        EVVINEXWebDAV.Construct(host.WDUrl, host.WDUserName, "axdav-pass").DeleteDirectory("/" + folder);
     }
 
     private static List<T> Rows<T>() where T : Common, new()
