@@ -38,7 +38,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static partial class PredefinedFunctions
     {
-        public static object[] ContainerPack(params object[] values) => values ?? new object[0];
+        /// <summary>Packs a container as one value (AddToContainer puts it in as one element).</summary>
+        public static object[] ContainerPack(params object[] values) => new object[] { values ?? new object[0] };
 
         /// <summary>Puts a value (a container's values one by one) into the container from a position (0-based).</summary>
         public static object[] AddToContainer(object value, int position, object[] container)
