@@ -101,6 +101,14 @@ public class RunTests : AxTest
         Assert.Empty(Errors());
         string one = Assert.Single(Blobs(Container("xmlone-1")));
         Assert.Equal("<Queries><Query><Key>A</Key></Query><Query><Key>B</Key></Query></Queries>", Text(Container("xmlone-1"), one).TrimStart('\uFEFF'));
+        var docArgs = new AODXArgs();                                   // the instructions form previews the first record
+        docArgs.paramDocumentKey("XMLONE");
+        docArgs.paramDocumentVersion("1");
+        var args = new Args();
+        args.parmObject(docArgs);
+        new MenuFunction("AODXXMLOutboundInstructions", MenuItemType.Display).run(args);
+        Assert.Contains(System.Web.HttpUtility.HtmlEncode("<Queries><Query><Key>A</Key></Query></Queries>"), Client.Current.control(Client.Current.controlId("HtmlViewerControl1")).text());
+        Client.Close(false);
 
         Database.Reset();
         Setup();
