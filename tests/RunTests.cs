@@ -203,6 +203,16 @@ public class RunTests : AxTest
         object[] parms = EVVINEXDocConfUtility.getSysAzureStorageParms("NAMES", "2");
         Assert.Equal(new[] { "GENERAL", "shared" }, new[] { CastHelper.ObjectToString(PredefinedFunctions.qpeek(parms, 1)), CastHelper.ObjectToString(PredefinedFunctions.qpeek(parms, 2)) });
     }
+
+    [Fact]
+    public void Comma_stream_reads_back_what_it_writes_with_quoted_and_empty_fields()
+    {
+        AODXCommaStreamIo writer = AODXCommaStreamIo.constructForWrite();
+        writer.writeExp(new object[] { "a,b", "", "c" });
+        Stream stream = writer.getStream();
+        stream.Position = 0;
+        Assert.Equal(new object[] { "a,b", "", "c" }, AODXCommaStreamIo.constructForRead(stream).read());
+    }
 }
 
 namespace Dynamics.AX.Application

@@ -210,7 +210,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool Equal(object a, object b) => Values.Compare(a, b) == 0;
     }
 
-    public static class PlusHelper
+    public static partial class PlusHelper
     {
         public static string Plus(string a, string b) => (a ?? "") + (b ?? "");
         public static long Plus(long a, long b) => a + b;
