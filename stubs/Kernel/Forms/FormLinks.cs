@@ -15,6 +15,7 @@ namespace Dynamics.AX.Application
             ("AODXDocuments", "AODXDocumentIOConfiguration", "AODXDocuments", new[] { "DocumentKey" }),
             ("AODXDocumentVersions", "AODXDocumentIOConfiguration", "AODXDocumentVersions", new[] { "DocumentKey", "DocumentVersion" }),
             ("EVVINEXQueries", "EVVINEXQueryRangeOrdinals", "EVVINEXQueries", new[] { "QueryKey" }),
+            ("AODXXMLOutboundInstructions", "EVVINEXQueryLinks", "AODXXMLOutboundInstructions", new[] { "DocumentKey", "DocumentVersion", "AutoNum" }),
         };
 
         private (FormDataSource source, string[] fields) JoinSource()
