@@ -1127,7 +1127,7 @@ namespace Dynamics.AX.Application
                         _path = CastHelper.ObjectToString(args.getArg("_path"));
                     }
                 }
-                this.sftpClient.DeleteDirectory(this.stdPath(_path));
+                this.deleteDirectoryTree(this.stdPath(_path));
                 result = true;
                 if (null != AODXSFTP.postDeleteDirectory)
                 {
@@ -1150,6 +1150,27 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
+        /// <summary>SFTP removes only empty directories: a directory's files and subdirectories go first.</summary>
+        public virtual void deleteDirectoryTree([In] string _path)
+        {
+            foreach (Renci.SshNet.Sftp.ISftpFile item in this.sftpClient.ListDirectory(_path, null))
+            {
+                if (item.Name == "." || item.Name == "..")
+                {
+                    continue;
+                }
+                if (item.IsDirectory)
+                {
+                    this.deleteDirectoryTree(item.FullName);
+                }
+                else
+                {
+                    this.sftpClient.DeleteFile(item.FullName);
+                }
+            }
+            this.sftpClient.DeleteDirectory(_path);
+        }
+
         public virtual string stdPath([In] string _path)
         {
             if (AODXSFTPCoCHelper.stdPathList.Count <= 0)
