@@ -101,6 +101,14 @@ public class RunTests : AxTest
         Assert.Empty(Errors());
         string one = Assert.Single(Blobs(Container("xmlone-1")));
         Assert.Equal("<Queries><Query><Key>A</Key></Query><Query><Key>B</Key></Query></Queries>", Text(Container("xmlone-1"), one).TrimStart('\uFEFF'));
+        var docArgs = new AODXArgs();                                   // the instructions form previews the first record
+        docArgs.paramDocumentKey("XMLONE");
+        docArgs.paramDocumentVersion("1");
+        var args = new Args();
+        args.parmObject(docArgs);
+        new MenuFunction("AODXXMLOutboundInstructions", MenuItemType.Display).run(args);
+        Assert.Contains(System.Web.HttpUtility.HtmlEncode("<Queries><Query><Key>A</Key></Query></Queries>"), Client.Current.control(Client.Current.controlId("HtmlViewerControl1")).text());
+        Client.Close(false);
 
         Database.Reset();
         Setup();
@@ -194,6 +202,16 @@ public class RunTests : AxTest
         general.update();
         object[] parms = EVVINEXDocConfUtility.getSysAzureStorageParms("NAMES", "2");
         Assert.Equal(new[] { "GENERAL", "shared" }, new[] { CastHelper.ObjectToString(PredefinedFunctions.qpeek(parms, 1)), CastHelper.ObjectToString(PredefinedFunctions.qpeek(parms, 2)) });
+    }
+
+    [Fact]
+    public void Comma_stream_reads_back_what_it_writes_with_quoted_and_empty_fields()
+    {
+        AODXCommaStreamIo writer = AODXCommaStreamIo.constructForWrite();
+        writer.writeExp(new object[] { "a,b", "", "c" });
+        Stream stream = writer.getStream();
+        stream.Position = 0;
+        Assert.Equal(new object[] { "a,b", "", "c" }, AODXCommaStreamIo.constructForRead(stream).read());
     }
 }
 
