@@ -282,19 +282,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (daw() == null)
+                if (getSessionStack() == null)
                 {
-                    dax(new Stack<int>());
+                    setSessionStack(new Stack<int>());
                 }
-                daw().Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvs(null, _evvinexFTPSettings);
+                getSessionStack().Push(0);
+                return AODXFTPSettingsDCCoCHelper.construct(null, _evvinexFTPSettings);
             }
             finally
             {
-                daw().Pop();
-                if (daw().Count <= 0)
+                getSessionStack().Pop();
+                if (getSessionStack().Count <= 0)
                 {
-                    dax(null);
+                    setSessionStack(null);
                 }
             }
         }
@@ -432,16 +432,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = dau("ftpSettingsKey");
+                stack = getCallStack("ftpSettingsKey");
                 stack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvt(this, _newValue, _optionalParameterUseProperty);
+                return AODXFTPSettingsDCCoCHelper.ftpSettingsKey(this, _newValue, _optionalParameterUseProperty);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dav("ftpSettingsKey");
+                    removeCallStack("ftpSettingsKey");
                 }
             }
         }
@@ -510,16 +510,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = dau("description");
+                stack = getCallStack("description");
                 stack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvu(this, _newValue, _optionalParameterUseProperty);
+                return AODXFTPSettingsDCCoCHelper.description(this, _newValue, _optionalParameterUseProperty);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dav("description");
+                    removeCallStack("description");
                 }
             }
         }

@@ -25,16 +25,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("timeOffset");
+                chainStack = this.getCallStack("timeOffset");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fws(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextTimeOffset(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("timeOffset");
+                    this.removeCallStack("timeOffset");
                 }
             }
         }
@@ -53,13 +53,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::timeOffset", 540);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.timeOffset", 1, "Example Publisher");
-                if (cyp != null || cyq != null)
+                if (timeOffsetPreHandler != null || timeOffsetPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cyp != null)
+                    if (timeOffsetPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cyp(args);
+                        timeOffsetPreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -68,12 +68,12 @@ namespace Dynamics.AX.Application
                     timeOffsetProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (cyq != null)
+                if (timeOffsetPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    cyq(args);
+                    timeOffsetPostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -108,16 +108,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("bulkListingLength");
+                chainStack = this.getCallStack("bulkListingLength");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fwt(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextBulkListingLength(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("bulkListingLength");
+                    this.removeCallStack("bulkListingLength");
                 }
             }
         }
@@ -136,13 +136,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::bulkListingLength", 556);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.bulkListingLength", 1, "Example Publisher");
-                if (cyr != null || cys != null)
+                if (bulkListingLengthPreHandler != null || bulkListingLengthPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cyr != null)
+                    if (bulkListingLengthPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cyr(args);
+                        bulkListingLengthPreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -151,12 +151,12 @@ namespace Dynamics.AX.Application
                     bulkListingLengthProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (cys != null)
+                if (bulkListingLengthPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    cys(args);
+                    bulkListingLengthPostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -191,16 +191,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("transferChunkSize");
+                chainStack = this.getCallStack("transferChunkSize");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fwu(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextTransferChunkSize(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("transferChunkSize");
+                    this.removeCallStack("transferChunkSize");
                 }
             }
         }
@@ -219,13 +219,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::transferChunkSize", 572);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.transferChunkSize", 1, "Example Publisher");
-                if (cyt != null || cyu != null)
+                if (transferChunkSizePreHandler != null || transferChunkSizePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cyt != null)
+                    if (transferChunkSizePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cyt(args);
+                        transferChunkSizePreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -234,12 +234,12 @@ namespace Dynamics.AX.Application
                     transferChunkSizeProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (cyu != null)
+                if (transferChunkSizePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    cyu(args);
+                    transferChunkSizePostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -274,16 +274,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("uploadRateLimit");
+                chainStack = this.getCallStack("uploadRateLimit");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fwv(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextUploadRateLimit(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("uploadRateLimit");
+                    this.removeCallStack("uploadRateLimit");
                 }
             }
         }
@@ -302,13 +302,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::uploadRateLimit", 588);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.uploadRateLimit", 1, "Example Publisher");
-                if (cyv != null || cyw != null)
+                if (uploadRateLimitPreHandler != null || uploadRateLimitPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cyv != null)
+                    if (uploadRateLimitPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cyv(args);
+                        uploadRateLimitPreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -317,12 +317,12 @@ namespace Dynamics.AX.Application
                     uploadRateLimitProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (cyw != null)
+                if (uploadRateLimitPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    cyw(args);
+                    uploadRateLimitPostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -357,16 +357,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("downloadRateLimit");
+                chainStack = this.getCallStack("downloadRateLimit");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fww(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextDownloadRateLimit(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("downloadRateLimit");
+                    this.removeCallStack("downloadRateLimit");
                 }
             }
         }
@@ -385,13 +385,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::downloadRateLimit", 604);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.downloadRateLimit", 1, "Example Publisher");
-                if (cyx != null || cyy != null)
+                if (downloadRateLimitPreHandler != null || downloadRateLimitPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cyx != null)
+                    if (downloadRateLimitPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cyx(args);
+                        downloadRateLimitPreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -400,12 +400,12 @@ namespace Dynamics.AX.Application
                     downloadRateLimitProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (cyy != null)
+                if (downloadRateLimitPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    cyy(args);
+                    downloadRateLimitPostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -440,16 +440,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("connectTimeout");
+                chainStack = this.getCallStack("connectTimeout");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fwx(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextConnectTimeout(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("connectTimeout");
+                    this.removeCallStack("connectTimeout");
                 }
             }
         }
@@ -468,13 +468,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::connectTimeout", 620);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.connectTimeout", 1, "Example Publisher");
-                if (cyz != null || cza != null)
+                if (connectTimeoutPreHandler != null || connectTimeoutPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cyz != null)
+                    if (connectTimeoutPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cyz(args);
+                        connectTimeoutPreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -483,12 +483,12 @@ namespace Dynamics.AX.Application
                     connectTimeoutProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (cza != null)
+                if (connectTimeoutPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    cza(args);
+                    connectTimeoutPostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -523,16 +523,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("readTimeout");
+                chainStack = this.getCallStack("readTimeout");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fwy(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextReadTimeout(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("readTimeout");
+                    this.removeCallStack("readTimeout");
                 }
             }
         }
@@ -551,13 +551,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::readTimeout", 636);
                 entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.readTimeout", 1, "Example Publisher");
-                if (czb != null || czc != null)
+                if (readTimeoutPreHandler != null || readTimeoutPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (czb != null)
+                    if (readTimeoutPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        czb(args);
+                        readTimeoutPreHandler(args);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -566,12 +566,12 @@ namespace Dynamics.AX.Application
                     readTimeoutProperty.parmValue(_newValue);
                 }
                 __result = _newValue;
-                if (czc != null)
+                if (readTimeoutPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
-                    czc(args);
+                    readTimeoutPostHandler(args);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -601,21 +601,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.dataConnectionConnectTimeoutList.Count <= 0)
             {
-                return this.dar(_newValue, _newValueOmitted);
+                return this.dataConnectionConnectTimeoutCore(_newValue, _newValueOmitted);
             }
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.dau("dataConnectionConnectTimeout");
+                chainStack = this.getCallStack("dataConnectionConnectTimeout");
                 chainStack.Push(0);
-                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fwz(this, _newValue, _newValueOmitted);
+                return AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextDataConnectionConnectTimeout(this, _newValue, _newValueOmitted);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.dav("dataConnectionConnectTimeout");
+                    this.removeCallStack("dataConnectionConnectTimeout");
                 }
             }
         }

@@ -22,13 +22,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::downloadDataType",411U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.downloadDataType", 1, @"DrameTo LLC");
-                if(((object)(cxz) != null) || ((object)(cya) != null))
+                if((downloadDataTypePreHandler != null) || (downloadDataTypePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cxz) != null)
+                    if(downloadDataTypePreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cxz.Invoke(args);
+                        downloadDataTypePreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -37,12 +37,12 @@ namespace Dynamics.AX.Application
                     downloadDataTypeProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cya) != null)
+                if(downloadDataTypePostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cya.Invoke(args);
+                    downloadDataTypePostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -69,15 +69,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"socketKeepAlive"));
+                    callStack = getCallStack((@"socketKeepAlive"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwl(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextSocketKeepAlive(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"socketKeepAlive"));
+                        removeCallStack((@"socketKeepAlive"));
                 }
             }
             else
@@ -96,13 +96,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::socketKeepAlive",427U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.socketKeepAlive", 1, @"DrameTo LLC");
-                if(((object)(cyb) != null) || ((object)(cyc) != null))
+                if((socketKeepAlivePreHandler != null) || (socketKeepAlivePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyb) != null)
+                    if(socketKeepAlivePreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyb.Invoke(args);
+                        socketKeepAlivePreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -111,12 +111,12 @@ namespace Dynamics.AX.Application
                     socketKeepAliveProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cyc) != null)
+                if(socketKeepAlivePostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cyc.Invoke(args);
+                    socketKeepAlivePostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -143,15 +143,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"staleDataCheck"));
+                    callStack = getCallStack((@"staleDataCheck"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwm(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextStaleDataCheck(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"staleDataCheck"));
+                        removeCallStack((@"staleDataCheck"));
                 }
             }
             else
@@ -170,13 +170,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::staleDataCheck",443U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.staleDataCheck", 1, @"DrameTo LLC");
-                if(((object)(cyd) != null) || ((object)(cye) != null))
+                if((staleDataCheckPreHandler != null) || (staleDataCheckPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyd) != null)
+                    if(staleDataCheckPreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyd.Invoke(args);
+                        staleDataCheckPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -185,12 +185,12 @@ namespace Dynamics.AX.Application
                     staleDataCheckProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cye) != null)
+                if(staleDataCheckPostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cye.Invoke(args);
+                    staleDataCheckPostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -217,15 +217,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"enableThreadSafeDataConnections"));
+                    callStack = getCallStack((@"enableThreadSafeDataConnections"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwn(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextEnableThreadSafeDataConnections(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"enableThreadSafeDataConnections"));
+                        removeCallStack((@"enableThreadSafeDataConnections"));
                 }
             }
             else
@@ -244,13 +244,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::enableThreadSafeDataConnections",459U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.enableThreadSafeDataConnections", 1, @"DrameTo LLC");
-                if(((object)(cyf) != null) || ((object)(cyg) != null))
+                if((enableThreadSafeDataConnectionsPreHandler != null) || (enableThreadSafeDataConnectionsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyf) != null)
+                    if(enableThreadSafeDataConnectionsPreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyf.Invoke(args);
+                        enableThreadSafeDataConnectionsPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -259,12 +259,12 @@ namespace Dynamics.AX.Application
                     enableThreadSafeDataConnectionsProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cyg) != null)
+                if(enableThreadSafeDataConnectionsPostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cyg.Invoke(args);
+                    enableThreadSafeDataConnectionsPostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -291,15 +291,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"certificateValidation"));
+                    callStack = getCallStack((@"certificateValidation"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwo(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextCertificateValidation(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"certificateValidation"));
+                        removeCallStack((@"certificateValidation"));
                 }
             }
             else
@@ -318,13 +318,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::certificateValidation",475U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.certificateValidation", 1, @"DrameTo LLC");
-                if(((object)(cyh) != null) || ((object)(cyi) != null))
+                if((certificateValidationPreHandler != null) || (certificateValidationPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyh) != null)
+                    if(certificateValidationPreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyh.Invoke(args);
+                        certificateValidationPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -333,12 +333,12 @@ namespace Dynamics.AX.Application
                     certificateValidationProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cyi) != null)
+                if(certificateValidationPostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cyi.Invoke(args);
+                    certificateValidationPostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -365,15 +365,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"port"));
+                    callStack = getCallStack((@"port"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwp(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextPort(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"port"));
+                        removeCallStack((@"port"));
                 }
             }
             else
@@ -392,13 +392,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::port",492U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.port", 1, @"DrameTo LLC");
-                if(((object)(cyj) != null) || ((object)(cyk) != null))
+                if((portPreHandler != null) || (portPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyj) != null)
+                    if(portPreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyj.Invoke(args);
+                        portPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -407,12 +407,12 @@ namespace Dynamics.AX.Application
                     portProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cyk) != null)
+                if(portPostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cyk.Invoke(args);
+                    portPostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -439,15 +439,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"maximumDereferenceCount"));
+                    callStack = getCallStack((@"maximumDereferenceCount"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwq(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextMaximumDereferenceCount(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"maximumDereferenceCount"));
+                        removeCallStack((@"maximumDereferenceCount"));
                 }
             }
             else
@@ -466,13 +466,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::maximumDereferenceCount",508U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.maximumDereferenceCount", 1, @"DrameTo LLC");
-                if(((object)(cyl) != null) || ((object)(cym) != null))
+                if((maximumDereferenceCountPreHandler != null) || (maximumDereferenceCountPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyl) != null)
+                    if(maximumDereferenceCountPreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyl.Invoke(args);
+                        maximumDereferenceCountPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -481,12 +481,12 @@ namespace Dynamics.AX.Application
                     maximumDereferenceCountProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cym) != null)
+                if(maximumDereferenceCountPostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cym.Invoke(args);
+                    maximumDereferenceCountPostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -513,15 +513,15 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = dau((@"retryAttempts"));
+                    callStack = getCallStack((@"retryAttempts"));
                     callStack.Push((0));
-                    return AODXFTPSettingsDCCoCHelper.fwr(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextRetryAttempts(this, _newValue, n);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
-                        dav((@"retryAttempts"));
+                        removeCallStack((@"retryAttempts"));
                 }
             }
             else
@@ -540,13 +540,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxClass_AODXFTPSettingsDC.xpp",@"Dynamics.AX.Application.AODXFTPSettingsDC::retryAttempts",524U);
                 scope = ManagedSessionState.EnterPublisherScope(@"class:AODXFTPSettingsDC.retryAttempts", 1, @"DrameTo LLC");
-                if(((object)(cyn) != null) || ((object)(cyo) != null))
+                if((retryAttemptsPreHandler != null) || (retryAttemptsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if((object)(cyn) != null)
+                    if(retryAttemptsPreHandler != null)
                     {
                         args.addArg(@"_newValue",_newValue);
-                        cyn.Invoke(args);
+                        retryAttemptsPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg(@"_newValue"));
                     }
                 }
@@ -555,12 +555,12 @@ namespace Dynamics.AX.Application
                     retryAttemptsProperty.parmValue(_newValue);
                 }
                 returnValue = _newValue;
-                if((object)(cyo) != null)
+                if(retryAttemptsPostHandler != null)
                 {
                     args.setArg(@"_newValue",_newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    cyo.Invoke(args);
+                    retryAttemptsPostHandler.Invoke(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }

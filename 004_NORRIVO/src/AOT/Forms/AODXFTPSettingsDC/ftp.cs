@@ -26,25 +26,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::dataConnectionConnectTimeout", 652);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.dataConnectionConnectTimeout", 1, "DrameTo LLC");
-                if (czd != null || cze != null)
+                if (dataConnectionConnectTimeoutPreHandler != null || dataConnectionConnectTimeoutPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czd != null)
+                    if (dataConnectionConnectTimeoutPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czd(prePostArgs);
+                        dataConnectionConnectTimeoutPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
                 if (!_newValueIsDefault)
                     dataConnectionConnectTimeoutProperty.parmValue(_newValue);
                 result = _newValue;
-                if (cze != null)
+                if (dataConnectionConnectTimeoutPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cze(prePostArgs);
+                    dataConnectionConnectTimeoutPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallStack("dataConnectionReadTimeout");
                 callStack.Push(0);
-                result = AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fxa(this, _newValue, _newValueIsDefault);
+                result = AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextDataConnectionReadTimeout(this, _newValue, _newValueIsDefault);
             }
             finally
             {
@@ -96,13 +96,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::dataConnectionReadTimeout", 668);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.dataConnectionReadTimeout", 1, "DrameTo LLC");
-                if (czf != null || czg != null)
+                if (dataConnectionReadTimeoutPreHandler != null || dataConnectionReadTimeoutPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czf != null)
+                    if (dataConnectionReadTimeoutPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czf(prePostArgs);
+                        dataConnectionReadTimeoutPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -111,12 +111,12 @@ namespace Dynamics.AX.Application
                 int result;
 
                 result = _newValue;
-                if (czg != null)
+                if (dataConnectionReadTimeoutPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    czg(prePostArgs);
+                    dataConnectionReadTimeoutPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
                 return result;
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallStack("socketPollInterval");
                 callStack.Push(0);
-                result = AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.fxb(this, _newValue, _newValueIsDefault);
+                result = AODXFTPSettingsDC.AODXFTPSettingsDCCoCHelper.nextSocketPollInterval(this, _newValue, _newValueIsDefault);
             }
             finally
             {
@@ -168,13 +168,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::socketPollInterval", 684);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.socketPollInterval", 1, "DrameTo LLC");
-                if (czh != null || czi != null)
+                if (socketPollIntervalPreHandler != null || socketPollIntervalPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czh != null)
+                    if (socketPollIntervalPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czh(prePostArgs);
+                        socketPollIntervalPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -183,12 +183,12 @@ namespace Dynamics.AX.Application
                 int result;
 
                 result = _newValue;
-                if (czi != null)
+                if (socketPollIntervalPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    czi(prePostArgs);
+                    socketPollIntervalPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
                 return result;
@@ -201,24 +201,24 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> getCallStack (string methodName)
+        internal Stack<int> getCallStack (string methodName)
         {
-            if (czj == null)
+            if (methodCallStacks == null)
             {
-                czj = new Dictionary<string, Stack<int>>();
+                methodCallStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> callStack;
-            if (czj.TryGetValue(methodName, out callStack))
+            if (methodCallStacks.TryGetValue(methodName, out callStack))
             {
                 return callStack;
             }
             callStack = new Stack<int>();
-            czj.Add(methodName, callStack);
+            methodCallStacks.Add(methodName, callStack);
             return callStack;
         }
-        private void removeCallStack (string methodName)
+        internal void removeCallStack (string methodName)
         {
-            czj.Remove(methodName);
+            methodCallStacks.Remove(methodName);
         }
         [SpecialName]
         public static Stack<int> getSessionStack ()

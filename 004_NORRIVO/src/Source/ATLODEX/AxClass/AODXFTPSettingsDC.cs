@@ -25,15 +25,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("certificateFileName");
+                callStack = getCallStack("certificateFileName");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvv(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.certificateFileName(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("certificateFileName");
+                    removeCallStack("certificateFileName");
             }
         }
 
@@ -54,13 +54,13 @@ namespace Dynamics.AX.Application
                         "class:AODXFTPSettingsDC.certificateFileName", 1,
                         "DrameTo LLC")
                     ;
-                if (cwv != null || cww != null)
+                if (certificateFileNamePreHandler != null || certificateFileNamePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cwv != null)
+                    if (certificateFileNamePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cwv(prePostArgs);
+                        certificateFileNamePreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -72,12 +72,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cww != null)
+                if (certificateFileNamePostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cww(prePostArgs);
+                    certificateFileNamePostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
@@ -112,15 +112,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("certificateRemoteHostID");
+                callStack = getCallStack("certificateRemoteHostID");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvw(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.certificateRemoteHostID(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("certificateRemoteHostID");
+                    removeCallStack("certificateRemoteHostID");
             }
         }
 
@@ -141,13 +141,13 @@ namespace Dynamics.AX.Application
                         "class:AODXFTPSettingsDC.certificateRemoteHostID", 1,
                         "DrameTo LLC")
                     ;
-                if (cwx != null || cwy != null)
+                if (certificateRemoteHostIDPreHandler != null || certificateRemoteHostIDPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cwx != null)
+                    if (certificateRemoteHostIDPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cwx(prePostArgs);
+                        certificateRemoteHostIDPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -159,12 +159,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cwy != null)
+                if (certificateRemoteHostIDPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cwy(prePostArgs);
+                    certificateRemoteHostIDPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
@@ -199,15 +199,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("certificateContainer");
+                callStack = getCallStack("certificateContainer");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvx(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.certificateContainer(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("certificateContainer");
+                    removeCallStack("certificateContainer");
             }
         }
 
@@ -228,13 +228,13 @@ namespace Dynamics.AX.Application
                         "class:AODXFTPSettingsDC.certificateContainer", 1,
                         "DrameTo LLC")
                     ;
-                if (cwz != null || cxa != null)
+                if (certificateContainerPreHandler != null || certificateContainerPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cwz != null)
+                    if (certificateContainerPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cwz(prePostArgs);
+                        certificateContainerPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -246,12 +246,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cxa != null)
+                if (certificateContainerPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cxa(prePostArgs);
+                    certificateContainerPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
@@ -286,15 +286,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("encryptionMode");
+                callStack = getCallStack("encryptionMode");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvy(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.encryptionMode(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("encryptionMode");
+                    removeCallStack("encryptionMode");
             }
         }
 
@@ -315,13 +315,13 @@ namespace Dynamics.AX.Application
                         "class:AODXFTPSettingsDC.encryptionMode", 1,
                         "DrameTo LLC")
                     ;
-                if (cxb != null || cxc != null)
+                if (encryptionModePreHandler != null || encryptionModePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cxb != null)
+                    if (encryptionModePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cxb(prePostArgs);
+                        encryptionModePreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -333,12 +333,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cxc != null)
+                if (encryptionModePostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cxc(prePostArgs);
+                    encryptionModePostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -373,15 +373,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("dataConnectionEncryption");
+                callStack = getCallStack("dataConnectionEncryption");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fvz(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.dataConnectionEncryption(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("dataConnectionEncryption");
+                    removeCallStack("dataConnectionEncryption");
             }
         }
 
@@ -402,13 +402,13 @@ namespace Dynamics.AX.Application
                         "class:AODXFTPSettingsDC.dataConnectionEncryption", 1,
                         "DrameTo LLC")
                     ;
-                if (cxd != null || cxe != null)
+                if (dataConnectionEncryptionPreHandler != null || dataConnectionEncryptionPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cxd != null)
+                    if (dataConnectionEncryptionPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cxd(prePostArgs);
+                        dataConnectionEncryptionPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -420,12 +420,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cxe != null)
+                if (dataConnectionEncryptionPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cxe(prePostArgs);
+                    dataConnectionEncryptionPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -460,15 +460,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("sslProtocols");
+                callStack = getCallStack("sslProtocols");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fwa(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.sslProtocols(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("sslProtocols");
+                    removeCallStack("sslProtocols");
             }
         }
 
@@ -488,13 +488,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(
                         "class:AODXFTPSettingsDC.sslProtocols", 1, "DrameTo LLC")
                     ;
-                if (cxf != null || cxg != null)
+                if (sslProtocolsPreHandler != null || sslProtocolsPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cxf != null)
+                    if (sslProtocolsPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cxf(prePostArgs);
+                        sslProtocolsPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -506,12 +506,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cxg != null)
+                if (sslProtocolsPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cxg(prePostArgs);
+                    sslProtocolsPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -546,15 +546,15 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("plainTextEncryption");
+                callStack = getCallStack("plainTextEncryption");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fwb(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.plainTextEncryption(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("plainTextEncryption");
+                    removeCallStack("plainTextEncryption");
             }
         }
 
@@ -574,13 +574,13 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(
                         "class:AODXFTPSettingsDC.plainTextEncryption", 1, "DrameTo LLC")
                     ;
-                if (cxh != null || cxi != null)
+                if (plainTextEncryptionPreHandler != null || plainTextEncryptionPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (cxh != null)
+                    if (plainTextEncryptionPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        cxh(prePostArgs);
+                        plainTextEncryptionPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToInt(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -592,12 +592,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (cxi != null)
+                if (plainTextEncryptionPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    cxi(prePostArgs);
+                    plainTextEncryptionPostHandler(prePostArgs);
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -628,19 +628,19 @@ namespace Dynamics.AX.Application
                 _newValue = CastHelper.ObjectToInt(dataConnectionTypeProperty.parmValue());
             }
             if (AODXFTPSettingsDCCoCHelper.dataConnectionTypeList.Count <= 0)
-                return czu(_newValue, n);
+                return dataConnectionTypeImpl(_newValue, n);
             Stack<int> callStack = default;
             try
             {
-                callStack = dau("dataConnectionType");
+                callStack = getCallStack("dataConnectionType");
                 callStack.Push(0);
-                return AODXFTPSettingsDCCoCHelper.fwc(this, _newValue, n);
+                return AODXFTPSettingsDCCoCHelper.dataConnectionType(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
-                    dav("dataConnectionType");
+                    removeCallStack("dataConnectionType");
             }
         }
     }

@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextRecursiveList(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("recursiveList");
+                Stack<int> indexStack = instance.getCallStack("recursiveList");
                 if (indexStack != null && recursiveListList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -98,13 +98,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.recursiveListCore(_value, _chained);
+                return instance.recursiveListImpl(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextBulkListing(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("bulkListing");
+                Stack<int> indexStack = instance.getCallStack("bulkListing");
                 if (indexStack != null && bulkListingList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -120,13 +120,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.bulkListingCore(_value, _chained);
+                return instance.bulkListingImpl(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextUploadDataType(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("uploadDataType");
+                Stack<int> indexStack = instance.getCallStack("uploadDataType");
                 if (indexStack != null && uploadDataTypeList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -142,13 +142,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.uploadDataTypeCore(_value, _chained);
+                return instance.uploadDataTypeImpl(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextDownloadDataType(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("downloadDataType");
+                Stack<int> indexStack = instance.getCallStack("downloadDataType");
                 if (indexStack != null && downloadDataTypeList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -164,13 +164,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.downloadDataTypeCore(_value, _chained);
+                return instance.dac(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextSocketKeepAlive(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("socketKeepAlive");
+                Stack<int> indexStack = instance.getCallStack("socketKeepAlive");
                 if (indexStack != null && socketKeepAliveList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -186,13 +186,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.socketKeepAliveCore(_value, _chained);
+                return instance.dad(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextStaleDataCheck(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("staleDataCheck");
+                Stack<int> indexStack = instance.getCallStack("staleDataCheck");
                 if (indexStack != null && staleDataCheckList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -208,13 +208,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.staleDataCheckCore(_value, _chained);
+                return instance.dae(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextEnableThreadSafeDataConnections(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("enableThreadSafeDataConnections");
+                Stack<int> indexStack = instance.getCallStack("enableThreadSafeDataConnections");
                 if (indexStack != null && enableThreadSafeDataConnectionsList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -230,13 +230,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.enableThreadSafeDataConnectionsCore(_value, _chained);
+                return instance.daf(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextCertificateValidation(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("certificateValidation");
+                Stack<int> indexStack = instance.getCallStack("certificateValidation");
                 if (indexStack != null && certificateValidationList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -252,13 +252,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.certificateValidationCore(_value, _chained);
+                return instance.dag(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextPort(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("port");
+                Stack<int> indexStack = instance.getCallStack("port");
                 if (indexStack != null && portList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -274,13 +274,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.portCore(_value, _chained);
+                return instance.dah(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextMaximumDereferenceCount(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("maximumDereferenceCount");
+                Stack<int> indexStack = instance.getCallStack("maximumDereferenceCount");
                 if (indexStack != null && maximumDereferenceCountList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -296,13 +296,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.maximumDereferenceCountCore(_value, _chained);
+                return instance.dai(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextRetryAttempts(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("retryAttempts");
+                Stack<int> indexStack = instance.getCallStack("retryAttempts");
                 if (indexStack != null && retryAttemptsList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -318,13 +318,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.retryAttemptsCore(_value, _chained);
+                return instance.daj(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextTimeOffset(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("timeOffset");
+                Stack<int> indexStack = instance.getCallStack("timeOffset");
                 if (indexStack != null && timeOffsetList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -340,13 +340,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.timeOffsetCore(_value, _chained);
+                return instance.dak(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextBulkListingLength(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("bulkListingLength");
+                Stack<int> indexStack = instance.getCallStack("bulkListingLength");
                 if (indexStack != null && bulkListingLengthList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -362,13 +362,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.bulkListingLengthCore(_value, _chained);
+                return instance.dal(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextTransferChunkSize(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("transferChunkSize");
+                Stack<int> indexStack = instance.getCallStack("transferChunkSize");
                 if (indexStack != null && transferChunkSizeList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -384,13 +384,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.transferChunkSizeCore(_value, _chained);
+                return instance.dam(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextUploadRateLimit(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("uploadRateLimit");
+                Stack<int> indexStack = instance.getCallStack("uploadRateLimit");
                 if (indexStack != null && uploadRateLimitList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -406,13 +406,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.uploadRateLimitCore(_value, _chained);
+                return instance.dan(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextDownloadRateLimit(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("downloadRateLimit");
+                Stack<int> indexStack = instance.getCallStack("downloadRateLimit");
                 if (indexStack != null && downloadRateLimitList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -428,13 +428,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.downloadRateLimitCore(_value, _chained);
+                return instance.dao(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextConnectTimeout(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("connectTimeout");
+                Stack<int> indexStack = instance.getCallStack("connectTimeout");
                 if (indexStack != null && connectTimeoutList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -450,13 +450,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.connectTimeoutCore(_value, _chained);
+                return instance.dap(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextReadTimeout(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("readTimeout");
+                Stack<int> indexStack = instance.getCallStack("readTimeout");
                 if (indexStack != null && readTimeoutList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -472,13 +472,13 @@ namespace Dynamics.AX.Application
                         indexStack.Push(index);
                     }
                 }
-                return instance.readTimeoutCore(_value, _chained);
+                return instance.daq(_value, _chained);
             }
 
             [DebuggerHidden]
             public static int nextDataConnectionConnectTimeout(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("dataConnectionConnectTimeout");
+                Stack<int> indexStack = instance.getCallStack("dataConnectionConnectTimeout");
                 if (indexStack != null && dataConnectionConnectTimeoutList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextDataConnectionReadTimeout(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("dataConnectionReadTimeout");
+                Stack<int> indexStack = instance.getCallStack("dataConnectionReadTimeout");
                 if (indexStack != null && dataConnectionReadTimeoutList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextSocketPollInterval(AODXFTPSettingsDC instance, int _value, bool _chained)
             {
-                Stack<int> indexStack = instance.getCoCIndexStack("socketPollInterval");
+                Stack<int> indexStack = instance.getCallStack("socketPollInterval");
                 if (indexStack != null && socketPollIntervalList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();

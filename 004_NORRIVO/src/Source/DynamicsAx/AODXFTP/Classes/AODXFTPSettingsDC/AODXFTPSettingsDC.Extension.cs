@@ -7,11 +7,47 @@ using global::Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
 	[CompilerType(CompilerElementType.Class)]
-	[global::System.Runtime.Serialization.DataContract]
-	[global::Dynamics.AX.Application.Attributes.DataContract]
 	public partial class AODXFTPSettingsDC : FormDataContract
 	{
-        public class AODXFTPSettingsDCCoCHelper
+        // delegate types of the CoC lists below (xppc scaffolding the slices left out)
+        public delegate int BulkListingDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int BulkListingLengthDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate string CertificateContainerString(AODXFTPSettingsDC _this, string _value);
+        public delegate string CertificateFileNameString(AODXFTPSettingsDC _this, string _value);
+        public delegate string CertificateRemoteHostIDString(AODXFTPSettingsDC _this, string _value);
+        public delegate int CertificateValidationDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int ConnectTimeoutDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate AODXFTPSettingsDC ConstructString(AODXFTPSettings _settings);
+        public delegate int DataConnectionConnectTimeoutDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int DataConnectionEncryptionInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int DataConnectionReadTimeoutDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int DataConnectionTypeInt(AODXFTPSettingsDC _this, int _value);
+        public delegate string DescriptionString(AODXFTPSettingsDC _this, string _value);
+        public delegate int DownloadDataTypeDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int DownloadRateLimitDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int EnableThreadSafeDataConnectionsDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int EncodingInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int EncryptionModeInt(AODXFTPSettingsDC _this, int _value);
+        public delegate string FtpSettingsKeyString(AODXFTPSettingsDC _this, string _value);
+        public delegate int InternetProtocolVersionsInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int ListingParserInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int MaximumDereferenceCountDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int PlainTextEncryptionInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int PortDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int ReadTimeoutDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int RecursiveListDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int RetryAttemptsDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int SocketKeepAliveDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int SocketPollIntervalDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int SslProtocolsInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int StaleDataCheckDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int TimeOffsetDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int TransferChunkSizeDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int UngracefulDisconnectionInt(AODXFTPSettingsDC _this, int _value);
+        public delegate int UploadDataTypeDelegate(AODXFTPSettingsDC _this, int _value);
+        public delegate int UploadRateLimitDelegate(AODXFTPSettingsDC _this, int _value);
+
+        public partial class AODXFTPSettingsDCCoCHelper
         {
             public static List<ConstructString> constructList = new List<ConstructString>(4);
             public static List<FtpSettingsKeyString> ftpSettingsKeyList = new List<FtpSettingsKeyString>(4);
@@ -93,7 +129,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static AODXFTPSettingsDC construct(AODXFTPSettingsDC instance, AODXFTPSettings _settings)
             {
-                Stack<int> stack0 = AODXFTPSettingsDC.StaticCoCStack();
+                Stack<int> stack0 = AODXFTPSettingsDC.getSessionStack();
                 if (stack0 != null && constructList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -105,13 +141,13 @@ namespace Dynamics.AX.Application
                         return whileElement(_settings);
                     }
                 }
-                return AODXFTPSettingsDC.Construct_Super(_settings);
+                return AODXFTPSettingsDC.constructCore(_settings);
             }
 
             [DebuggerHidden]
             public static string ftpSettingsKey(AODXFTPSettingsDC instance, string _ftpSettingsKey, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("ftpSettingsKey");
+                Stack<int> stack0 = instance.getCallStack("ftpSettingsKey");
                 if (stack0 != null && ftpSettingsKeyList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -132,13 +168,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.ftpSettingsKey_Super(_ftpSettingsKey, _set);
+                return instance.ftpSettingsKeyCore(_ftpSettingsKey, _set);
             }
 
             [DebuggerHidden]
             public static string description(AODXFTPSettingsDC instance, string _description, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("description");
+                Stack<int> stack0 = instance.getCallStack("description");
                 if (stack0 != null && descriptionList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -159,13 +195,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.description_Super(_description, _set);
+                return instance.descriptionCore(_description, _set);
             }
 
             [DebuggerHidden]
             public static string certificateFileName(AODXFTPSettingsDC instance, string _certificateFileName, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("certificateFileName");
+                Stack<int> stack0 = instance.getCallStack("certificateFileName");
                 if (stack0 != null && certificateFileNameList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -186,13 +222,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.certificateFileName_Super(_certificateFileName, _set);
+                return instance.czn(_certificateFileName, _set);
             }
 
             [DebuggerHidden]
             public static string certificateRemoteHostID(AODXFTPSettingsDC instance, string _certificateRemoteHostID, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("certificateRemoteHostID");
+                Stack<int> stack0 = instance.getCallStack("certificateRemoteHostID");
                 if (stack0 != null && certificateRemoteHostIDList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -213,13 +249,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.certificateRemoteHostID_Super(_certificateRemoteHostID, _set);
+                return instance.czo(_certificateRemoteHostID, _set);
             }
 
             [DebuggerHidden]
             public static string certificateContainer(AODXFTPSettingsDC instance, string _certificateContainer, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("certificateContainer");
+                Stack<int> stack0 = instance.getCallStack("certificateContainer");
                 if (stack0 != null && certificateContainerList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -240,13 +276,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.certificateContainer_Super(_certificateContainer, _set);
+                return instance.czp(_certificateContainer, _set);
             }
 
             [DebuggerHidden]
             public static int encryptionMode(AODXFTPSettingsDC instance, int _encryptionMode, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("encryptionMode");
+                Stack<int> stack0 = instance.getCallStack("encryptionMode");
                 if (stack0 != null && encryptionModeList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -267,13 +303,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.encryptionMode_Super(_encryptionMode, _set);
+                return instance.czq(_encryptionMode, _set);
             }
 
             [DebuggerHidden]
             public static int dataConnectionEncryption(AODXFTPSettingsDC instance, int _dataConnectionEncryption, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("dataConnectionEncryption");
+                Stack<int> stack0 = instance.getCallStack("dataConnectionEncryption");
                 if (stack0 != null && dataConnectionEncryptionList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -294,13 +330,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.dataConnectionEncryption_Super(_dataConnectionEncryption, _set);
+                return instance.czr(_dataConnectionEncryption, _set);
             }
 
             [DebuggerHidden]
             public static int sslProtocols(AODXFTPSettingsDC instance, int _sslProtocols, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("sslProtocols");
+                Stack<int> stack0 = instance.getCallStack("sslProtocols");
                 if (stack0 != null && sslProtocolsList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -321,13 +357,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.sslProtocols_Super(_sslProtocols, _set);
+                return instance.czs(_sslProtocols, _set);
             }
 
             [DebuggerHidden]
             public static int plainTextEncryption(AODXFTPSettingsDC instance, int _plainTextEncryption, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("plainTextEncryption");
+                Stack<int> stack0 = instance.getCallStack("plainTextEncryption");
                 if (stack0 != null && plainTextEncryptionList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -348,13 +384,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.plainTextEncryption_Super(_plainTextEncryption, _set);
+                return instance.czt(_plainTextEncryption, _set);
             }
 
             [DebuggerHidden]
             public static int dataConnectionType(AODXFTPSettingsDC instance, int _dataConnectionType, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("dataConnectionType");
+                Stack<int> stack0 = instance.getCallStack("dataConnectionType");
                 if (stack0 != null && dataConnectionTypeList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -375,13 +411,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.dataConnectionType_Super(_dataConnectionType, _set);
+                return instance.dataConnectionTypeImpl(_dataConnectionType, _set);
             }
 
             [DebuggerHidden]
             public static int encoding(AODXFTPSettingsDC instance, int _encoding, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("encoding");
+                Stack<int> stack0 = instance.getCallStack("encoding");
                 if (stack0 != null && encodingList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -402,13 +438,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.encoding_Super(_encoding, _set);
+                return instance.encodingImpl(_encoding, _set);
             }
 
             [DebuggerHidden]
             public static int internetProtocolVersions(AODXFTPSettingsDC instance, int _internetProtocolVersions, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("internetProtocolVersions");
+                Stack<int> stack0 = instance.getCallStack("internetProtocolVersions");
                 if (stack0 != null && internetProtocolVersionsList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -429,13 +465,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.internetProtocolVersions_Super(_internetProtocolVersions, _set);
+                return instance.internetProtocolVersionsImpl(_internetProtocolVersions, _set);
             }
 
             [DebuggerHidden]
             public static int ungracefulDisconnection(AODXFTPSettingsDC instance, int _ungracefulDisconnection, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("ungracefulDisconnection");
+                Stack<int> stack0 = instance.getCallStack("ungracefulDisconnection");
                 if (stack0 != null && ungracefulDisconnectionList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -456,13 +492,13 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.ungracefulDisconnection_Super(_ungracefulDisconnection, _set);
+                return instance.ungracefulDisconnectionImpl(_ungracefulDisconnection, _set);
             }
 
             [DebuggerHidden]
             public static int listingParser(AODXFTPSettingsDC instance, int _listingParser, bool _set)
             {
-                Stack<int> stack0 = instance.CoCStack("listingParser");
+                Stack<int> stack0 = instance.getCallStack("listingParser");
                 if (stack0 != null && listingParserList != null && stack0.Count != 0)
                 {
                     int int0;
@@ -483,7 +519,7 @@ namespace Dynamics.AX.Application
                         stack0.Push(int0);
                     }
                 }
-                return instance.listingParser_Super(_listingParser, _set);
+                return instance.listingParserImpl(_listingParser, _set);
             }
         }
     }

@@ -25,13 +25,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::dataConnectionType", 283U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.dataConnectionType", 1, @"DrameTo LLC");
-                if (eventHandler12 != null || eventHandler13 != null)
+                if (dataConnectionTypePreHandler != null || dataConnectionTypePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler12 != null)
+                    if (dataConnectionTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler12.Invoke(xppPrePostArgs);
+                        dataConnectionTypePreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -42,12 +42,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler13 != null)
+                if (dataConnectionTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler13.Invoke(xppPrePostArgs);
+                    dataConnectionTypePostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -78,18 +78,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.encodingList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"encoding");
+                var nextStackItems = getCallStack(@"encoding");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.encodingChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.encoding(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"encoding");
+                        removeCallStack(@"encoding");
                     }
                 }
             }
@@ -111,13 +111,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::encoding", 299U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.encoding", 1, @"DrameTo LLC");
-                if (eventHandler14 != null || eventHandler15 != null)
+                if (encodingPreHandler != null || encodingPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler14 != null)
+                    if (encodingPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler14.Invoke(xppPrePostArgs);
+                        encodingPreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -128,12 +128,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler15 != null)
+                if (encodingPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler15.Invoke(xppPrePostArgs);
+                    encodingPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -164,18 +164,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.internetProtocolVersionsList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"internetProtocolVersions");
+                var nextStackItems = getCallStack(@"internetProtocolVersions");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.internetProtocolVersionsChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.internetProtocolVersions(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"internetProtocolVersions");
+                        removeCallStack(@"internetProtocolVersions");
                     }
                 }
             }
@@ -197,13 +197,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::internetProtocolVersions", 315U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.internetProtocolVersions", 1, @"DrameTo LLC");
-                if (eventHandler16 != null || eventHandler17 != null)
+                if (internetProtocolVersionsPreHandler != null || internetProtocolVersionsPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler16 != null)
+                    if (internetProtocolVersionsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler16.Invoke(xppPrePostArgs);
+                        internetProtocolVersionsPreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -214,12 +214,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler17 != null)
+                if (internetProtocolVersionsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler17.Invoke(xppPrePostArgs);
+                    internetProtocolVersionsPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -250,18 +250,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.ungracefulDisconnectionList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"ungracefulDisconnection");
+                var nextStackItems = getCallStack(@"ungracefulDisconnection");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.ungracefulDisconnectionChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.ungracefulDisconnection(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"ungracefulDisconnection");
+                        removeCallStack(@"ungracefulDisconnection");
                     }
                 }
             }
@@ -283,13 +283,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::ungracefulDisconnection", 331U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.ungracefulDisconnection", 1, @"DrameTo LLC");
-                if (eventHandler18 != null || eventHandler19 != null)
+                if (ungracefulDisconnectionPreHandler != null || ungracefulDisconnectionPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler18 != null)
+                    if (ungracefulDisconnectionPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler18.Invoke(xppPrePostArgs);
+                        ungracefulDisconnectionPreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -300,12 +300,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler19 != null)
+                if (ungracefulDisconnectionPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler19.Invoke(xppPrePostArgs);
+                    ungracefulDisconnectionPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -336,18 +336,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.listingParserList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"listingParser");
+                var nextStackItems = getCallStack(@"listingParser");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.listingParserChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.listingParser(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"listingParser");
+                        removeCallStack(@"listingParser");
                     }
                 }
             }
@@ -369,13 +369,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::listingParser", 347U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.listingParser", 1, @"DrameTo LLC");
-                if (eventHandler20 != null || eventHandler21 != null)
+                if (listingParserPreHandler != null || listingParserPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler20 != null)
+                    if (listingParserPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler20.Invoke(xppPrePostArgs);
+                        listingParserPreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -386,12 +386,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler21 != null)
+                if (listingParserPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler21.Invoke(xppPrePostArgs);
+                    listingParserPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -422,18 +422,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.recursiveListList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"recursiveList");
+                var nextStackItems = getCallStack(@"recursiveList");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.recursiveListChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextRecursiveList(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"recursiveList");
+                        removeCallStack(@"recursiveList");
                     }
                 }
             }
@@ -455,13 +455,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::recursiveList", 363U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.recursiveList", 1, @"DrameTo LLC");
-                if (eventHandler22 != null || eventHandler23 != null)
+                if (recursiveListPreHandler != null || recursiveListPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler22 != null)
+                    if (recursiveListPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler22.Invoke(xppPrePostArgs);
+                        recursiveListPreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -472,12 +472,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler23 != null)
+                if (recursiveListPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler23.Invoke(xppPrePostArgs);
+                    recursiveListPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -508,18 +508,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.bulkListingList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"bulkListing");
+                var nextStackItems = getCallStack(@"bulkListing");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.bulkListingChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextBulkListing(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"bulkListing");
+                        removeCallStack(@"bulkListing");
                     }
                 }
             }
@@ -541,13 +541,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::bulkListing", 379U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.bulkListing", 1, @"DrameTo LLC");
-                if (eventHandler24 != null || eventHandler25 != null)
+                if (bulkListingPreHandler != null || bulkListingPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler24 != null)
+                    if (bulkListingPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler24.Invoke(xppPrePostArgs);
+                        bulkListingPreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -558,12 +558,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler25 != null)
+                if (bulkListingPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler25.Invoke(xppPrePostArgs);
+                    bulkListingPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -594,18 +594,18 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.uploadDataTypeList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"uploadDataType");
+                var nextStackItems = getCallStack(@"uploadDataType");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.uploadDataTypeChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextUploadDataType(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"uploadDataType");
+                        removeCallStack(@"uploadDataType");
                     }
                 }
             }
@@ -627,13 +627,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::uploadDataType", 395U);
                 needsPublishExit = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.uploadDataType", 1, @"DrameTo LLC");
-                if (eventHandler26 != null || eventHandler27 != null)
+                if (uploadDataTypePreHandler != null || uploadDataTypePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eventHandler26 != null)
+                    if (uploadDataTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        eventHandler26.Invoke(xppPrePostArgs);
+                        uploadDataTypePreHandler.Invoke(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -644,12 +644,12 @@ namespace Dynamics.AX.Application
 
                 result = _newValue;
 
-                if (eventHandler27 != null)
+                if (uploadDataTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    eventHandler27.Invoke(xppPrePostArgs);
+                    uploadDataTypePostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -680,24 +680,24 @@ namespace Dynamics.AX.Application
             }
             if (AODXFTPSettingsDCCoCHelper.downloadDataTypeList.Count > 0)
             {
-                var nextStackItems = getNextStackItems(@"downloadDataType");
+                var nextStackItems = getCallStack(@"downloadDataType");
                 try
                 {
                     nextStackItems.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.downloadDataTypeChain(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.nextDownloadDataType(this, _newValue, n);
                 }
                 finally
                 {
                     nextStackItems.Pop();
                     if (nextStackItems.Count <= 0)
                     {
-                        removeNextStackItems(@"downloadDataType");
+                        removeCallStack(@"downloadDataType");
                     }
                 }
             }
             else
             {
-                return downloadDataTypeImpl(_newValue, n);
+                return dac(_newValue, n);
             }
         }
     }
