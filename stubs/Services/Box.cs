@@ -3,7 +3,6 @@
 // new version, https://upload.box.com), download, rename/move, copy and delete a file. Folders and files are real under
 // box/root; an item's id is its path (hex), the root folder is "0". Where box/apps/CLIENTID.json holds
 // {"secret": ..., "publicKey": PEM}, a different client secret or an assertion not signed with that key is refused.
-using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
 
@@ -55,10 +54,7 @@ public static class Box
             var config = JsonNode.Parse(File.ReadAllText(app));
             if ((string)config["secret"] != form["client_secret"])
                 return Results.Json(new { error = "invalid_client", error_description = "The client credentials are invalid" }, statusCode: 400);
-            using var rsa = RSA.Create();
-            rsa.ImportFromPem((string)config["publicKey"]);
-            string sig = parts[2].Replace('-', '+').Replace('_', '/');
-            if (!rsa.VerifyData(Encoding.ASCII.GetBytes(parts[0] + "." + parts[1]), Convert.FromBase64String(sig.PadRight(sig.Length + (4 - sig.Length % 4) % 4, '=')), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1))
+            if (!Jwt.SignedWith(parts, (string)config["publicKey"]))
                 return Results.Json(new { error = "invalid_grant", error_description = "Signature verification error. The public key identified by \"kid\" must correspond to the private key used for signing." }, statusCode: 400);
         }
         string token = Guid.NewGuid().ToString("N");

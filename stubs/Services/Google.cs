@@ -7,7 +7,6 @@
 // create, delete), objects (list by prefix, download, delete, copy) and the resumable upload. Buckets are folders under
 // google/storage, objects real files named by their escaped object name.
 using System.IO.Compression;
-using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Http.Features;
@@ -26,7 +25,7 @@ public static class Google
             var form = await ctx.Request.ReadFormAsync();
             string[] jwt = form["assertion"].ToString().Split('.');
             JsonNode claims = null;
-            try { claims = jwt.Length == 3 ? JsonNode.Parse(Base64Url(jwt[1])) : null; } catch (Exception) { }
+            try { claims = jwt.Length == 3 ? JsonNode.Parse(Base64Url.Decode(jwt[1])) : null; } catch (Exception) { }
             string account = (string)claims?["sub"] ?? (string)claims?["iss"];
             if (form["grant_type"] != "urn:ietf:params:oauth:grant-type:jwt-bearer" || claims == null)
                 return Results.Json(new { error = "invalid_grant", error_description = "Invalid JWT." }, statusCode: 400);
@@ -34,7 +33,7 @@ public static class Google
                 return Results.Json(new { error = "invalid_grant", error_description = "Invalid email or User ID" }, statusCode: 400);
             if (!SignedWithKnownKey(jwt))
                 return Results.Json(new { error = "invalid_grant", error_description = "Invalid JWT Signature." }, statusCode: 400);
-            return Results.Json(new { access_token = "ya29." + Convert.ToBase64String(Encoding.UTF8.GetBytes(account)).TrimEnd('=').Replace('+', '-').Replace('/', '_'), expires_in = 3599, token_type = "Bearer" });
+            return Results.Json(new { access_token = "ya29." + Base64Url.Encode(account), expires_in = 3599, token_type = "Bearer" });
         });
     }
 
@@ -43,13 +42,7 @@ public static class Google
     {
         string auth = ctx.Request.Headers.Authorization.ToString();
         if (!auth.StartsWith("Bearer ya29.")) return null;
-        try { return Base64Url(auth.Substring("Bearer ya29.".Length)); } catch (FormatException) { return null; }
-    }
-
-    static string Base64Url(string s)
-    {
-        s = s.Replace('-', '+').Replace('_', '/');
-        return Encoding.UTF8.GetString(Convert.FromBase64String(s + new string('=', (4 - s.Length % 4) % 4)));
+        try { return Base64Url.Decode(auth.Substring("Bearer ya29.".Length)); } catch (FormatException) { return null; }
     }
 
     /// <summary>False where google/keys/KID.pem holds the public key of the JWT's key id and the signature does not verify with it.</summary>
@@ -57,13 +50,9 @@ public static class Google
     {
         try
         {
-            var header = JsonNode.Parse(Base64Url(jwt[0]));
+            var header = JsonNode.Parse(Base64Url.Decode(jwt[0]));
             string keyFile = Path.Combine(Data.Folder("google", "keys"), Path.GetFileName((string)header["kid"] ?? "") + ".pem");
-            if (!File.Exists(keyFile)) return true;
-            using var rsa = RSA.Create();
-            rsa.ImportFromPem(File.ReadAllText(keyFile));
-            string sig = jwt[2].Replace('-', '+').Replace('_', '/');
-            return rsa.VerifyData(Encoding.ASCII.GetBytes(jwt[0] + "." + jwt[1]), Convert.FromBase64String(sig + new string('=', (4 - sig.Length % 4) % 4)), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            return !File.Exists(keyFile) || Jwt.SignedWith(jwt, File.ReadAllText(keyFile));
         }
         catch (Exception) { return false; }
     }

@@ -317,11 +317,10 @@ public static class Graph
     }
 
     // --- ids, paths, answers ----------------------------------------------------------------------------------------
-    static string Enc(string s) => Convert.ToBase64String(Encoding.UTF8.GetBytes(s)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+    static string Enc(string s) => Base64Url.Encode(s);
     static string Dec(string s)
     {
-        s = s.Replace('-', '+').Replace('_', '/');
-        try { return Encoding.UTF8.GetString(Convert.FromBase64String(s + new string('=', (4 - s.Length % 4) % 4))); }
+        try { return Base64Url.Decode(s); }
         catch (FormatException) { return ""; }
     }
     static string ItemId(string driveId, string rel) => "i" + Enc(driveId + "|" + rel);

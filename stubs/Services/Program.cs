@@ -37,4 +37,28 @@ namespace Dynamics.AX.Services
             return path;
         }
     }
+
+    /// <summary>Base64url (RFC 4648 §5, without padding), as JWTs and the ids and tokens of these stand-ins use it.</summary>
+    public static class Base64Url
+    {
+        public static string Encode(string text) => Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(text)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+        public static byte[] DecodeBytes(string s)
+        {
+            s = s.Replace('-', '+').Replace('_', '/');
+            return Convert.FromBase64String(s + new string('=', (4 - s.Length % 4) % 4));
+        }
+        public static string Decode(string s) => System.Text.Encoding.UTF8.GetString(DecodeBytes(s));
+    }
+
+    public static class Jwt
+    {
+        /// <summary>Whether a JWT (its three parts) is signed (RS256) with the private key of this public key (PEM).</summary>
+        public static bool SignedWith(string[] jwt, string publicKeyPem)
+        {
+            using var rsa = System.Security.Cryptography.RSA.Create();
+            rsa.ImportFromPem(publicKeyPem);
+            return rsa.VerifyData(System.Text.Encoding.ASCII.GetBytes(jwt[0] + "." + jwt[1]), Base64Url.DecodeBytes(jwt[2]),
+                System.Security.Cryptography.HashAlgorithmName.SHA256, System.Security.Cryptography.RSASignaturePadding.Pkcs1);
+        }
+    }
 }
