@@ -47,6 +47,25 @@ public abstract class AxTest : IDisposable
         return shown;
     }
 
+    private const string Suffix = "core.windows.net;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1";
+    private const string AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
+
+    /// <summary>The system initialized, with Azurite's account as the default system storage (host SYS).</summary>
+    protected static void SysStorage()
+    {
+        AODXInit.initData();
+        var h = new EVVINEXRemoteHosts { RemoteHostId = "SYS", RemoteHostType = AODXRemoteHostType.AzureBlobStorage, Name = "devstoreaccount1", DefaultEndPointsProtocol = AODXAzureStorageEndPointsProtocol.http, EndPointSuffix = Suffix };
+        h.keyEdit(true, AccountKey);
+        h.insert();
+        AODXParameters p = AODXParameters.find(true, false);
+        p.DefaultSysStorageAccountId = "SYS";
+        p.update();
+    }
+
+    /// <summary>A container of Azurite's account, read directly.</summary>
+    protected static Microsoft.WindowsAzure.Storage.Blob.CloudBlobContainer Container(string name) =>
+        Microsoft.WindowsAzure.Storage.CloudStorageAccount.Parse("DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=" + AccountKey + ";EndpointSuffix=" + Suffix).CreateCloudBlobClient().GetContainerReference(name);
+
     protected static void Parameters(NoYes send, string emailList)
     {
         DRATENEXParameters p = DRATENEXParameters.find(true);

@@ -2,30 +2,16 @@ using System;
 using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.WindowsAzure.Storage;
-using Microsoft.WindowsAzure.Storage.Blob;
 using Xunit;
 
 /// <summary>Batch: a controller put in batch runs at the batch server's turn with its log kept; the file cleanup job's retention rule.</summary>
 public class BatchTests : AxTest
 {
-    private const string Suffix = "core.windows.net;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1";
-    private const string AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
-
     public BatchTests()
     {
         LocalServices.Ensure();
-        AODXInit.initData();
-        var h = new EVVINEXRemoteHosts { RemoteHostId = "SYS", RemoteHostType = AODXRemoteHostType.AzureBlobStorage, Name = "devstoreaccount1", DefaultEndPointsProtocol = AODXAzureStorageEndPointsProtocol.http, EndPointSuffix = Suffix };
-        h.keyEdit(true, AccountKey);
-        h.insert();
-        AODXParameters p = AODXParameters.find(true, false);
-        p.DefaultSysStorageAccountId = "SYS";
-        p.update();
+        SysStorage();
     }
-
-    private static CloudBlobContainer Container(string name) =>
-        CloudStorageAccount.Parse("DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=" + AccountKey + ";EndpointSuffix=" + Suffix).CreateCloudBlobClient().GetContainerReference(name);
 
     private static string Text(string container, string name) =>
         Container(container).GetBlockBlobReference(name).ExistsAsync().Result ? Container(container).GetBlockBlobReference(name).DownloadTextAsync().Result : null;

@@ -3,37 +3,20 @@ using System.IO;
 using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Xunit;
 
 /// <summary>Document runs (outbound and inbound CSV/XML, custom classes) against Azurite as the system storage and as the IO host.</summary>
 public class RunTests : AxTest
 {
-    private const string Suffix = "core.windows.net;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1";
-    private const string AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
     private const string io = "runtests";
 
     public RunTests()
     {
         LocalServices.Ensure();
         Container(io).DeleteIfExistsAsync().Wait();   // the IO folders of an earlier run
-        Setup();
+        SysStorage();
     }
-
-    private static void Setup()
-    {
-        AODXInit.initData();
-        var h = new EVVINEXRemoteHosts { RemoteHostId = "SYS", RemoteHostType = AODXRemoteHostType.AzureBlobStorage, Name = "devstoreaccount1", DefaultEndPointsProtocol = AODXAzureStorageEndPointsProtocol.http, EndPointSuffix = Suffix };
-        h.keyEdit(true, AccountKey);
-        h.insert();
-        AODXParameters p = AODXParameters.find(true, false);
-        p.DefaultSysStorageAccountId = "SYS";
-        p.update();
-    }
-
-    private static CloudBlobContainer Container(string name) =>
-        CloudStorageAccount.Parse("DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=" + AccountKey + ";EndpointSuffix=" + Suffix).CreateCloudBlobClient().GetContainerReference(name);
 
     private static string[] Blobs(CloudBlobContainer c, string prefix = "") =>
         c.ListBlobsSegmentedAsync(prefix, true, BlobListingDetails.None, null, null, null, null).Result.Results.OfType<CloudBlockBlob>().Select(b => b.Name).ToArray();
@@ -111,7 +94,7 @@ public class RunTests : AxTest
         Client.Close(false);
 
         Database.Reset();
-        Setup();
+        SysStorage();
         Document("XMLMANY", AODXDocumentType.XMLDocument, AODXDocumentFlowDirection.Outbound);
         XmlOut("XMLMANY", NoYes.Yes);
         var zip = new AODXDocumentIOConfiguration();
