@@ -345,6 +345,7 @@ namespace Dynamics.AX.Application
         {
             if (Dirty) write();
             Position = index;
+            records[index].Reread();   // the record as last written (a button's code may have updated it through another buffer)
             cursor().Load(records[index].FieldValues);
             Dirty = false;
             Activate();
