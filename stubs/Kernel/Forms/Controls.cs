@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     public class FormStringControl : FormControl
     {
         /// <summary>The value of an int, enum (combo box) or check box control.</summary>
-        public int value() => CastHelper.ObjectToInt(DataSource != null ? DataSource.cursor().Field(FieldInfo.Id) : (int.TryParse(text(), out int i) ? i : 0));
+        public int value() => CastHelper.ObjectToInt(DataSource != null ? DataSource.cursor().Field(FieldInfo.Id) : (int.TryParse(text(), out int i) ? i : this is FormCheckBoxControl && (bool)Values.FromText(text(), typeof(bool)) ? 1 : 0));
         public int value(int v) { text(v.ToString()); return v; }
         public FormStringControl() { }
         public FormStringControl(IntPtr handle) { }
