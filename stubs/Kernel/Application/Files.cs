@@ -109,7 +109,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     public partial class Common
     {
-        /// <summary>Shares a temporary table's data with another buffer: temporary tables are kept in the one database here, so both already see the same rows.</summary>
-        public void setTmpData(Common _other) { }
+        /// <summary>Shares a temporary table's data with another buffer: this buffer then reads and writes the other's rows.</summary>
+        public void setTmpData(Common _other) => tmpData = _other.TmpData;
     }
 }

@@ -247,6 +247,7 @@ namespace Dynamics.AX.Application
         private void ExecuteQueryCore()
         {
             _queryRun = new QueryRun(_query);
+            _queryRun.setCursor(cursor());
             records.Clear();
             marked.Clear();
             foreach (var row in _queryRun.Records())

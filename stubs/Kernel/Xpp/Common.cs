@@ -60,6 +60,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class Database
     {
         public const int RecIdField = 65534, DataAreaIdField = 61448, CreatedDateTimeField = 61444, ModifiedDateTimeField = 61441;
+        /// <summary>The key under which a temporary table's row holds the data it belongs to (a buffer's, shared with the buffers linked by setTmpData).</summary>
+        internal const int TmpDataKey = 0;
 
         private static readonly Dictionary<string, TableInfo> tablesByName = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
         private static readonly Dictionary<int, TableInfo> tables = new Dictionary<int, TableInfo>();
@@ -118,9 +120,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return list;
         }
 
-        /// <summary>The rows of a table in the current company.</summary>
-        public static IEnumerable<Dictionary<int, object>> Select(int tableId) =>
-            Rows(tableId).Where(r => string.Equals((string)r[DataAreaIdField], CurrentCompany, StringComparison.OrdinalIgnoreCase));
+        /// <summary>The rows of a table in the current company (of a temporary table: those of the data given).</summary>
+        public static IEnumerable<Dictionary<int, object>> Select(int tableId, object tmpData = null) =>
+            Rows(tableId).Where(r => string.Equals((string)r[DataAreaIdField], CurrentCompany, StringComparison.OrdinalIgnoreCase) && r.GetValueOrDefault(TmpDataKey) == tmpData);
 
         internal static long NewRecId() => nextRecId++;
 
@@ -222,7 +224,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Clear() => values = new Dictionary<int, object>();
         public void SetNullCursor() { values = new Dictionary<int, object>(); result = null; }
-        public virtual bool isTmp() => false;
+        // a temporary table (its metadata is not shipped: its name ends in Tmp) keeps its rows in its buffer's data, shared by setTmpData
+        public virtual bool isTmp() => Info?.Name.EndsWith("Tmp") == true;
+        private object tmpData;
+        internal object TmpData => isTmp() ? tmpData ??= new object() : null;
         public void dispose() { }
         // one session and no locks: selecting for update changes nothing
         public void selectForUpdate(bool update) { }
@@ -314,6 +319,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             row[Database.RecIdField] = Database.NewRecId();
             row[Database.DataAreaIdField] = Database.CurrentCompany;
             row[Database.CreatedDateTimeField] = row[Database.ModifiedDateTimeField] = DateTime.UtcNow;
+            if (isTmp()) row[Database.TmpDataKey] = TmpData;
             Database.Rows(tableId).Add(row);
             Load(row);
         }

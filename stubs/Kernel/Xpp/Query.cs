@@ -218,8 +218,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly Query q;
         private List<Dictionary<int, object>[]> rows;
         private int position = -1;
+        private readonly Dictionary<int, object> tmpData = new Dictionary<int, object>();
 
         public QueryRun(object query) { q = query as Query ?? (query as QueryRun)?.q; }
+
+        /// <summary>The data source of a temporary table reads the data of this buffer.</summary>
+        public void setCursor(Common cursor) => tmpData[cursor.__tablehandle()] = cursor.TmpData;
 
         public Query query() => q;
 
@@ -233,7 +237,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 TableInfo t = Database.Table(ds.TableId);
                 int parent = dss.IndexOf(ds.Parent);
                 var simple = ds.Ranges.Where(r => !r.IsExpression).GroupBy(g => g.FieldId).ToList();
-                var candidates = Database.Select(ds.TableId).Where(r => simple.All(field => field.Any(g => g.Matches(t.Value(r, g.FieldId))))).ToList();
+                var candidates = Database.Select(ds.TableId, tmpData.GetValueOrDefault(ds.TableId)).Where(r => simple.All(field => field.Any(g => g.Matches(t.Value(r, g.FieldId))))).ToList();
                 int n = i;
                 tuples = tuples.SelectMany(tu => candidates
                     .Where(r => ds.Links.All(l => Values.Compare(Database.Table(dss[parent].TableId).Value(tu[parent], l.parentField), t.Value(r, l.field)) == 0))

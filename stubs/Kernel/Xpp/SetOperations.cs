@@ -46,7 +46,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             bool all = crossCompany;
             crossCompany = false;
-            IEnumerable<Dictionary<int, object>> rows = all ? Database.Rows(tableId) : Database.Select(tableId);
+            IEnumerable<Dictionary<int, object>> rows = all ? Database.Rows(tableId) : Database.Select(tableId, TmpData);
             return Ordered(rows.Where(r => where == null || TrueFalseHelper.TrueFalse(where.Eval(this, r))));
         }
 
