@@ -35,6 +35,16 @@ public class DocumentTests : AxTest
     }
 
     [Fact]
+    public void Query_builder_range_takes_wildcards()
+    {
+        foreach (string k in new[] { "H1", "H92", "XH", "X9" }) new AODXQueries { QueryKey = k }.insert();
+        Tree("W", 1, 0, AODXQueryObjectType.DataSource, "AODXQueries");
+        Tree("W", 2, 1, AODXQueryObjectType.Range, "AODXQueries", "QueryKey", "h*,?9");
+
+        Assert.Equal(new[] { "H1", "H92", "X9" }, Run("W", AODXQueries.__k_AODXQueriesId, AODXQueries.__k_QueryKey_ID));
+    }
+
+    [Fact]
     public void Query_builder_joins_and_counts_per_group()
     {
         new AODXQueries { QueryKey = "P", Description = "two" }.insert();

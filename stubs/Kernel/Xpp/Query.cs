@@ -76,7 +76,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void ttsabort() => Database.TtsAbort();
     }
 
-    /// <summary>A range of a query data source: a value in the X++ query range syntax (a, b, !c, x..y, empty = any).</summary>
+    /// <summary>A range of a query data source: a value in the X++ query range syntax (a, b, !c, x..y, wildcards * and ?, empty = any).</summary>
     public class QueryBuildRange
     {
         private readonly QueryBuildDataSource ds;
@@ -106,11 +106,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     hit = (lo.Length == 0 || Values.Compare(fieldValue, Values.FromText(lo, type)) >= 0)
                        && (hi.Length == 0 || Values.Compare(fieldValue, Values.FromText(hi, type)) <= 0);
                 }
+                else if (p.IndexOfAny(new[] { '*', '?' }) >= 0) hit = Like(fieldValue, p.Trim('"'));
                 else hit = Values.Compare(fieldValue, Values.FromText(p.Trim('"'), type)) == 0;
                 if (not ? !hit : hit) return true;
             }
             return false;
         }
+
+        /// <summary>X++ like: * is any text, ? any one character.</summary>
+        internal static bool Like(object value, string pattern) =>
+            System.Text.RegularExpressions.Regex.IsMatch(CastHelper.ObjectToString(value), "^" + System.Text.RegularExpressions.Regex.Escape(pattern).Replace("\\*", ".*").Replace("\\?", ".") + "$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
     }
 
     public enum SelectionField { Database, Sum, Avg, Count, Min, Max }
@@ -353,7 +358,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (l.type != null && r.type == null && b is string sb) b = Values.FromText(sb, l.type);
             if (r.type != null && l.type == null && a is string sa) a = Values.FromText(sa, r.type);
             if (op.Equals("like", StringComparison.OrdinalIgnoreCase))
-                return (System.Text.RegularExpressions.Regex.IsMatch(CastHelper.ObjectToString(a), "^" + System.Text.RegularExpressions.Regex.Escape(CastHelper.ObjectToString(b)).Replace("\\*", ".*").Replace("\\?", ".") + "$", System.Text.RegularExpressions.RegexOptions.IgnoreCase), null);
+                return (QueryBuildRange.Like(a, CastHelper.ObjectToString(b)), null);
             int c = Values.Compare(a, b);
             return (op == "==" ? c == 0 : op == "!=" ? c != 0 : op == "<" ? c < 0 : op == ">" ? c > 0 : op == "<=" ? c <= 0 : c >= 0, null);
         }
