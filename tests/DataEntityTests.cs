@@ -20,6 +20,16 @@ public class DataEntityTests : AxTest
         return rows;
     }
 
+    /// <summary>The staging table's records as (key, transfer status), in RecId order.</summary>
+    private static List<(string, DMFTransferStatus)> Staged<S>(Func<S, string> key) where S : Common, new()
+    {
+        var staging = new S();
+        var status = new List<(string, DMFTransferStatus)>();
+        staging.Find(staging.__tablehandle());
+        for (staging.EndFind(); staging.RecId != 0; staging.Next()) status.Add((key(staging), (DMFTransferStatus)staging.Field("TransferStatus")));
+        return status;
+    }
+
     /// <summary>Exports the entity, empties its table, imports the file and gets the same records back.</summary>
     private static void RoundTrip<T, E>(string file) where T : Common, new()
     {
@@ -124,10 +134,19 @@ public class DataEntityTests : AxTest
 
         Assert.Equal(new[] { "1.0", "3.0" }, Records<AODXDocumentVersions, EVVINEXDocumentVersionsEntity>().Select(r => r.Split('|')[1].Split('=')[1]));
         Assert.Single(Errors());
-        var staging = new EVVINEXDocumentVersionsStaging();
-        staging.Find(staging.__tablehandle());
-        var status = new List<(string, DMFTransferStatus)>();
-        for (staging.EndFind(); staging.RecId != 0; staging.Next()) status.Add((staging.DocumentVersion, staging.TransferStatus));
-        Assert.Equal(new[] { ("2.0", DMFTransferStatus.Error), ("3.0", DMFTransferStatus.Completed) }, status);
+        Assert.Equal(new[] { ("2.0", DMFTransferStatus.Error), ("3.0", DMFTransferStatus.Completed) }, Staged<EVVINEXDocumentVersionsStaging>(s => s.DocumentVersion));
+    }
+
+    [Fact]
+    public void A_host_with_a_bad_enum_value_is_marked_error_and_the_others_are_imported()
+    {
+        string file = Path.Combine(Directory.CreateDirectory(Environment.GetEnvironmentVariable("AX_DATA")).FullName, "hosts.csv");
+        System.IO.File.WriteAllLines(file, new[] { "RemoteHostId,RemoteHostType,Host", "H1,FTP,a", "H2,Gopher,b", "H3,,c" });
+
+        Assert.Equal(2, DMF.Import("AODXRemoteHostsEntity", file));
+
+        Assert.Equal(new[] { "H1", "H3" }, Records<EVVINEXRemoteHosts, AODXRemoteHostsEntity>().Select(r => r.Split('|')[0].Split('=')[1]));
+        Assert.Single(Errors());
+        Assert.Equal(new[] { ("H1", DMFTransferStatus.Completed), ("H2", DMFTransferStatus.Error), ("H3", DMFTransferStatus.Completed) }, Staged<AODXRemoteHostsStaging>(s => s.RemoteHostId));
     }
 }

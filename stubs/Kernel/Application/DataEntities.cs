@@ -338,14 +338,18 @@ namespace Dynamics.AX.Application
             foreach (Dictionary<string, string> record in IsXml(file) ? ReadXml(file) : ReadCsv(file))
             {
                 Common staging = (Common)Activator.CreateInstance(def.Staging);
+                DMFTransferStatus status = DMFTransferStatus.NotStarted;
                 foreach (PropertyInfo f in def.Fields)
-                    if (record.TryGetValue(f.Name, out string text)) f.SetValue(staging, Values.FromText(text, f.PropertyType));
-                SetStaging(staging, entityName, executionId, DMFTransferStatus.NotStarted);
+                    if (record.TryGetValue(f.Name, out string text) && text.Length > 0)     // an empty cell keeps the field's default
+                        try { f.SetValue(staging, Values.FromText(text, f.PropertyType)); }
+                        catch (System.Exception e) { Global.error($"{f.Name}: {e.Message}"); status = DMFTransferStatus.Error; }
+                SetStaging(staging, entityName, executionId, status);
                 staging.insert();
             }
             int written = 0, failed = 0;
             foreach (Common staging in StagingRows(def, executionId))
             {
+                if ((DMFTransferStatus)staging.Field("TransferStatus") == DMFTransferStatus.Error) { failed++; continue; }
                 Common entity = def.NewEntity();
                 foreach (PropertyInfo f in def.Fields) def.Entity.GetProperty(f.Name).SetValue(entity, f.GetValue(staging));
                 DMFTransferStatus status = DMFTransferStatus.Completed;
@@ -404,7 +408,7 @@ namespace Dynamics.AX.Application
         private static string Quote(string s) => s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) < 0 ? s : "\"" + s.Replace("\"", "\"\"") + "\"";
 
         private static IEnumerable<Dictionary<string, string>> ReadXml(string file) =>
-            XDocument.Load(file).Root.Elements().Select(e => e.Elements().ToDictionary(f => f.Name.LocalName, f => f.Value));
+            XDocument.Load(file, LoadOptions.PreserveWhitespace).Root.Elements().Select(e => e.Elements().ToDictionary(f => f.Name.LocalName, f => f.Value));
 
         private static IEnumerable<Dictionary<string, string>> ReadCsv(string file)
         {
