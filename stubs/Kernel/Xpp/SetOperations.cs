@@ -113,18 +113,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        /// <summary>delete_from: each selected record goes through the table's delete() unless data methods are skipped.</summary>
+        /// <summary>delete_from: each selected record goes through the table's delete() unless data methods are skipped
+        /// (then it is removed with its cascade delete actions, unless those are skipped too).</summary>
         public void DeleteAll()
         {
             foreach (var row in Selected())
             {
-                if (skipData) Database.Rows(tableId).Remove(row);
-                else
-                {
-                    Common c = makeRecord();
-                    c.Load(row);
-                    c.delete();
-                }
+                Common c = makeRecord();
+                c.Load(row);
+                c.skipCascades = skipCascades;
+                if (skipData) c.RowDelete(); else c.delete();
             }
         }
 
