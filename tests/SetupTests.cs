@@ -67,6 +67,28 @@ public class SetupTests : AxTest
     }
 
     [Fact]
+    public void Reset_empties_the_tables_of_the_documents_and_queries()
+    {
+        foreach (string key in new[] { "D1", "D2" })
+        {
+            new EVVINEXDocuments { DocumentKey = key }.insert();
+            new AODXDocumentVersions { DocumentKey = key, DocumentVersion = "1" }.insert();
+            new AODXCSVOutboundConfiguration { DocumentKey = key, DocumentVersion = "1" }.insert();
+            new AODXXMLOutboundInstructions { DocumentKey = key, DocumentVersion = "1", AutoNum = 1 }.insert();
+            new AODXQueryLinks { DocumentKey = key, DocumentVersion = "1", AutoNum = 1 }.insert();
+            new AODXDocumentIOConfiguration { DocumentKey = key, DocumentVersion = "1" }.insert();
+            new AODXQueries { QueryKey = key }.insert();
+            new EVVINEXQueryRangeOrdinals { QueryKey = key }.insert();
+        }
+
+        Client.Run("EVVINEXKeepBasicData");
+
+        Assert.DoesNotContain(Info.Current.Lines, l => l.text.Contains("has not been cleared"));
+        Assert.All(new Common[] { new AODXDocumentVersions(), new AODXCSVOutboundConfiguration(), new AODXXMLOutboundInstructions(),
+            new AODXQueryLinks(), new AODXDocumentIOConfiguration(), new EVVINEXQueryRangeOrdinals() }, t => Assert.Equal(0, Count(t)));
+    }
+
+    [Fact]
     public void Settings_file_round_trip_replaces_the_hosts_and_keeps_secrets_encrypted()
     {
         string file = Path.Combine(Path.GetTempPath(), "hosts-" + Guid.NewGuid().ToString("N") + ".json");
