@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
         {
             int parent = 0;
             foreach (string part in path.Split('/'))
-                parent = Children(parent).FirstOrDefault(x => x.text().Equals(part.Trim(), StringComparison.OrdinalIgnoreCase))?.Idx
+                parent = Children(parent).FirstOrDefault(x => x.text().Trim().Equals(part.Trim(), StringComparison.OrdinalIgnoreCase))?.Idx
                     ?? throw new InvalidOperationException("No tree item " + path);
             return parent;
         }
