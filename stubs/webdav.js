@@ -14,4 +14,8 @@ const server = new webdav.WebDAVServer({
     privilegeManager: rights,
     rootFileSystem: new webdav.PhysicalFileSystem(folder),
 });
+// an overwriting PUT answers 204 No Content, as the WebDAV servers in use do (webdav-server answers 200)
+const put = server.methods.put;
+server.method('PUT', { isValidFor: (ctx, type) => put.isValidFor(ctx, type),
+    chunked: (ctx, input, done) => put.chunked(ctx, input, () => { if (ctx.response.statusCode === 200) ctx.setCode(204); done(); }) });
 server.start(() => console.log(`WebDAV on http://127.0.0.1:${port}/ serving ${folder}`));
