@@ -1,6 +1,7 @@
 // Stand-in of the D365 host: the batch framework (the BatchJob and Batch tables, the batch server) and the infolog's
 // import with prefixes. Not the product's code. A controller put in batch becomes a job with one task that waits until
 // the host's 'batch' command runs the waiting tasks; the lines a task adds to the infolog are kept as its batch log.
+// The job form's Change status (BatchChangeStatus) puts a job on hold, back to waiting, or cancels it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -108,13 +109,45 @@ namespace Dynamics.AX.Application
             return job;
         }
 
-        private static void SetStatus(Batch task, BatchStatus status)
+        internal static void SetStatus(Batch task, BatchStatus status)
         {
             task.Status = status;
             task.update();
             BatchJob job = Job(task.BatchJobId);
             job.Status = status;
             job.update();
+        }
+    }
+
+    /// <summary>Standard class of the batch job form's Change status button (action menu item BatchChangeStatus): its dialog offers
+    /// the statuses a user may set on a job (Hold, shown as Withhold; Waiting; Canceled); OK sets the job and its tasks to it and
+    /// the calling form selects the job again (its doReselect).</summary>
+    public class BatchChangeStatus : XppObjectBase
+    {
+        private static readonly BatchStatus[] choices = { BatchStatus.Hold, BatchStatus.Waiting, BatchStatus.Canceled };
+
+        public static void main(Args args)
+        {
+            BatchJob job = (BatchJob)args.record();
+            var dialog = new Dialog(args);
+            FormControl status = dialog.control(dialog.controlId("Status"));
+            status.text(FormControl.Show(job.Status));
+            dialog.wait();
+            if (!dialog.closedOk()) return;
+            foreach (Batch task in Batch.Tasks(job.RecId)) Batch.SetStatus(task, (BatchStatus)Values.FromText(status.text(), typeof(BatchStatus)));
+            args.caller()?.GetType().GetMethod("doReselect", Type.EmptyTypes)?.Invoke(args.caller(), null);
+        }
+
+        /// <summary>The dialog: the new status (control Status), OK (close ok).</summary>
+        private class Dialog : FormRun
+        {
+            public Dialog(xArgs args) { @new(args); }
+
+            private class Status : FormComboBoxControl
+            {
+                public override bool validate() =>
+                    choices.Contains((BatchStatus)Values.FromText(text(), typeof(BatchStatus))) || Global.checkFailed("A batch job can be set to Hold, Waiting or Canceled.");
+            }
         }
     }
 

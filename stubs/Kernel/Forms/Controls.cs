@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -29,7 +30,22 @@ namespace Dynamics.AX.Application
     public class FormComboBoxControl : FormStringControl { public FormComboBoxControl() { } public FormComboBoxControl(IntPtr handle) { } }
     public class FormStaticTextControl : FormStringControl { public FormStaticTextControl() { } public FormStaticTextControl(IntPtr handle) { } }
     public class FormButtonControl : FormControl { public FormButtonControl() { } public FormButtonControl(IntPtr handle) { } }
-    public class FormFunctionButtonControl : FormButtonControl { public FormFunctionButtonControl() { } public FormFunctionButtonControl(IntPtr handle) { } }
+    /// <summary>A menu item button: runs the menu item its form's metadata (AxForm/*.xml) names, with the current record of its data
+    /// source and its form as caller; a disabled one does nothing.</summary>
+    public class FormFunctionButtonControl : FormButtonControl
+    {
+        public FormFunctionButtonControl() { }
+        public FormFunctionButtonControl(IntPtr handle) { }
+        public override void clicked()
+        {
+            XElement c = AxTables.Metadata("AxForm", FormRun.Name)?.Descendants("AxFormControl").FirstOrDefault(x => (string)x.Element("Name") == Name);
+            if (c == null || !enabled()) return;
+            var args = new Args();
+            args.caller(FormRun);
+            if (FormRun.DataSources.FirstOrDefault(d => d.Name == (string)c.Element("DataSource")) is FormDataSource ds) args.record(ds.cursor());
+            new MenuFunction((string)c.Element("MenuItemName"), Enum.Parse<MenuItemType>((string)c.Element("MenuItemType"))).run(args);
+        }
+    }
     public class FormGroupControl : FormControl { public FormGroupControl() { } public FormGroupControl(IntPtr handle) { } }
     public class FormButtonGroupControl : FormGroupControl { public FormButtonGroupControl() { } public FormButtonGroupControl(IntPtr handle) { } }
     public class FormActionPaneControl : FormGroupControl { public FormActionPaneControl() { } public FormActionPaneControl(IntPtr handle) { } }

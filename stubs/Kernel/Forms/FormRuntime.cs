@@ -138,6 +138,7 @@ namespace Dynamics.AX.Application
         public string Name { get; internal set; }
         public FormDataSource DataSource { get; internal set; }
         public TableFieldInfo FieldInfo { get; internal set; }
+        public FormRun FormRun { get; internal set; }
 
         private string _text = "", _label = "", _caption = "";
         private bool _visible = true, _enabled = true, _allowEdit = true, _mandatory;
@@ -437,12 +438,12 @@ namespace Dynamics.AX.Application
             {
                 // an edit method of the table (a password, a key): the control reads and writes through it
                 c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
-                c.Name = name; c.DataSource = ds; c.EditMethod = edit;
+                c.Name = name; c.DataSource = ds; c.EditMethod = edit; c.FormRun = this;
                 return controls[name] = c;
             }
             if (c == null && ds == null && fieldType == null) throw new InvalidOperationException("No control " + name + " on form " + Name);
             c ??= (FormControl)Activator.CreateInstance(fieldType ?? typeof(FormStringControl));
-            c.Name = name;
+            c.Name = name; c.FormRun = this;
             if (ds != null && (c is FormStringControl || c.GetType() == typeof(FormControl))) { c.DataSource = ds; c.FieldInfo = ds.Table.Field(field); }
             return controls[name] = c;
         }
