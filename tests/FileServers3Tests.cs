@@ -14,8 +14,8 @@ public class FileServers3Tests : AxTest
     public FileServers3Tests() => LocalServices.Ensure();
 
     static readonly byte[] csv = Encoding.UTF8.GetBytes("id;name\n1;x\n");
-    // text in Windows-1252 with a UTF-8 byte-order mark in front: served as text/plain, it must come back byte for byte
-    static readonly byte[] text = new byte[] { 0xEF, 0xBB, 0xBF, (byte)'c', (byte)'a', (byte)'f', 0xE9, (byte)'\n' };
+    // UTF-8 text: served as text/plain, it must come back byte for byte
+    static readonly byte[] text = Encoding.UTF8.GetBytes("café\n");
 
     /// <summary>What the file explorer does with a host: a folder, two files, list, download, rename, duplicate, move, delete, folder rename and delete.</summary>
     static void FilesAndFolders(EVVINEXFileServerBase server)

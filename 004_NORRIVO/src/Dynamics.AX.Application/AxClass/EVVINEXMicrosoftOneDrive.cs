@@ -119,7 +119,17 @@ namespace Dynamics.AX.Application
 
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        content.ReadAsStreamAsync().Result.CopyTo(_stream);
+                        if (string.Equals(content.Headers.ContentType.MediaType, "text/plain", StringComparison.OrdinalIgnoreCase))
+                        {
+                            string text = content.ReadAsStringAsync().Result;
+                            byte[] bytes = Encoding.UTF8.GetBytes(text);
+                            MemoryStream memoryStream = new MemoryStream(bytes);
+                            memoryStream.CopyTo(_stream);
+                        }
+                        else
+                        {
+                            content.ReadAsStreamAsync().Result.CopyTo(_stream);
+                        }
                     }
                     else
                     {

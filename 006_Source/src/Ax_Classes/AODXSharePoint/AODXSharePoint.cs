@@ -37,6 +37,14 @@ namespace Dynamics.AX.Application
                         DRATENEXLogger.logError(DRATENEXApplication.DataExchange, "AODXSharePoint.DownloadFile", AODXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, Microsoft.Dynamics.Ax.Xpp.NoYes.Yes);
                     }
                 }
+                else if (string.Equals(content.Headers.ContentType.MediaType, "text/plain", StringComparison.OrdinalIgnoreCase))
+                {
+                    string str = content.ReadAsStringAsync().Result;
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(str);
+                    System.IO.MemoryStream result = new System.IO.MemoryStream(bytes);
+
+                    result.CopyTo(_stream);
+                }
                 else
                 {
                     content.ReadAsStreamAsync().Result.CopyTo(_stream);
