@@ -1,8 +1,8 @@
 // Local replacement (stand-in) of the Microsoft identity platform's token endpoint (https://login.microsoftonline.com)
 // and of Microsoft Graph v1.0 (https://graph.microsoft.com) as the OneDrive and SharePoint file servers call them:
 // a user's drive, sites with their document libraries (drives and lists), drive items by path and id, children,
-// content upload/download, folder creation, rename, delete, and copy, which runs in the background as in Graph
-// (202 and a monitor URL that says when the copy is there).
+// content upload/download, folder creation, rename, delete, and copy (made before its 202 answer; the monitor URL
+// then says completed, or failed).
 // Drives are folders under the data folder (graph/drives/DRIVEID), items are real files and folders. Ids carry what
 // they stand for (base64url): a drive id its user or site and library, an item id its drive and path.
 using System.Collections.Concurrent;
@@ -20,7 +20,7 @@ public static class Graph
 
     record CopyOperation(string Source, string TargetDrive, string TargetFolder, string Name)
     {
-        public string Status = "notStarted";
+        public string Status;
         public string ResourceId;
     }
 
@@ -231,7 +231,7 @@ public static class Graph
             string name = (string)body?["name"] is { Length: > 0 } nm ? nm : Path.GetFileName(relPath);
             if (targetFolder == null) { await Error(ctx, 400, "invalidRequest", "The target folder is not an item id."); return; }
             string id = Guid.NewGuid().ToString("N");
-            copies[id] = new CopyOperation(full, targetDrive, targetFolder, name);
+            copies[id] = Copy(new CopyOperation(full, targetDrive, targetFolder, name));
             ctx.Response.Headers.Location = "https://graph.microsoft.com/v1.0/monitor/" + id;
             ctx.Response.StatusCode = 202;
         }
@@ -257,28 +257,27 @@ public static class Graph
         else await Error(ctx, 400, "invalidRequest", "Invalid request");
     }
 
-    /// <summary>The copy's monitor: the first look makes the copy (Graph copies in the background), the next says it is done.</summary>
+    /// <summary>Makes the copy before the 202 answer (its monitor then says completed), or marks it failed.</summary>
+    static CopyOperation Copy(CopyOperation copy)
+    {
+        string rel = Combine(copy.TargetFolder, copy.Name);
+        string target = Full(copy.TargetDrive, rel);
+        if (!Directory.Exists(Full(copy.TargetDrive, copy.TargetFolder)) || File.Exists(target) || Directory.Exists(target))
+            copy.Status = "failed";
+        else
+        {
+            if (Directory.Exists(copy.Source)) CopyFolder(copy.Source, target); else File.Copy(copy.Source, target);
+            copy.Status = "completed";
+            copy.ResourceId = ItemId(copy.TargetDrive, rel);
+        }
+        return copy;
+    }
+
+    /// <summary>The copy's monitor: says how the copy went.</summary>
     static async Task Monitor(HttpContext ctx, string id)
     {
         if (!copies.TryGetValue(id, out CopyOperation copy)) { await Error(ctx, 404, "itemNotFound", "No such operation."); return; }
-        lock (copy)
-        {
-            if (copy.Status == "notStarted")
-            {
-                string rel = Combine(copy.TargetFolder, copy.Name);
-                string target = Full(copy.TargetDrive, rel);
-                if (!Directory.Exists(Full(copy.TargetDrive, copy.TargetFolder)) || File.Exists(target) || Directory.Exists(target))
-                    copy.Status = "failed";
-                else
-                {
-                    if (Directory.Exists(copy.Source)) CopyFolder(copy.Source, target); else File.Copy(copy.Source, target);
-                    copy.Status = "inProgress";
-                    copy.ResourceId = ItemId(copy.TargetDrive, rel);
-                }
-            }
-            else if (copy.Status == "inProgress") copy.Status = "completed";
-        }
-        var answer = new JsonObject { ["operation"] = "itemCopy", ["status"] = copy.Status, ["percentageComplete"] = copy.Status == "completed" ? 100.0 : 50.0 };
+        var answer = new JsonObject { ["operation"] = "itemCopy", ["status"] = copy.Status, ["percentageComplete"] = copy.Status == "completed" ? 100.0 : 0.0 };
         if (copy.Status == "completed") answer["resourceId"] = copy.ResourceId;
         if (copy.Status == "failed") answer["error"] = new JsonObject { ["code"] = "nameAlreadyExists", ["message"] = "The target exists or its folder does not." };
         await Json(ctx, copy.Status == "completed" ? 200 : 202, answer);

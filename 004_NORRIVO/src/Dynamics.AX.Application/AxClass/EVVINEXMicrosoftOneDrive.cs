@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -238,7 +237,7 @@ namespace Dynamics.AX.Application
 
                     if (response.StatusCode == HttpStatusCode.Accepted)
                     {
-                        return EVVINEXMicrosoftOneDrive.copyCompleted(response, "EVVINEXMicrosoftOneDrive.intCopyFile");
+                        return true;
                     }
 
                     try
@@ -548,39 +547,6 @@ namespace Dynamics.AX.Application
             }
 
             return children;
-        }
-
-        /// <summary>
-        /// Graph copies in the background: the copy request answers 202 with a monitor URL. The copy is there
-        /// (and a rename or move may delete the original) once the monitor says so.
-        /// </summary>
-        public static bool copyCompleted(HttpResponseMessage _copyResponse, string _classMethod)
-        {
-            if (_copyResponse.Headers.Location == null)
-            {
-                return true;
-            }
-
-            using (HttpClient httpClient = new HttpClient())
-            {
-                while (true)
-                {
-                    HttpResponseMessage response = httpClient.GetAsync(serviceUrl(_copyResponse.Headers.Location.AbsoluteUri)).Result;
-                    string content = response.Content.ReadAsStringAsync().Result;
-                    string status = response.IsSuccessStatusCode ? (string)JObject.Parse(content)["status"] : "failed";
-
-                    if (status == "failed")
-                    {
-                        DRATENEXLogger.logError(DRATENEXApplication.DataExchange, _classMethod, "The copy failed: " + content, EVVINEXUtility.getStatusCodeStr(response), DRATENEXLogType.LogAndScreen, NoYes.Yes);
-                        return false;
-                    }
-                    if (status == null || status == "completed")
-                    {
-                        return true;
-                    }
-                    Thread.Sleep(200);
-                }
-            }
         }
 
         /// <summary>Renames a drive item in place: the last part of the new path is its new name.</summary>

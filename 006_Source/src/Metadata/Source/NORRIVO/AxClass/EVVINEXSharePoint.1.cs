@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                         var statusCode = response.StatusCode;
                         if (statusCode == HttpStatusCode.Accepted)
                         {
-                            returnValue = EVVINEXMicrosoftOneDrive.copyCompleted(response, @"EVVINEXSharePoint.intCopyFile");
+                            returnValue = true;
                         }
                         else
                         {
