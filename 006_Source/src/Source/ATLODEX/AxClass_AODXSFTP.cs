@@ -1149,7 +1149,6 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        [DebuggerHidden]
         /// <summary>SFTP removes only empty directories: a directory's files and subdirectories go first.</summary>
         public virtual void deleteDirectoryTree([In] string _path)
         {
@@ -1171,6 +1170,7 @@ namespace Dynamics.AX.Application
             this.sftpClient.DeleteDirectory(_path);
         }
 
+        [DebuggerHidden]
         public virtual string stdPath([In] string _path)
         {
             if (AODXSFTPCoCHelper.stdPathList.Count <= 0)
