@@ -7,3 +7,4 @@ global using AODXGetModVersionClass = Dynamics.AX.Application.EVVINEXGetModVersi
 global using EVVINEXLogTable = Dynamics.AX.Application.AODXLogTable;
 global using AODXTestRemoteHostConnection = Dynamics.AX.Application.EVVINEXTestRemoteHostConnection;
 global using AODXRemoteHostsDC = Dynamics.AX.Application.EVVINEXRemoteHostsDC;
+global using AODXUtility = Dynamics.AX.Application.EVVINEXUtility;

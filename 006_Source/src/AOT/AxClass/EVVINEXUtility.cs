@@ -12,9 +12,9 @@ using Dynamics.AX.Application.Attributes;
 namespace Dynamics.AX.Application
 {
     [CompilerType(CompilerElementType.Class), SuppressBPWarning("BPParameterNotUsed", "By design")]
-    public partial class EVVINEXUtility : XppObjectBase
+    public class EVVINEXUtility : XppObjectBase
     {
-        public partial class EVVINEXUtilityCoCHelper
+        public class EVVINEXUtilityCoCHelper
         {
             public delegate void EVVINEXUtility_DownloadFile_ChainOfCommandDelegate(System.IO.Stream _stream, EVVINEXRemoteHosts _evvinexRemoteHosts, string _containerName, string _fileName);
             public static List<EVVINEXUtility_DownloadFile_ChainOfCommandDelegate> DownloadFileList = new List<EVVINEXUtility_DownloadFile_ChainOfCommandDelegate>(4);
@@ -93,6 +93,30 @@ namespace Dynamics.AX.Application
                     }
                 }
                 EVVINEXUtility.insertIntoLogTableImpl(_remoteHostID, _documentKey, _documentVersion, _azureStorageAccountContainer, _fileName, _recordCount);
+                
+            }
+            public delegate string EVVINEXUtility_getStatusCodeStr_ChainOfCommandDelegate(System.Net.Http.HttpResponseMessage _httpResponse);
+            public static List<EVVINEXUtility_getStatusCodeStr_ChainOfCommandDelegate> getStatusCodeStrList = new List<EVVINEXUtility_getStatusCodeStr_ChainOfCommandDelegate>(4);
+
+            [DebuggerHidden]
+            static public string EVVINEXUtility_getStatusCodeStr_ChainOfCommand(EVVINEXUtility instance, System.Net.Http.HttpResponseMessage _httpResponse)
+            {
+                var ____TLS__ = EVVINEXUtility.getGetStatusCodeStrCallStack();
+                if(____TLS__ != null && EVVINEXUtility.EVVINEXUtilityCoCHelper.getStatusCodeStrList != null && ____TLS__.Count != 0)
+                {
+                    int ____currentIndex;
+                    if ((____currentIndex = ____TLS__.Peek()) < EVVINEXUtility.EVVINEXUtilityCoCHelper.getStatusCodeStrList.Count)
+                    {
+                        var ____current = EVVINEXUtility.EVVINEXUtilityCoCHelper.getStatusCodeStrList[____currentIndex];
+                        var ____TLS_currentSymbol_ = _httpResponse;
+                        var ____localTLS__ = ____TLS__;
+                        ____localTLS__.Pop();
+                        ____localTLS__.Push(____currentIndex + 1);
+                        return ____current(____TLS_currentSymbol_);
+                        
+                    }
+                }
+                return EVVINEXUtility.getStatusCodeStrImpl(_httpResponse);
                 
             }
             public delegate EVVINEXFileServerBase EVVINEXUtility_initFileServer_ChainOfCommandDelegate(EVVINEXRemoteHosts _evvinexRemoteHosts);
@@ -399,6 +423,8 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate postUpdateIPAddressTable;
         public static XppPrePostDelegate preInsertIntoLogTable;
         public static XppPrePostDelegate postInsertIntoLogTable;
+        public static XppPrePostDelegate preGetStatusCodeStr;
+        public static XppPrePostDelegate postGetStatusCodeStr;
         public static XppPrePostDelegate preInitFileServer;
         public static XppPrePostDelegate postInitFileServer;
         public static XppPrePostDelegate preInitFileServerEx;
@@ -746,6 +772,77 @@ namespace Dynamics.AX.Application
                 }
             }
             
+        }
+
+        [DebuggerHidden]
+        public static string getStatusCodeStr([In] System.Net.Http.HttpResponseMessage _httpResponse)
+        {
+            if(EVVINEXUtility.EVVINEXUtilityCoCHelper.getStatusCodeStrList.Count > 0)
+            {
+                string result;
+                try
+                {
+                    if(EVVINEXUtility.getGetStatusCodeStrCallStack() == null)
+                    {
+                        EVVINEXUtility.setGetStatusCodeStrCallStack(new Stack<int>());
+                    }
+                    EVVINEXUtility.getGetStatusCodeStrCallStack().Push(0);
+                    result = EVVINEXUtility.EVVINEXUtilityCoCHelper.EVVINEXUtility_getStatusCodeStr_ChainOfCommand(null, _httpResponse);
+                }
+                finally
+                {
+                    EVVINEXUtility.getGetStatusCodeStrCallStack().Pop();
+                    if(EVVINEXUtility.getGetStatusCodeStrCallStack().Count <= 0)
+                    {
+                        EVVINEXUtility.setGetStatusCodeStrCallStack(null);
+                    }
+                }
+                return result;
+            }
+            return EVVINEXUtility.getStatusCodeStrImpl(_httpResponse);
+            
+        }
+
+        public static string getStatusCodeStrImpl([In] System.Net.Http.HttpResponseMessage _httpResponse)
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool publisherScopeEntered = false;
+            string result;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_EVVINEXUtility.xpp", "Dynamics.AX.Application.EVVINEXUtility::getStatusCodeStr", 85U);
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXUtility.getStatusCodeStr", 1U, "DrameTo LLC");
+                if(EVVINEXUtility.preGetStatusCodeStr != null || EVVINEXUtility.postGetStatusCodeStr != null)
+                {
+                    prePostArgs = new XppPrePostArgs(null);
+                    if(EVVINEXUtility.preGetStatusCodeStr != null)
+                    {
+                        prePostArgs.addArg("_httpResponse", (object)_httpResponse);
+                        EVVINEXUtility.preGetStatusCodeStr(prePostArgs);
+                        _httpResponse = (System.Net.Http.HttpResponseMessage)prePostArgs.getArg("_httpResponse");
+                    }
+                }
+                int statusCode = System.Convert.ToInt32(_httpResponse.StatusCode);
+                string statusText = PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus("Status code: ", System.Convert.ToString(_httpResponse.StatusCode)), " ("), PredefinedFunctions.int2str(statusCode)), "), Reason phrase: "), _httpResponse.ReasonPhrase);
+                result = statusText;
+                if(EVVINEXUtility.postGetStatusCodeStr != null)
+                {
+                    prePostArgs.setArg("_httpResponse", (object)_httpResponse);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    EVVINEXUtility.postGetStatusCodeStr(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxClass_EVVINEXUtility.xpp", "Dynamics.AX.Application.EVVINEXUtility::getStatusCodeStr", 85U);
+                if(publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:EVVINEXUtility.getStatusCodeStr", 1U, "DrameTo LLC");
+                }
+            }
+            return result;
         }
 
         [DebuggerHidden]
@@ -2806,6 +2903,19 @@ namespace Dynamics.AX.Application
         public static void setInsertIntoLogTableCallStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(EVVINEXUtility).TypeHandle.Value, 3), value);
+            
+        }
+
+        [SpecialName]
+        public static Stack<int> getGetStatusCodeStrCallStack()
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(EVVINEXUtility).TypeHandle.Value, 4));
+        }
+
+        [SpecialName]
+        public static void setGetStatusCodeStrCallStack(Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(EVVINEXUtility).TypeHandle.Value, 4), value);
             
         }
 
