@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 @instance.fao(_bucketName);
             }
 
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 @instance.fap(_bucketName);
             }
 
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance.faq();
             }
 
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance.far(_bucketName);
             }
 
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance.fas(_fileName);
             }
 
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 @instance.fat(_remoteFilePath);
             }
 
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 @instance._intDeleteFile(_bucket, _filePath, _fileId);
             }
 
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance._RenameFile(_sourceFilePath, _destinationFilePath);
             }
 
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance._intCopyFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
             }
 
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance._urlEncodePath(_path);
             }
 
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance._CopyFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
             }
 
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance._MoveFile(_sourceFilePath, _destinationFilePath, _destinationBucketName);
             }
 
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance._CreateDirectory(_directoryPath);
             }
 
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
                         @this.Pop(); @this.Push(@__index);
                     }
                 }
-                // Fall back on the method body
+                // Fall back on CoC original method
                 return @instance.fbb(_sourceDirectoryPath, _destinationDirectoryPath);
             }
         }
