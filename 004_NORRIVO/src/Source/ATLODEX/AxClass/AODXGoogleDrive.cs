@@ -233,5 +233,6 @@ namespace Dynamics.AX.Application
         }
     }
 
+    // escapeQueryValue left out: a repeat of the one in NORRIVO/AxClass/EVVINEXGoogleDrive.cs (one class, EVVINEXGoogleDrive)
     }
 }
