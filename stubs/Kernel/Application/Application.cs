@@ -57,6 +57,8 @@ namespace Dynamics.AX.Application
         public static event Action<InfoLevel, string> Added;
 
         public int line() => lines.Count;
+        /// <summary>The lines of an exception type (Info 0, Warning 1, Error 3), or all lines.</summary>
+        public int num(int _exceptionType = -1) => _exceptionType < 0 ? lines.Count : lines.Count(l => (int)l.level == _exceptionType);
         public string text(int line) => line >= 1 && line <= lines.Count ? lines[line - 1].text : "";
         public IReadOnlyList<(InfoLevel level, string text)> Lines => lines;
         public void clear() => lines.Clear();

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private bool connectionCheck()
         {
-            int infoLine = Global.infologLine();
+            int errors = this.errorCount();
             try
             {
                 using (EVVINEXFileServerBase fileServer = EVVINEXUtility.initFileServer(EVVINEXRemoteHosts))
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                 this.logCheckError("connectionCheck", ex);
                 return false;
             }
-            return !this.errorsSince(infoLine);
+            return this.errorCount() == errors;
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private bool completeCheck()
         {
-            int infoLine = Global.infologLine();
+            int errors = this.errorCount();
             string name = this.cbfsName();
             string fileName = name + ".txt";
             string contents = this.fileContents();
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                     LabelHelper.GetLabel("AODXUI", "EVVINEXTestRemoteHostConnection_completeCheck_Failed"), EVVINEXRemoteHosts.RemoteHostId,
                     ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.No);
             }
-            return ok && !this.errorsSince(infoLine);
+            return ok && this.errorCount() == errors;
         }
 
         private void logCheckError(string _method, Exception _ex)
@@ -120,10 +120,10 @@ namespace Dynamics.AX.Application
                 ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.No);
         }
 
-        /// <summary>Whether an error reached the infolog after the given line (the drivers log their failures there).</summary>
-        private bool errorsSince(int _infoLine)
+        /// <summary>The errors in the infolog, infolog.num(Exception::Error) (the drivers log their failures there).</summary>
+        private int errorCount()
         {
-            return Info.Current.Lines.Skip(_infoLine).Any(l => l.level == InfoLevel.Error);
+            return ((Info)XppObjectBase.GetInfologVar()).num(3);
         }
     }
 }

@@ -27,11 +27,7 @@ namespace Dynamics.AX.Application
         /// <summary>openResult: the uploaded file's contents.</summary>
         public Stream bmo() => File.UseFileFromURL(this.getResultUri());
 
-        /// <summary>deleteResult: the uploaded file is removed from the temporary store.</summary>
-        public void bmp()
-        {
-            string path = new System.Uri(this.getResultUri()).LocalPath;
-            if (System.IO.File.Exists(path)) System.IO.File.Delete(path);
-        }
+        /// <summary>deleteResult: the temporary store lets go of its files by itself.</summary>
+        public void bmp() { }
     }
 }
