@@ -99,6 +99,14 @@ public class FileServers3Tests : AxTest
         Assert.Empty(Errors());
     }
 
+    [Fact]
+    public void OneDrive_connection_check_passes()
+    {
+        EVVINEXRemoteHosts h = Host(AODXRemoteHostType.MicrosoftOneDrive);
+        h.CheckType = AODXRemoteHostCheckType.ConnectionCheck;
+        Assert.True(new EVVINEXTestRemoteHostConnection(h).test(), string.Join("\n", Errors()));
+    }
+
     [Theory]
     [InlineData(AODXRemoteHostType.MicrosoftOneDrive, "invalid_client")]
     [InlineData(AODXRemoteHostType.SharePoint, "invalid_client")]

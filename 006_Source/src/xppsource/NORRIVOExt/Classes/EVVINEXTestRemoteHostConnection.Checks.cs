@@ -27,6 +27,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
+                        fileServer.SetPath("/");
                         fileServer.ListFiles();
                     }
                 }
