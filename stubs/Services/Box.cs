@@ -1,8 +1,9 @@
 // Local replacement (stand-in) of the Box sign-in (JWT server authentication, https://api.box.com/oauth2/token) and the
-// Box API calls the model's Box driver makes: folder items, create/rename/move/delete folder, upload (a new file or a
-// new version, https://upload.box.com), download, rename/move, copy and delete a file. Folders and files are real under
-// box/root; an item's id is its path (hex), the root folder is "0". Where box/apps/CLIENTID.json holds
-// {"secret": ..., "publicKey": PEM}, a different client secret or an assertion not signed with that key is refused.
+// Box API calls the model's Box driver makes: folder items (mini, or the fields asked for), create/rename/move/delete
+// folder, upload (a new file or a new version, https://upload.box.com), download, rename/move, copy and delete a file.
+// Folders and files are real under box/root; an item's id is its path (hex), the root folder is "0". Where
+// box/apps/CLIENTID.json holds {"secret": ..., "publicKey": PEM}, a different client secret or an assertion not signed
+// with that key is refused.
 using System.Text;
 using System.Text.Json.Nodes;
 
@@ -37,7 +38,16 @@ public static class Box
         bool folder = Directory.Exists(local);
         var item = new JsonObject { ["type"] = folder ? "folder" : "file", ["id"] = Id(local), ["etag"] = "0", ["name"] = local == Root ? "All Files" : Path.GetFileName(local) };
         if (!folder) item["size"] = new FileInfo(local).Length;
+        item["modified_at"] = (folder ? Directory.GetLastWriteTime(local) : File.GetLastWriteTime(local)).ToString("yyyy-MM-ddTHH:mm:sszzz");
         if (local != Root) item["parent"] = new JsonObject { ["type"] = "folder", ["id"] = Id(Path.GetDirectoryName(local)) };
+        return item;
+    }
+
+    /// <summary>An item as a folder listing gives it: its mini form (type, id, etag, name), or those of its fields asked for with type, id and etag.</summary>
+    static JsonObject Listed(JsonObject item, string fields)
+    {
+        string[] keep = (string.IsNullOrEmpty(fields) ? "name" : fields).Split(',').Concat(new[] { "type", "id", "etag" }).ToArray();
+        foreach (string key in item.Select(p => p.Key).ToList()) if (!keep.Contains(key)) item.Remove(key);
         return item;
     }
 
@@ -98,7 +108,7 @@ public static class Box
         switch (kind, req.Method, action)
         {
             case ("folders", "GET", "items"):
-                var entries = new JsonArray(Directory.GetFileSystemEntries(item).Order().Select(e => (JsonNode)Item(e)).ToArray());
+                var entries = new JsonArray(Directory.GetFileSystemEntries(item).Order().Select(e => (JsonNode)Listed(Item(e), req.Query["fields"])).ToArray());
                 return Results.Json(new JsonObject { ["total_count"] = entries.Count, ["entries"] = entries, ["offset"] = 0, ["limit"] = 1000 });
             case ("folders", "DELETE", null):
                 if (item == Root) return Error(403, "access_denied", "The root folder can't be deleted");

@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.OpenSsl;
@@ -140,7 +141,7 @@ namespace Dynamics.AX.Application
         public virtual List<EVVINEXBoxFolderItem> intList(string _folderId)
         {
             List<EVVINEXBoxFolderItem> items = new List<EVVINEXBoxFolderItem>();
-            string response = _folderId == "" ? null : this.send(HttpMethod.Get, ApiUrl + "folders/" + _folderId + "/items?limit=1000", null, "EVVINEXBox.intList");
+            string response = this.folderItems(_folderId);
             if (response != null)
             {
                 EVVINEXBoxFolderItems folderItems = (EVVINEXBoxFolderItems)FormJsonSerializer.deserializeObject(EVVINEXBoxFolderItems.__k_EVVINEXBoxFolderItemsId, response);
@@ -152,6 +153,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return items;
+        }
+
+        /// <summary>Box's listing of a folder's items, with the size and time of change the explorer shows; null where there is none.</summary>
+        protected string folderItems(string _folderId)
+        {
+            return _folderId == "" ? null : this.send(HttpMethod.Get, ApiUrl + "folders/" + _folderId + "/items?limit=1000&fields=name,size,modified_at", null, "EVVINEXBox.intList");
         }
 
         /// <summary>The id of the item of that type and name in a folder, "" where there is none.</summary>
@@ -243,11 +250,17 @@ namespace Dynamics.AX.Application
         public override List<EVVINEXFileItem> ListFiles()
         {
             List<EVVINEXFileItem> fileList = new List<EVVINEXFileItem>();
-            foreach (EVVINEXBoxFolderItem item in this.intList(this.folderId(path)))
+            string response = this.folderItems(this.folderId(path));
+            foreach (JToken entry in response == null ? new JArray() : JObject.Parse(response)["entries"])
             {
                 EVVINEXFileItem fileItem = new EVVINEXFileItem();
-                fileItem.FileName = item.name();
-                fileItem.IsDirectory = item.objectType() == "folder";
+                fileItem.FileName = (string)entry["name"];
+                fileItem.IsDirectory = (string)entry["type"] == "folder";
+                if (!fileItem.IsDirectory)
+                {
+                    fileItem.FileSize = (long)entry["size"];
+                    fileItem.Modified = (DateTime)entry["modified_at"];
+                }
                 fileList.Add(fileItem);
             }
             return fileList;
