@@ -224,8 +224,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Clear() => values = new Dictionary<int, object>();
         public void SetNullCursor() { values = new Dictionary<int, object>(); result = null; }
-        // a temporary table (its metadata is not shipped: its name ends in Tmp) keeps its rows in its buffer's data, shared by setTmpData
-        public virtual bool isTmp() => Info?.Name.EndsWith("Tmp") == true;
+        // a temporary table (TableType InMemory or TempDB in its AxTable metadata) keeps its rows in its buffer's data, shared by setTmpData
+        public virtual bool isTmp() => Info != null && (string)AxTables.Table(Info.Name)?.Element("TableType") is "InMemory" or "TempDB";
         private object tmpData;
         internal object TmpData => isTmp() ? tmpData ??= new object() : null;
         public void dispose() { }
